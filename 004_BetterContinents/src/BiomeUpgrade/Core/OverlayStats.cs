@@ -1,0 +1,12 @@
+namespace BiomeUpgrade.Core
+{
+    public sealed class OverlayStats
+    {
+        public int Cells, EdgeCount, MinX, MinY, MaxX, MaxY;
+        public double SumX, SumY;
+        /// <summary>
+        /// These start at opposite extremes so the first cell sets both.
+        /// </summary>
+        public float HeightMin = 99999f, HeightMax = -99999f;
+    }
+}
