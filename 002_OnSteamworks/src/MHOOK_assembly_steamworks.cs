@@ -17,7 +17,7 @@ namespace On.Steamworks {
     /// EditorBrowsable attribute only hides these types from IntelliSense; they stay public and
     /// usable.
     /// </summary>
-    public static class NativeMethods {
+    public static partial class NativeMethods {
         /// <summary>
         /// Every delegate takes the native interface pointer first, as a raw IntPtr. A hook that
         /// calls the original must pass the same pointer through unchanged, or the call lands on a

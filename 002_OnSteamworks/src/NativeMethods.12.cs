@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Runtime.InteropServices;
 using Steamworks;
-using Steamworks.InteropHelp;
+using UTF8StringHandle = global::Steamworks.InteropHelp.UTF8StringHandle;
 namespace On.Steamworks
 {
     public static partial class NativeMethods
@@ -53,29 +53,29 @@ namespace On.Steamworks
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool orig_ISteamNetworkingUtils_SetConfigValue(IntPtr instancePtr, ESteamNetworkingConfigValue eValue, ESteamNetworkingConfigScope eScopeType, IntPtr scopeObj, ESteamNetworkingConfigDataType eDataType, IntPtr pArg);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ISteamNetworkingUtils_SetDebugOutputFunction(IntPtr instancePtr, ESteamNetworkingSocketsDebugOutputType eDetailLevel, FSteamNetworkingSocketsDebugOutput pfnFunc);
+        public delegate void orig_ISteamNetworkingUtils_SetDebugOutputFunction(IntPtr instancePtr, ESteamNetworkingSocketsDebugOutputType eDetailLevel, global::Steamworks.FSteamNetworkingSocketsDebugOutput pfnFunc);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_ISteamNetworkingUtils_SteamNetworkingIPAddr_ParseString(IntPtr instancePtr, out SteamNetworkingIPAddr pAddr, UTF8StringHandle pszStr);
+        public delegate bool orig_ISteamNetworkingUtils_SteamNetworkingIPAddr_ParseString(IntPtr instancePtr, out global::Steamworks.SteamNetworkingIPAddr pAddr, UTF8StringHandle pszStr);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ISteamNetworkingUtils_SteamNetworkingIPAddr_ToString(IntPtr instancePtr, ref SteamNetworkingIPAddr addr, IntPtr buf, UInt32 cbBuf, bool bWithPort);
+        public delegate void orig_ISteamNetworkingUtils_SteamNetworkingIPAddr_ToString(IntPtr instancePtr, ref global::Steamworks.SteamNetworkingIPAddr addr, IntPtr buf, UInt32 cbBuf, bool bWithPort);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_ISteamNetworkingUtils_SteamNetworkingIdentity_ParseString(IntPtr instancePtr, out SteamNetworkingIdentity pIdentity, UTF8StringHandle pszStr);
+        public delegate bool orig_ISteamNetworkingUtils_SteamNetworkingIdentity_ParseString(IntPtr instancePtr, out global::Steamworks.SteamNetworkingIdentity pIdentity, UTF8StringHandle pszStr);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ISteamNetworkingUtils_SteamNetworkingIdentity_ToString(IntPtr instancePtr, ref SteamNetworkingIdentity identity, IntPtr buf, UInt32 cbBuf);
+        public delegate void orig_ISteamNetworkingUtils_SteamNetworkingIdentity_ToString(IntPtr instancePtr, ref global::Steamworks.SteamNetworkingIdentity identity, IntPtr buf, UInt32 cbBuf);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_ISteamNetworking_AcceptP2PSessionWithUser(IntPtr instancePtr, CSteamID steamIDRemote);
+        public delegate bool orig_ISteamNetworking_AcceptP2PSessionWithUser(IntPtr instancePtr, global::Steamworks.CSteamID steamIDRemote);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool orig_ISteamNetworking_AllowP2PPacketRelay(IntPtr instancePtr, bool bAllow);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_ISteamNetworking_CloseP2PChannelWithUser(IntPtr instancePtr, CSteamID steamIDRemote, Int32 nChannel);
+        public delegate bool orig_ISteamNetworking_CloseP2PChannelWithUser(IntPtr instancePtr, global::Steamworks.CSteamID steamIDRemote, Int32 nChannel);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_ISteamNetworking_CloseP2PSessionWithUser(IntPtr instancePtr, CSteamID steamIDRemote);
+        public delegate bool orig_ISteamNetworking_CloseP2PSessionWithUser(IntPtr instancePtr, global::Steamworks.CSteamID steamIDRemote);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate UInt32 orig_ISteamNetworking_CreateConnectionSocket(IntPtr instancePtr, SteamIPAddress_t nIP, UInt16 nPort, Int32 nTimeoutSec);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate UInt32 orig_ISteamNetworking_CreateListenSocket(IntPtr instancePtr, Int32 nVirtualP2PPort, SteamIPAddress_t nIP, UInt16 nPort, bool bAllowUseOfPacketRelay);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate UInt32 orig_ISteamNetworking_CreateP2PConnectionSocket(IntPtr instancePtr, CSteamID steamIDTarget, Int32 nVirtualPort, Int32 nTimeoutSec, bool bAllowUseOfPacketRelay);
+        public delegate UInt32 orig_ISteamNetworking_CreateP2PConnectionSocket(IntPtr instancePtr, global::Steamworks.CSteamID steamIDTarget, Int32 nVirtualPort, Int32 nTimeoutSec, bool bAllowUseOfPacketRelay);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool orig_ISteamNetworking_DestroyListenSocket(IntPtr instancePtr, SNetListenSocket_t hSocket, bool bNotifyRemoteEnd);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -85,11 +85,11 @@ namespace On.Steamworks
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate Int32 orig_ISteamNetworking_GetMaxPacketSize(IntPtr instancePtr, SNetSocket_t hSocket);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_ISteamNetworking_GetP2PSessionState(IntPtr instancePtr, CSteamID steamIDRemote, out P2PSessionState_t pConnectionState);
+        public delegate bool orig_ISteamNetworking_GetP2PSessionState(IntPtr instancePtr, global::Steamworks.CSteamID steamIDRemote, out P2PSessionState_t pConnectionState);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate ESNetSocketConnectionType orig_ISteamNetworking_GetSocketConnectionType(IntPtr instancePtr, SNetSocket_t hSocket);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_ISteamNetworking_GetSocketInfo(IntPtr instancePtr, SNetSocket_t hSocket, out CSteamID pSteamIDRemote, out Int32 peSocketStatus, out SteamIPAddress_t punIPRemote, out UInt16 punPortRemote);
+        public delegate bool orig_ISteamNetworking_GetSocketInfo(IntPtr instancePtr, SNetSocket_t hSocket, out global::Steamworks.CSteamID pSteamIDRemote, out Int32 peSocketStatus, out SteamIPAddress_t punIPRemote, out UInt16 punPortRemote);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool orig_ISteamNetworking_IsDataAvailable(IntPtr instancePtr, SNetListenSocket_t hListenSocket, out UInt32 pcubMsgSize, out SNetSocket_t phSocket);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -102,7 +102,7 @@ namespace On.Steamworks
         /// past its end.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_ISteamNetworking_ReadP2PPacket(IntPtr instancePtr, Byte[] pubDest, UInt32 cubDest, out UInt32 pcubMsgSize, out CSteamID psteamIDRemote, Int32 nChannel);
+        public delegate bool orig_ISteamNetworking_ReadP2PPacket(IntPtr instancePtr, Byte[] pubDest, UInt32 cubDest, out UInt32 pcubMsgSize, out global::Steamworks.CSteamID psteamIDRemote, Int32 nChannel);
         /// <summary>
         /// Like ReadP2PPacket, this writes into pubDest up to cubDest bytes. The out size reports
         /// the message length, which can differ from the bytes actually written.
@@ -123,7 +123,7 @@ namespace On.Steamworks
         /// packet.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_ISteamNetworking_SendP2PPacket(IntPtr instancePtr, CSteamID steamIDRemote, Byte[] pubData, UInt32 cubData, EP2PSend eP2PSendType, Int32 nChannel);
+        public delegate bool orig_ISteamNetworking_SendP2PPacket(IntPtr instancePtr, global::Steamworks.CSteamID steamIDRemote, Byte[] pubData, UInt32 cubData, EP2PSend eP2PSendType, Int32 nChannel);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool orig_ISteamParentalSettings_BIsAppBlocked(IntPtr instancePtr, AppId_t nAppID);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -137,7 +137,7 @@ namespace On.Steamworks
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool orig_ISteamParentalSettings_BIsParentalLockLocked(IntPtr instancePtr);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ISteamParties_CancelReservation(IntPtr instancePtr, PartyBeaconID_t ulBeacon, CSteamID steamIDUser);
+        public delegate void orig_ISteamParties_CancelReservation(IntPtr instancePtr, PartyBeaconID_t ulBeacon, global::Steamworks.CSteamID steamIDUser);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate ulong orig_ISteamParties_ChangeNumOpenSlots(IntPtr instancePtr, PartyBeaconID_t ulBeacon, UInt32 unOpenSlots);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -149,7 +149,7 @@ namespace On.Steamworks
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate ulong orig_ISteamParties_GetBeaconByIndex(IntPtr instancePtr, UInt32 unIndex);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_ISteamParties_GetBeaconDetails(IntPtr instancePtr, PartyBeaconID_t ulBeaconID, out CSteamID pSteamIDBeaconOwner, out SteamPartyBeaconLocation_t pLocation, IntPtr pchMetadata, Int32 cchMetadata);
+        public delegate bool orig_ISteamParties_GetBeaconDetails(IntPtr instancePtr, PartyBeaconID_t ulBeaconID, out global::Steamworks.CSteamID pSteamIDBeaconOwner, out SteamPartyBeaconLocation_t pLocation, IntPtr pchMetadata, Int32 cchMetadata);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool orig_ISteamParties_GetBeaconLocationData(IntPtr instancePtr, SteamPartyBeaconLocation_t BeaconLocation, ESteamPartyBeaconLocationData eData, IntPtr pchDataStringOut, Int32 cchDataStringOut);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -159,11 +159,11 @@ namespace On.Steamworks
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate ulong orig_ISteamParties_JoinParty(IntPtr instancePtr, PartyBeaconID_t ulBeaconID);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_ISteamParties_OnReservationCompleted(IntPtr instancePtr, PartyBeaconID_t ulBeacon, CSteamID steamIDUser);
+        public delegate void orig_ISteamParties_OnReservationCompleted(IntPtr instancePtr, PartyBeaconID_t ulBeacon, global::Steamworks.CSteamID steamIDUser);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool orig_ISteamRemotePlay_BGetSessionClientResolution(IntPtr instancePtr, RemotePlaySessionID_t unSessionID, out Int32 pnResolutionX, out Int32 pnResolutionY);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_ISteamRemotePlay_BSendRemotePlayTogetherInvite(IntPtr instancePtr, CSteamID steamIDFriend);
+        public delegate bool orig_ISteamRemotePlay_BSendRemotePlayTogetherInvite(IntPtr instancePtr, global::Steamworks.CSteamID steamIDFriend);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate ESteamDeviceFormFactor orig_ISteamRemotePlay_GetSessionClientFormFactor(IntPtr instancePtr, RemotePlaySessionID_t unSessionID);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -187,7 +187,7 @@ namespace On.Steamworks
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate ulong orig_ISteamRemoteStorage_EnumerateUserPublishedFiles(IntPtr instancePtr, UInt32 unStartIndex);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ulong orig_ISteamRemoteStorage_EnumerateUserSharedWorkshopFiles(IntPtr instancePtr, CSteamID steamId, UInt32 unStartIndex, IntPtr pRequiredTags, IntPtr pExcludedTags);
+        public delegate ulong orig_ISteamRemoteStorage_EnumerateUserSharedWorkshopFiles(IntPtr instancePtr, global::Steamworks.CSteamID steamId, UInt32 unStartIndex, IntPtr pRequiredTags, IntPtr pExcludedTags);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate ulong orig_ISteamRemoteStorage_EnumerateUserSubscribedFiles(IntPtr instancePtr, UInt32 unStartIndex);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -239,7 +239,7 @@ namespace On.Steamworks
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate ERemoteStoragePlatform orig_ISteamRemoteStorage_GetSyncPlatforms(IntPtr instancePtr, UTF8StringHandle pchFile);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_ISteamRemoteStorage_GetUGCDetails(IntPtr instancePtr, UGCHandle_t hContent, out AppId_t pnAppID, out IntPtr ppchName, out Int32 pnFileSizeInBytes, out CSteamID pSteamIDOwner);
+        public delegate bool orig_ISteamRemoteStorage_GetUGCDetails(IntPtr instancePtr, UGCHandle_t hContent, out AppId_t pnAppID, out IntPtr ppchName, out Int32 pnFileSizeInBytes, out global::Steamworks.CSteamID pSteamIDOwner);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool orig_ISteamRemoteStorage_GetUGCDownloadProgress(IntPtr instancePtr, UGCHandle_t hContent, out Int32 pnBytesDownloaded, out Int32 pnBytesExpected);
         [EditorBrowsable(EditorBrowsableState.Never)]

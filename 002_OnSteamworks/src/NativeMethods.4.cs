@@ -10,7 +10,6 @@ global using Steamworks;
 global using System.ComponentModel;
 global using System.Threading.Tasks;
 global using System.Threading;
-global using Steamworks.Data;
 namespace On.Steamworks {
     public static partial class NativeMethods {
         /// <summary>
@@ -36,7 +35,7 @@ namespace On.Steamworks {
         /// struct, so a substituted value is not checked against InputActionSetHandle_t.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ulong hook_ISteamInput_GetActionSetHandle(orig_ISteamInput_GetActionSetHandle orig, IntPtr instancePtr, InteropHelp.UTF8StringHandle pszActionSetName);
+        public delegate ulong hook_ISteamInput_GetActionSetHandle(orig_ISteamInput_GetActionSetHandle orig, IntPtr instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pszActionSetName);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ISteamInput_ActivateActionSet(orig_ISteamInput_ActivateActionSet orig, IntPtr instancePtr, global::Steamworks.InputHandle_t inputHandle, global::Steamworks.InputActionSetHandle_t actionSetHandle);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -54,7 +53,7 @@ namespace On.Steamworks {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate int hook_ISteamInput_GetActiveActionSetLayers(orig_ISteamInput_GetActiveActionSetLayers orig, IntPtr instancePtr, global::Steamworks.InputHandle_t inputHandle, [In, Out] global::Steamworks.InputActionSetHandle_t[] handlesOut);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ulong hook_ISteamInput_GetDigitalActionHandle(orig_ISteamInput_GetDigitalActionHandle orig, IntPtr instancePtr, InteropHelp.UTF8StringHandle pszActionName);
+        public delegate ulong hook_ISteamInput_GetDigitalActionHandle(orig_ISteamInput_GetDigitalActionHandle orig, IntPtr instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pszActionName);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::Steamworks.InputDigitalActionData_t hook_ISteamInput_GetDigitalActionData(orig_ISteamInput_GetDigitalActionData orig, IntPtr instancePtr, global::Steamworks.InputHandle_t inputHandle, global::Steamworks.InputDigitalActionHandle_t digitalActionHandle);
         /// <summary>
@@ -65,7 +64,7 @@ namespace On.Steamworks {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate int hook_ISteamInput_GetDigitalActionOrigins(orig_ISteamInput_GetDigitalActionOrigins orig, IntPtr instancePtr, global::Steamworks.InputHandle_t inputHandle, global::Steamworks.InputActionSetHandle_t actionSetHandle, global::Steamworks.InputDigitalActionHandle_t digitalActionHandle, [In, Out] global::Steamworks.EInputActionOrigin[] originsOut);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ulong hook_ISteamInput_GetAnalogActionHandle(orig_ISteamInput_GetAnalogActionHandle orig, IntPtr instancePtr, InteropHelp.UTF8StringHandle pszActionName);
+        public delegate ulong hook_ISteamInput_GetAnalogActionHandle(orig_ISteamInput_GetAnalogActionHandle orig, IntPtr instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pszActionName);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate global::Steamworks.InputAnalogActionData_t hook_ISteamInput_GetAnalogActionData(orig_ISteamInput_GetAnalogActionData orig, IntPtr instancePtr, global::Steamworks.InputHandle_t inputHandle, global::Steamworks.InputAnalogActionHandle_t analogActionHandle);
         /// <summary>
@@ -133,15 +132,15 @@ namespace On.Steamworks {
         /// every hook that later takes hRequest, or those calls go to orig with an unknown handle.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate uint hook_ISteamHTTP_CreateHTTPRequest(orig_ISteamHTTP_CreateHTTPRequest orig, IntPtr instancePtr, global::Steamworks.EHTTPMethod eHTTPRequestMethod, InteropHelp.UTF8StringHandle pchAbsoluteURL);
+        public delegate uint hook_ISteamHTTP_CreateHTTPRequest(orig_ISteamHTTP_CreateHTTPRequest orig, IntPtr instancePtr, global::Steamworks.EHTTPMethod eHTTPRequestMethod, global::Steamworks.InteropHelp.UTF8StringHandle pchAbsoluteURL);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool hook_ISteamHTTP_SetHTTPRequestContextValue(orig_ISteamHTTP_SetHTTPRequestContextValue orig, IntPtr instancePtr, global::Steamworks.HTTPRequestHandle hRequest, ulong ulContextValue);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool hook_ISteamHTTP_SetHTTPRequestNetworkActivityTimeout(orig_ISteamHTTP_SetHTTPRequestNetworkActivityTimeout orig, IntPtr instancePtr, global::Steamworks.HTTPRequestHandle hRequest, uint unTimeoutSeconds);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamHTTP_SetHTTPRequestHeaderValue(orig_ISteamHTTP_SetHTTPRequestHeaderValue orig, IntPtr instancePtr, global::Steamworks.HTTPRequestHandle hRequest, InteropHelp.UTF8StringHandle pchHeaderName, InteropHelp.UTF8StringHandle pchHeaderValue);
+        public delegate bool hook_ISteamHTTP_SetHTTPRequestHeaderValue(orig_ISteamHTTP_SetHTTPRequestHeaderValue orig, IntPtr instancePtr, global::Steamworks.HTTPRequestHandle hRequest, global::Steamworks.InteropHelp.UTF8StringHandle pchHeaderName, global::Steamworks.InteropHelp.UTF8StringHandle pchHeaderValue);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamHTTP_SetHTTPRequestGetOrPostParameter(orig_ISteamHTTP_SetHTTPRequestGetOrPostParameter orig, IntPtr instancePtr, global::Steamworks.HTTPRequestHandle hRequest, InteropHelp.UTF8StringHandle pchParamName, InteropHelp.UTF8StringHandle pchParamValue);
+        public delegate bool hook_ISteamHTTP_SetHTTPRequestGetOrPostParameter(orig_ISteamHTTP_SetHTTPRequestGetOrPostParameter orig, IntPtr instancePtr, global::Steamworks.HTTPRequestHandle hRequest, global::Steamworks.InteropHelp.UTF8StringHandle pchParamName, global::Steamworks.InteropHelp.UTF8StringHandle pchParamValue);
         /// <summary>
         /// pCallHandle is out, so it must be assigned even when the hook returns false. Calling
         /// orig with the same out variable satisfies this.
@@ -163,14 +162,14 @@ namespace On.Steamworks {
         /// to size the buffer passed to GetHTTPResponseHeaderValue.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamHTTP_GetHTTPResponseHeaderSize(orig_ISteamHTTP_GetHTTPResponseHeaderSize orig, IntPtr instancePtr, global::Steamworks.HTTPRequestHandle hRequest, InteropHelp.UTF8StringHandle pchHeaderName, out uint unResponseHeaderSize);
+        public delegate bool hook_ISteamHTTP_GetHTTPResponseHeaderSize(orig_ISteamHTTP_GetHTTPResponseHeaderSize orig, IntPtr instancePtr, global::Steamworks.HTTPRequestHandle hRequest, global::Steamworks.InteropHelp.UTF8StringHandle pchHeaderName, out uint unResponseHeaderSize);
         /// <summary>
         /// unBufferSize is passed separately from pHeaderValueBuffer, so the two can disagree. A
         /// hook writing into the buffer should bound writes by both pHeaderValueBuffer.Length and
         /// unBufferSize.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamHTTP_GetHTTPResponseHeaderValue(orig_ISteamHTTP_GetHTTPResponseHeaderValue orig, IntPtr instancePtr, global::Steamworks.HTTPRequestHandle hRequest, InteropHelp.UTF8StringHandle pchHeaderName, byte[] pHeaderValueBuffer, uint unBufferSize);
+        public delegate bool hook_ISteamHTTP_GetHTTPResponseHeaderValue(orig_ISteamHTTP_GetHTTPResponseHeaderValue orig, IntPtr instancePtr, global::Steamworks.HTTPRequestHandle hRequest, global::Steamworks.InteropHelp.UTF8StringHandle pchHeaderName, byte[] pHeaderValueBuffer, uint unBufferSize);
         /// <summary>
         /// unBodySize is out and must be assigned even on failure. It is the size later passed into
         /// GetHTTPResponseBodyData.
@@ -202,7 +201,7 @@ namespace On.Steamworks {
         /// that replaces the body must update both together.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamHTTP_SetHTTPRequestRawPostBody(orig_ISteamHTTP_SetHTTPRequestRawPostBody orig, IntPtr instancePtr, global::Steamworks.HTTPRequestHandle hRequest, InteropHelp.UTF8StringHandle pchContentType, byte[] pubBody, uint unBodyLen);
+        public delegate bool hook_ISteamHTTP_SetHTTPRequestRawPostBody(orig_ISteamHTTP_SetHTTPRequestRawPostBody orig, IntPtr instancePtr, global::Steamworks.HTTPRequestHandle hRequest, global::Steamworks.InteropHelp.UTF8StringHandle pchContentType, byte[] pubBody, uint unBodyLen);
         /// <summary>
         /// The uint result is a cookie container handle, consumed by ReleaseCookieContainer,
         /// SetCookie and SetHTTPRequestCookieContainer.
@@ -212,11 +211,11 @@ namespace On.Steamworks {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool hook_ISteamHTTP_ReleaseCookieContainer(orig_ISteamHTTP_ReleaseCookieContainer orig, IntPtr instancePtr, global::Steamworks.HTTPCookieContainerHandle hCookieContainer);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamHTTP_SetCookie(orig_ISteamHTTP_SetCookie orig, IntPtr instancePtr, global::Steamworks.HTTPCookieContainerHandle hCookieContainer, InteropHelp.UTF8StringHandle pchHost, InteropHelp.UTF8StringHandle pchUrl, InteropHelp.UTF8StringHandle pchCookie);
+        public delegate bool hook_ISteamHTTP_SetCookie(orig_ISteamHTTP_SetCookie orig, IntPtr instancePtr, global::Steamworks.HTTPCookieContainerHandle hCookieContainer, global::Steamworks.InteropHelp.UTF8StringHandle pchHost, global::Steamworks.InteropHelp.UTF8StringHandle pchUrl, global::Steamworks.InteropHelp.UTF8StringHandle pchCookie);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool hook_ISteamHTTP_SetHTTPRequestCookieContainer(orig_ISteamHTTP_SetHTTPRequestCookieContainer orig, IntPtr instancePtr, global::Steamworks.HTTPRequestHandle hRequest, global::Steamworks.HTTPCookieContainerHandle hCookieContainer);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamHTTP_SetHTTPRequestUserAgentInfo(orig_ISteamHTTP_SetHTTPRequestUserAgentInfo orig, IntPtr instancePtr, global::Steamworks.HTTPRequestHandle hRequest, InteropHelp.UTF8StringHandle pchUserAgentInfo);
+        public delegate bool hook_ISteamHTTP_SetHTTPRequestUserAgentInfo(orig_ISteamHTTP_SetHTTPRequestUserAgentInfo orig, IntPtr instancePtr, global::Steamworks.HTTPRequestHandle hRequest, global::Steamworks.InteropHelp.UTF8StringHandle pchUserAgentInfo);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool hook_ISteamHTTP_SetHTTPRequestRequiresVerifiedCertificate(orig_ISteamHTTP_SetHTTPRequestRequiresVerifiedCertificate orig, IntPtr instancePtr, global::Steamworks.HTTPRequestHandle hRequest, bool bRequireVerifiedCertificate);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -237,7 +236,7 @@ namespace On.Steamworks {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ISteamHTMLSurface_RemoveBrowser(orig_ISteamHTMLSurface_RemoveBrowser orig, IntPtr instancePtr, global::Steamworks.HHTMLBrowser unBrowserHandle);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ISteamHTMLSurface_LoadURL(orig_ISteamHTMLSurface_LoadURL orig, IntPtr instancePtr, global::Steamworks.HHTMLBrowser unBrowserHandle, InteropHelp.UTF8StringHandle pchURL, InteropHelp.UTF8StringHandle pchPostData);
+        public delegate void hook_ISteamHTMLSurface_LoadURL(orig_ISteamHTMLSurface_LoadURL orig, IntPtr instancePtr, global::Steamworks.HHTMLBrowser unBrowserHandle, global::Steamworks.InteropHelp.UTF8StringHandle pchURL, global::Steamworks.InteropHelp.UTF8StringHandle pchPostData);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ISteamHTMLSurface_SetSize(orig_ISteamHTMLSurface_SetSize orig, IntPtr instancePtr, global::Steamworks.HHTMLBrowser unBrowserHandle, uint unWidth, uint unHeight);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -287,7 +286,7 @@ namespace On.Steamworks {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ISteamHTMLSurface_FileLoadDialogResponse(orig_ISteamHTMLSurface_FileLoadDialogResponse orig, IntPtr instancePtr, global::Steamworks.HHTMLBrowser unBrowserHandle, IntPtr pchSelectedFiles);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ISteamHTMLSurface_Find(orig_ISteamHTMLSurface_Find orig, IntPtr instancePtr, global::Steamworks.HHTMLBrowser unBrowserHandle, InteropHelp.UTF8StringHandle pchSearchStr, bool bCurrentlyInFind, bool bReverse);
+        public delegate void hook_ISteamHTMLSurface_Find(orig_ISteamHTMLSurface_Find orig, IntPtr instancePtr, global::Steamworks.HHTMLBrowser unBrowserHandle, global::Steamworks.InteropHelp.UTF8StringHandle pchSearchStr, bool bCurrentlyInFind, bool bReverse);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ISteamHTMLSurface_StopFind(orig_ISteamHTMLSurface_StopFind orig, IntPtr instancePtr, global::Steamworks.HHTMLBrowser unBrowserHandle);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -299,7 +298,7 @@ namespace On.Steamworks {
         /// the host, key, value and path strings plus expiry and flags.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ISteamHTMLSurface_SetCookie(orig_ISteamHTMLSurface_SetCookie orig, IntPtr instancePtr, InteropHelp.UTF8StringHandle pchHostname, InteropHelp.UTF8StringHandle pchKey, InteropHelp.UTF8StringHandle pchValue, InteropHelp.UTF8StringHandle pchPath, uint nExpires, bool bSecure, bool bHTTPOnly);
+        public delegate void hook_ISteamHTMLSurface_SetCookie(orig_ISteamHTMLSurface_SetCookie orig, IntPtr instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pchHostname, global::Steamworks.InteropHelp.UTF8StringHandle pchKey, global::Steamworks.InteropHelp.UTF8StringHandle pchValue, global::Steamworks.InteropHelp.UTF8StringHandle pchPath, uint nExpires, bool bSecure, bool bHTTPOnly);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ISteamHTMLSurface_ViewSource(orig_ISteamHTMLSurface_ViewSource orig, IntPtr instancePtr, global::Steamworks.HHTMLBrowser unBrowserHandle);
     }

@@ -51,7 +51,7 @@ namespace On.Steamworks
         /// call. A hook must not keep it for later use.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamUGC_RemoveItemKeyValueTags(orig_ISteamUGC_RemoveItemKeyValueTags orig, System.IntPtr instancePtr, UGCUpdateHandle_t handle, InteropHelp.UTF8StringHandle pchKey);
+        public delegate bool hook_ISteamUGC_RemoveItemKeyValueTags(orig_ISteamUGC_RemoveItemKeyValueTags orig, System.IntPtr instancePtr, UGCUpdateHandle_t handle, global::Steamworks.InteropHelp.UTF8StringHandle pchKey);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool hook_ISteamUGC_RemoveItemPreview(orig_ISteamUGC_RemoveItemPreview orig, System.IntPtr instancePtr, UGCUpdateHandle_t handle, uint index);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -72,15 +72,15 @@ namespace On.Steamworks
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool hook_ISteamUGC_SetAllowLegacyUpload(orig_ISteamUGC_SetAllowLegacyUpload orig, System.IntPtr instancePtr, UGCUpdateHandle_t handle, bool bAllowLegacyUpload);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamUGC_SetCloudFileNameFilter(orig_ISteamUGC_SetCloudFileNameFilter orig, System.IntPtr instancePtr, UGCQueryHandle_t handle, InteropHelp.UTF8StringHandle pMatchCloudFileName);
+        public delegate bool hook_ISteamUGC_SetCloudFileNameFilter(orig_ISteamUGC_SetCloudFileNameFilter orig, System.IntPtr instancePtr, UGCQueryHandle_t handle, global::Steamworks.InteropHelp.UTF8StringHandle pMatchCloudFileName);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamUGC_SetItemContent(orig_ISteamUGC_SetItemContent orig, System.IntPtr instancePtr, UGCUpdateHandle_t handle, InteropHelp.UTF8StringHandle pszContentFolder);
+        public delegate bool hook_ISteamUGC_SetItemContent(orig_ISteamUGC_SetItemContent orig, System.IntPtr instancePtr, UGCUpdateHandle_t handle, global::Steamworks.InteropHelp.UTF8StringHandle pszContentFolder);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamUGC_SetItemDescription(orig_ISteamUGC_SetItemDescription orig, System.IntPtr instancePtr, UGCUpdateHandle_t handle, InteropHelp.UTF8StringHandle pchDescription);
+        public delegate bool hook_ISteamUGC_SetItemDescription(orig_ISteamUGC_SetItemDescription orig, System.IntPtr instancePtr, UGCUpdateHandle_t handle, global::Steamworks.InteropHelp.UTF8StringHandle pchDescription);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamUGC_SetItemMetadata(orig_ISteamUGC_SetItemMetadata orig, System.IntPtr instancePtr, UGCUpdateHandle_t handle, InteropHelp.UTF8StringHandle pchMetaData);
+        public delegate bool hook_ISteamUGC_SetItemMetadata(orig_ISteamUGC_SetItemMetadata orig, System.IntPtr instancePtr, UGCUpdateHandle_t handle, global::Steamworks.InteropHelp.UTF8StringHandle pchMetaData);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamUGC_SetItemPreview(orig_ISteamUGC_SetItemPreview orig, System.IntPtr instancePtr, UGCUpdateHandle_t handle, InteropHelp.UTF8StringHandle pszPreviewFile);
+        public delegate bool hook_ISteamUGC_SetItemPreview(orig_ISteamUGC_SetItemPreview orig, System.IntPtr instancePtr, UGCUpdateHandle_t handle, global::Steamworks.InteropHelp.UTF8StringHandle pszPreviewFile);
         /// <summary>
         /// pTags is a raw pointer to a native tag array prepared by the caller. Its layout is not
         /// visible here, so a hook should pass it through unchanged rather than read or rebuild it.
@@ -88,13 +88,13 @@ namespace On.Steamworks
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool hook_ISteamUGC_SetItemTags(orig_ISteamUGC_SetItemTags orig, System.IntPtr instancePtr, UGCUpdateHandle_t updateHandle, System.IntPtr pTags);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamUGC_SetItemTitle(orig_ISteamUGC_SetItemTitle orig, System.IntPtr instancePtr, UGCUpdateHandle_t handle, InteropHelp.UTF8StringHandle pchTitle);
+        public delegate bool hook_ISteamUGC_SetItemTitle(orig_ISteamUGC_SetItemTitle orig, System.IntPtr instancePtr, UGCUpdateHandle_t handle, global::Steamworks.InteropHelp.UTF8StringHandle pchTitle);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamUGC_SetItemUpdateLanguage(orig_ISteamUGC_SetItemUpdateLanguage orig, System.IntPtr instancePtr, UGCUpdateHandle_t handle, InteropHelp.UTF8StringHandle pchLanguage);
+        public delegate bool hook_ISteamUGC_SetItemUpdateLanguage(orig_ISteamUGC_SetItemUpdateLanguage orig, System.IntPtr instancePtr, UGCUpdateHandle_t handle, global::Steamworks.InteropHelp.UTF8StringHandle pchLanguage);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool hook_ISteamUGC_SetItemVisibility(orig_ISteamUGC_SetItemVisibility orig, System.IntPtr instancePtr, UGCUpdateHandle_t handle, ERemoteStoragePublishedFileVisibility eVisibility);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamUGC_SetLanguage(orig_ISteamUGC_SetLanguage orig, System.IntPtr instancePtr, UGCQueryHandle_t handle, InteropHelp.UTF8StringHandle pchLanguage);
+        public delegate bool hook_ISteamUGC_SetLanguage(orig_ISteamUGC_SetLanguage orig, System.IntPtr instancePtr, UGCQueryHandle_t handle, global::Steamworks.InteropHelp.UTF8StringHandle pchLanguage);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool hook_ISteamUGC_SetMatchAnyTag(orig_ISteamUGC_SetMatchAnyTag orig, System.IntPtr instancePtr, UGCQueryHandle_t handle, bool bMatchAnyTag);
         /// <summary>
@@ -125,7 +125,7 @@ namespace On.Steamworks
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool hook_ISteamUGC_SetReturnTotalOnly(orig_ISteamUGC_SetReturnTotalOnly orig, System.IntPtr instancePtr, UGCQueryHandle_t handle, bool bReturnTotalOnly);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamUGC_SetSearchText(orig_ISteamUGC_SetSearchText orig, System.IntPtr instancePtr, UGCQueryHandle_t handle, InteropHelp.UTF8StringHandle pSearchText);
+        public delegate bool hook_ISteamUGC_SetSearchText(orig_ISteamUGC_SetSearchText orig, System.IntPtr instancePtr, UGCQueryHandle_t handle, global::Steamworks.InteropHelp.UTF8StringHandle pSearchText);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate ulong hook_ISteamUGC_SetUserItemVote(orig_ISteamUGC_SetUserItemVote orig, System.IntPtr instancePtr, PublishedFileId_t nPublishedFileID, bool bVoteUp);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -145,7 +145,7 @@ namespace On.Steamworks
         /// call, and the Set* hooks on the same handle must already have run.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ulong hook_ISteamUGC_SubmitItemUpdate(orig_ISteamUGC_SubmitItemUpdate orig, System.IntPtr instancePtr, UGCUpdateHandle_t handle, InteropHelp.UTF8StringHandle pchChangeNote);
+        public delegate ulong hook_ISteamUGC_SubmitItemUpdate(orig_ISteamUGC_SubmitItemUpdate orig, System.IntPtr instancePtr, UGCUpdateHandle_t handle, global::Steamworks.InteropHelp.UTF8StringHandle pchChangeNote);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate ulong hook_ISteamUGC_SubscribeItem(orig_ISteamUGC_SubscribeItem orig, System.IntPtr instancePtr, PublishedFileId_t nPublishedFileID);
         /// <summary>
@@ -157,13 +157,13 @@ namespace On.Steamworks
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate ulong hook_ISteamUGC_UnsubscribeItem(orig_ISteamUGC_UnsubscribeItem orig, System.IntPtr instancePtr, PublishedFileId_t nPublishedFileID);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamUGC_UpdateItemPreviewFile(orig_ISteamUGC_UpdateItemPreviewFile orig, System.IntPtr instancePtr, UGCUpdateHandle_t handle, uint index, InteropHelp.UTF8StringHandle pszPreviewFile);
+        public delegate bool hook_ISteamUGC_UpdateItemPreviewFile(orig_ISteamUGC_UpdateItemPreviewFile orig, System.IntPtr instancePtr, UGCUpdateHandle_t handle, uint index, global::Steamworks.InteropHelp.UTF8StringHandle pszPreviewFile);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamUGC_UpdateItemPreviewVideo(orig_ISteamUGC_UpdateItemPreviewVideo orig, System.IntPtr instancePtr, UGCUpdateHandle_t handle, uint index, InteropHelp.UTF8StringHandle pszVideoID);
+        public delegate bool hook_ISteamUGC_UpdateItemPreviewVideo(orig_ISteamUGC_UpdateItemPreviewVideo orig, System.IntPtr instancePtr, UGCUpdateHandle_t handle, uint index, global::Steamworks.InteropHelp.UTF8StringHandle pszVideoID);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate ulong hook_ISteamUserStats_AttachLeaderboardUGC(orig_ISteamUserStats_AttachLeaderboardUGC orig, System.IntPtr instancePtr, SteamLeaderboard_t hSteamLeaderboard, UGCHandle_t hUGC);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamUserStats_ClearAchievement(orig_ISteamUserStats_ClearAchievement orig, System.IntPtr instancePtr, InteropHelp.UTF8StringHandle pchName);
+        public delegate bool hook_ISteamUserStats_ClearAchievement(orig_ISteamUserStats_ClearAchievement orig, System.IntPtr instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pchName);
         /// <summary>
         /// nRangeStart and nRangeEnd are signed ints and are passed as given. How they are read
         /// depends on eLeaderboardDataRequest, so a hook that changes one of them should keep both
@@ -176,28 +176,28 @@ namespace On.Steamworks
         /// array length.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ulong hook_ISteamUserStats_DownloadLeaderboardEntriesForUsers(orig_ISteamUserStats_DownloadLeaderboardEntriesForUsers orig, System.IntPtr instancePtr, SteamLeaderboard_t hSteamLeaderboard, [In, Out] CSteamID[] prgUsers, int cUsers);
+        public delegate ulong hook_ISteamUserStats_DownloadLeaderboardEntriesForUsers(orig_ISteamUserStats_DownloadLeaderboardEntriesForUsers orig, System.IntPtr instancePtr, SteamLeaderboard_t hSteamLeaderboard, [In, Out] global::Steamworks.CSteamID[] prgUsers, int cUsers);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ulong hook_ISteamUserStats_FindLeaderboard(orig_ISteamUserStats_FindLeaderboard orig, System.IntPtr instancePtr, InteropHelp.UTF8StringHandle pchLeaderboardName);
+        public delegate ulong hook_ISteamUserStats_FindLeaderboard(orig_ISteamUserStats_FindLeaderboard orig, System.IntPtr instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pchLeaderboardName);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ulong hook_ISteamUserStats_FindOrCreateLeaderboard(orig_ISteamUserStats_FindOrCreateLeaderboard orig, System.IntPtr instancePtr, InteropHelp.UTF8StringHandle pchLeaderboardName, ELeaderboardSortMethod eLeaderboardSortMethod, ELeaderboardDisplayType eLeaderboardDisplayType);
+        public delegate ulong hook_ISteamUserStats_FindOrCreateLeaderboard(orig_ISteamUserStats_FindOrCreateLeaderboard orig, System.IntPtr instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pchLeaderboardName, ELeaderboardSortMethod eLeaderboardSortMethod, ELeaderboardDisplayType eLeaderboardDisplayType);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamUserStats_GetAchievement(orig_ISteamUserStats_GetAchievement orig, System.IntPtr instancePtr, InteropHelp.UTF8StringHandle pchName, out bool pbAchieved);
+        public delegate bool hook_ISteamUserStats_GetAchievement(orig_ISteamUserStats_GetAchievement orig, System.IntPtr instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pchName, out bool pbAchieved);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamUserStats_GetAchievementAchievedPercent(orig_ISteamUserStats_GetAchievementAchievedPercent orig, System.IntPtr instancePtr, InteropHelp.UTF8StringHandle pchName, out float pflPercent);
+        public delegate bool hook_ISteamUserStats_GetAchievementAchievedPercent(orig_ISteamUserStats_GetAchievementAchievedPercent orig, System.IntPtr instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pchName, out float pflPercent);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamUserStats_GetAchievementAndUnlockTime(orig_ISteamUserStats_GetAchievementAndUnlockTime orig, System.IntPtr instancePtr, InteropHelp.UTF8StringHandle pchName, out bool pbAchieved, out uint punUnlockTime);
+        public delegate bool hook_ISteamUserStats_GetAchievementAndUnlockTime(orig_ISteamUserStats_GetAchievementAndUnlockTime orig, System.IntPtr instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pchName, out bool pbAchieved, out uint punUnlockTime);
         /// <summary>
         /// The returned IntPtr points to native string memory owned by the platform, not by the
         /// hook. A replacement must return memory that stays valid after the hook returns.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate System.IntPtr hook_ISteamUserStats_GetAchievementDisplayAttribute(orig_ISteamUserStats_GetAchievementDisplayAttribute orig, System.IntPtr instancePtr, InteropHelp.UTF8StringHandle pchName, InteropHelp.UTF8StringHandle pchKey);
+        public delegate System.IntPtr hook_ISteamUserStats_GetAchievementDisplayAttribute(orig_ISteamUserStats_GetAchievementDisplayAttribute orig, System.IntPtr instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pchName, global::Steamworks.InteropHelp.UTF8StringHandle pchKey);
         /// <summary>
         /// The returned int is an image handle, not pixel data.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_ISteamUserStats_GetAchievementIcon(orig_ISteamUserStats_GetAchievementIcon orig, System.IntPtr instancePtr, InteropHelp.UTF8StringHandle pchName);
+        public delegate int hook_ISteamUserStats_GetAchievementIcon(orig_ISteamUserStats_GetAchievementIcon orig, System.IntPtr instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pchName);
         /// <summary>
         /// The returned pointer is owned by the platform, so callers must not free it. A hook that
         /// substitutes its own string must keep that memory alive.
@@ -207,18 +207,18 @@ namespace On.Steamworks
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool hook_ISteamUserStats_GetDownloadedLeaderboardEntry(orig_ISteamUserStats_GetDownloadedLeaderboardEntry orig, System.IntPtr instancePtr, SteamLeaderboardEntries_t hSteamLeaderboardEntries, int index, out LeaderboardEntry_t pLeaderboardEntry, [In, Out] int[] pDetails, int cDetailsMax);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamUserStats_GetGlobalStatDouble(orig_ISteamUserStats_GetGlobalStatDouble orig, System.IntPtr instancePtr, InteropHelp.UTF8StringHandle pchStatName, out double pData);
+        public delegate bool hook_ISteamUserStats_GetGlobalStatDouble(orig_ISteamUserStats_GetGlobalStatDouble orig, System.IntPtr instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pchStatName, out double pData);
         /// <summary>
         /// cubData is a size passed with pData and is forwarded unchanged. A hook filling pData
         /// itself must not write more than the array holds, and the int result reports how much was
         /// written.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_ISteamUserStats_GetGlobalStatHistoryDouble(orig_ISteamUserStats_GetGlobalStatHistoryDouble orig, System.IntPtr instancePtr, InteropHelp.UTF8StringHandle pchStatName, [In, Out] double[] pData, uint cubData);
+        public delegate int hook_ISteamUserStats_GetGlobalStatHistoryDouble(orig_ISteamUserStats_GetGlobalStatHistoryDouble orig, System.IntPtr instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pchStatName, [In, Out] double[] pData, uint cubData);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate int hook_ISteamUserStats_GetGlobalStatHistoryInt64(orig_ISteamUserStats_GetGlobalStatHistoryInt64 orig, System.IntPtr instancePtr, InteropHelp.UTF8StringHandle pchStatName, [In, Out] long[] pData, uint cubData);
+        public delegate int hook_ISteamUserStats_GetGlobalStatHistoryInt64(orig_ISteamUserStats_GetGlobalStatHistoryInt64 orig, System.IntPtr instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pchStatName, [In, Out] long[] pData, uint cubData);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamUserStats_GetGlobalStatInt64(orig_ISteamUserStats_GetGlobalStatInt64 orig, System.IntPtr instancePtr, InteropHelp.UTF8StringHandle pchStatName, out long pData);
+        public delegate bool hook_ISteamUserStats_GetGlobalStatInt64(orig_ISteamUserStats_GetGlobalStatInt64 orig, System.IntPtr instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pchStatName, out long pData);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate ELeaderboardDisplayType hook_ISteamUserStats_GetLeaderboardDisplayType(orig_ISteamUserStats_GetLeaderboardDisplayType orig, System.IntPtr instancePtr, SteamLeaderboard_t hSteamLeaderboard);
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -246,23 +246,23 @@ namespace On.Steamworks
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate ulong hook_ISteamUserStats_GetNumberOfCurrentPlayers(orig_ISteamUserStats_GetNumberOfCurrentPlayers orig, System.IntPtr instancePtr);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamUserStats_GetStatFloat(orig_ISteamUserStats_GetStatFloat orig, System.IntPtr instancePtr, InteropHelp.UTF8StringHandle pchName, out float pData);
+        public delegate bool hook_ISteamUserStats_GetStatFloat(orig_ISteamUserStats_GetStatFloat orig, System.IntPtr instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pchName, out float pData);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamUserStats_GetStatInt32(orig_ISteamUserStats_GetStatInt32 orig, System.IntPtr instancePtr, InteropHelp.UTF8StringHandle pchName, out int pData);
+        public delegate bool hook_ISteamUserStats_GetStatInt32(orig_ISteamUserStats_GetStatInt32 orig, System.IntPtr instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pchName, out int pData);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamUserStats_GetUserAchievement(orig_ISteamUserStats_GetUserAchievement orig, System.IntPtr instancePtr, CSteamID steamIDUser, InteropHelp.UTF8StringHandle pchName, out bool pbAchieved);
+        public delegate bool hook_ISteamUserStats_GetUserAchievement(orig_ISteamUserStats_GetUserAchievement orig, System.IntPtr instancePtr, global::Steamworks.CSteamID steamIDUser, global::Steamworks.InteropHelp.UTF8StringHandle pchName, out bool pbAchieved);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamUserStats_GetUserAchievementAndUnlockTime(orig_ISteamUserStats_GetUserAchievementAndUnlockTime orig, System.IntPtr instancePtr, CSteamID steamIDUser, InteropHelp.UTF8StringHandle pchName, out bool pbAchieved, out uint punUnlockTime);
+        public delegate bool hook_ISteamUserStats_GetUserAchievementAndUnlockTime(orig_ISteamUserStats_GetUserAchievementAndUnlockTime orig, System.IntPtr instancePtr, global::Steamworks.CSteamID steamIDUser, global::Steamworks.InteropHelp.UTF8StringHandle pchName, out bool pbAchieved, out uint punUnlockTime);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamUserStats_GetUserStatFloat(orig_ISteamUserStats_GetUserStatFloat orig, System.IntPtr instancePtr, CSteamID steamIDUser, InteropHelp.UTF8StringHandle pchName, out float pData);
+        public delegate bool hook_ISteamUserStats_GetUserStatFloat(orig_ISteamUserStats_GetUserStatFloat orig, System.IntPtr instancePtr, global::Steamworks.CSteamID steamIDUser, global::Steamworks.InteropHelp.UTF8StringHandle pchName, out float pData);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamUserStats_GetUserStatInt32(orig_ISteamUserStats_GetUserStatInt32 orig, System.IntPtr instancePtr, CSteamID steamIDUser, InteropHelp.UTF8StringHandle pchName, out int pData);
+        public delegate bool hook_ISteamUserStats_GetUserStatInt32(orig_ISteamUserStats_GetUserStatInt32 orig, System.IntPtr instancePtr, global::Steamworks.CSteamID steamIDUser, global::Steamworks.InteropHelp.UTF8StringHandle pchName, out int pData);
         /// <summary>
         /// nCurProgress and nMaxProgress are unsigned, and a current value above the maximum is
         /// passed through unchanged.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamUserStats_IndicateAchievementProgress(orig_ISteamUserStats_IndicateAchievementProgress orig, System.IntPtr instancePtr, InteropHelp.UTF8StringHandle pchName, uint nCurProgress, uint nMaxProgress);
+        public delegate bool hook_ISteamUserStats_IndicateAchievementProgress(orig_ISteamUserStats_IndicateAchievementProgress orig, System.IntPtr instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pchName, uint nCurProgress, uint nMaxProgress);
         /// <summary>
         /// Stat and achievement getters depend on this request having completed first. A hook that
         /// returns true without calling orig leaves those later reads without data.
@@ -278,7 +278,7 @@ namespace On.Steamworks
         /// call completes.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ulong hook_ISteamUserStats_RequestUserStats(orig_ISteamUserStats_RequestUserStats orig, System.IntPtr instancePtr, CSteamID steamIDUser);
+        public delegate ulong hook_ISteamUserStats_RequestUserStats(orig_ISteamUserStats_RequestUserStats orig, System.IntPtr instancePtr, global::Steamworks.CSteamID steamIDUser);
         /// <summary>
         /// When bAchievementsToo is true, achievements are reset along with the stats. A hook that
         /// forces this flag widens the reset.
@@ -290,11 +290,11 @@ namespace On.Steamworks
         /// the server only when StoreStats is called.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamUserStats_SetAchievement(orig_ISteamUserStats_SetAchievement orig, System.IntPtr instancePtr, InteropHelp.UTF8StringHandle pchName);
+        public delegate bool hook_ISteamUserStats_SetAchievement(orig_ISteamUserStats_SetAchievement orig, System.IntPtr instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pchName);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamUserStats_SetStatFloat(orig_ISteamUserStats_SetStatFloat orig, System.IntPtr instancePtr, InteropHelp.UTF8StringHandle pchName, float fData);
+        public delegate bool hook_ISteamUserStats_SetStatFloat(orig_ISteamUserStats_SetStatFloat orig, System.IntPtr instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pchName, float fData);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamUserStats_SetStatInt32(orig_ISteamUserStats_SetStatInt32 orig, System.IntPtr instancePtr, InteropHelp.UTF8StringHandle pchName, int nData);
+        public delegate bool hook_ISteamUserStats_SetStatInt32(orig_ISteamUserStats_SetStatInt32 orig, System.IntPtr instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pchName, int nData);
         /// <summary>
         /// This uploads every pending change made by the Set* hooks. A hook that skips orig leaves
         /// those changes unsaved although they report success.
@@ -306,6 +306,6 @@ namespace On.Steamworks
         /// unchanged and kept separate.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamUserStats_UpdateAvgRateStat(orig_ISteamUserStats_UpdateAvgRateStat orig, System.IntPtr instancePtr, InteropHelp.UTF8StringHandle pchName, float flCountThisSession, double dSessionLength);
+        public delegate bool hook_ISteamUserStats_UpdateAvgRateStat(orig_ISteamUserStats_UpdateAvgRateStat orig, System.IntPtr instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pchName, float flCountThisSession, double dSessionLength);
     }
 }

@@ -9,7 +9,7 @@ using Steamworks;
 namespace On.Steamworks {
     public static partial class NativeMethods {
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SteamAPI_SteamNetworkingIdentity_Clear(orig_SteamAPI_SteamNetworkingIdentity_Clear orig, ref SteamNetworkingIdentity self);
+        public delegate void hook_SteamAPI_SteamNetworkingIdentity_Clear(orig_SteamAPI_SteamNetworkingIdentity_Clear orig, ref global::Steamworks.SteamNetworkingIdentity self);
 
         /// <summary>
         /// The returned pointer and cbLen describe native memory owned by the identity. A hook must
@@ -17,66 +17,66 @@ namespace On.Steamworks {
         /// copies the bytes.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate nint hook_SteamAPI_SteamNetworkingIdentity_GetGenericBytes(orig_SteamAPI_SteamNetworkingIdentity_GetGenericBytes orig, ref SteamNetworkingIdentity self, out int cbLen);
+        public delegate nint hook_SteamAPI_SteamNetworkingIdentity_GetGenericBytes(orig_SteamAPI_SteamNetworkingIdentity_GetGenericBytes orig, ref global::Steamworks.SteamNetworkingIdentity self, out int cbLen);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate nint hook_SteamAPI_SteamNetworkingIdentity_GetGenericString(orig_SteamAPI_SteamNetworkingIdentity_GetGenericString orig, ref SteamNetworkingIdentity self);
+        public delegate nint hook_SteamAPI_SteamNetworkingIdentity_GetGenericString(orig_SteamAPI_SteamNetworkingIdentity_GetGenericString orig, ref global::Steamworks.SteamNetworkingIdentity self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate nint hook_SteamAPI_SteamNetworkingIdentity_GetIPAddr(orig_SteamAPI_SteamNetworkingIdentity_GetIPAddr orig, ref SteamNetworkingIdentity self);
+        public delegate nint hook_SteamAPI_SteamNetworkingIdentity_GetIPAddr(orig_SteamAPI_SteamNetworkingIdentity_GetIPAddr orig, ref global::Steamworks.SteamNetworkingIdentity self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ulong hook_SteamAPI_SteamNetworkingIdentity_GetSteamID(orig_SteamAPI_SteamNetworkingIdentity_GetSteamID orig, ref SteamNetworkingIdentity self);
+        public delegate ulong hook_SteamAPI_SteamNetworkingIdentity_GetSteamID(orig_SteamAPI_SteamNetworkingIdentity_GetSteamID orig, ref global::Steamworks.SteamNetworkingIdentity self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ulong hook_SteamAPI_SteamNetworkingIdentity_GetSteamID64(orig_SteamAPI_SteamNetworkingIdentity_GetSteamID64 orig, ref SteamNetworkingIdentity self);
+        public delegate ulong hook_SteamAPI_SteamNetworkingIdentity_GetSteamID64(orig_SteamAPI_SteamNetworkingIdentity_GetSteamID64 orig, ref global::Steamworks.SteamNetworkingIdentity self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate nint hook_SteamAPI_SteamNetworkingIdentity_GetXboxPairwiseID(orig_SteamAPI_SteamNetworkingIdentity_GetXboxPairwiseID orig, ref SteamNetworkingIdentity self);
+        public delegate nint hook_SteamAPI_SteamNetworkingIdentity_GetXboxPairwiseID(orig_SteamAPI_SteamNetworkingIdentity_GetXboxPairwiseID orig, ref global::Steamworks.SteamNetworkingIdentity self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_SteamAPI_SteamNetworkingIdentity_IsEqualTo(orig_SteamAPI_SteamNetworkingIdentity_IsEqualTo orig, ref SteamNetworkingIdentity self, ref SteamNetworkingIdentity x);
+        public delegate bool hook_SteamAPI_SteamNetworkingIdentity_IsEqualTo(orig_SteamAPI_SteamNetworkingIdentity_IsEqualTo orig, ref global::Steamworks.SteamNetworkingIdentity self, ref global::Steamworks.SteamNetworkingIdentity x);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_SteamAPI_SteamNetworkingIdentity_IsInvalid(orig_SteamAPI_SteamNetworkingIdentity_IsInvalid orig, ref SteamNetworkingIdentity self);
+        public delegate bool hook_SteamAPI_SteamNetworkingIdentity_IsInvalid(orig_SteamAPI_SteamNetworkingIdentity_IsInvalid orig, ref global::Steamworks.SteamNetworkingIdentity self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_SteamAPI_SteamNetworkingIdentity_IsLocalHost(orig_SteamAPI_SteamNetworkingIdentity_IsLocalHost orig, ref SteamNetworkingIdentity self);
+        public delegate bool hook_SteamAPI_SteamNetworkingIdentity_IsLocalHost(orig_SteamAPI_SteamNetworkingIdentity_IsLocalHost orig, ref global::Steamworks.SteamNetworkingIdentity self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_SteamAPI_SteamNetworkingIdentity_ParseString(orig_SteamAPI_SteamNetworkingIdentity_ParseString orig, ref SteamNetworkingIdentity self, InteropHelp.UTF8StringHandle pszStr);
+        public delegate bool hook_SteamAPI_SteamNetworkingIdentity_ParseString(orig_SteamAPI_SteamNetworkingIdentity_ParseString orig, ref global::Steamworks.SteamNetworkingIdentity self, global::Steamworks.InteropHelp.UTF8StringHandle pszStr);
 
         /// <summary>
         /// data and cbLen are passed separately, so a hook must not assume cbLen equals
         /// data.Length.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_SteamAPI_SteamNetworkingIdentity_SetGenericBytes(orig_SteamAPI_SteamNetworkingIdentity_SetGenericBytes orig, ref SteamNetworkingIdentity self, [In, Out] byte[] data, uint cbLen);
+        public delegate bool hook_SteamAPI_SteamNetworkingIdentity_SetGenericBytes(orig_SteamAPI_SteamNetworkingIdentity_SetGenericBytes orig, ref global::Steamworks.SteamNetworkingIdentity self, [In, Out] byte[] data, uint cbLen);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_SteamAPI_SteamNetworkingIdentity_SetGenericString(orig_SteamAPI_SteamNetworkingIdentity_SetGenericString orig, ref SteamNetworkingIdentity self, InteropHelp.UTF8StringHandle pszString);
+        public delegate bool hook_SteamAPI_SteamNetworkingIdentity_SetGenericString(orig_SteamAPI_SteamNetworkingIdentity_SetGenericString orig, ref global::Steamworks.SteamNetworkingIdentity self, global::Steamworks.InteropHelp.UTF8StringHandle pszString);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate nint hook_SteamAPI_SteamNetworkingIdentity_SetIPAddr(orig_SteamAPI_SteamNetworkingIdentity_SetIPAddr orig, ref SteamNetworkingIdentity self, ref SteamNetworkingIPAddr addr);
+        public delegate nint hook_SteamAPI_SteamNetworkingIdentity_SetIPAddr(orig_SteamAPI_SteamNetworkingIdentity_SetIPAddr orig, ref global::Steamworks.SteamNetworkingIdentity self, ref global::Steamworks.SteamNetworkingIPAddr addr);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SteamAPI_SteamNetworkingIdentity_SetLocalHost(orig_SteamAPI_SteamNetworkingIdentity_SetLocalHost orig, ref SteamNetworkingIdentity self);
+        public delegate void hook_SteamAPI_SteamNetworkingIdentity_SetLocalHost(orig_SteamAPI_SteamNetworkingIdentity_SetLocalHost orig, ref global::Steamworks.SteamNetworkingIdentity self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SteamAPI_SteamNetworkingIdentity_SetSteamID(orig_SteamAPI_SteamNetworkingIdentity_SetSteamID orig, ref SteamNetworkingIdentity self, ulong steamID);
+        public delegate void hook_SteamAPI_SteamNetworkingIdentity_SetSteamID(orig_SteamAPI_SteamNetworkingIdentity_SetSteamID orig, ref global::Steamworks.SteamNetworkingIdentity self, ulong steamID);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SteamAPI_SteamNetworkingIdentity_SetSteamID64(orig_SteamAPI_SteamNetworkingIdentity_SetSteamID64 orig, ref SteamNetworkingIdentity self, ulong steamID);
+        public delegate void hook_SteamAPI_SteamNetworkingIdentity_SetSteamID64(orig_SteamAPI_SteamNetworkingIdentity_SetSteamID64 orig, ref global::Steamworks.SteamNetworkingIdentity self, ulong steamID);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_SteamAPI_SteamNetworkingIdentity_SetXboxPairwiseID(orig_SteamAPI_SteamNetworkingIdentity_SetXboxPairwiseID orig, ref SteamNetworkingIdentity self, InteropHelp.UTF8StringHandle pszString);
+        public delegate bool hook_SteamAPI_SteamNetworkingIdentity_SetXboxPairwiseID(orig_SteamAPI_SteamNetworkingIdentity_SetXboxPairwiseID orig, ref global::Steamworks.SteamNetworkingIdentity self, global::Steamworks.InteropHelp.UTF8StringHandle pszString);
 
         /// <summary>
         /// The native side writes into caller memory at buf, limited to cbBuf bytes. A hook that
         /// writes there itself must stay within cbBuf.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SteamAPI_SteamNetworkingIdentity_ToString(orig_SteamAPI_SteamNetworkingIdentity_ToString orig, ref SteamNetworkingIdentity self, nint buf, uint cbBuf);
+        public delegate void hook_SteamAPI_SteamNetworkingIdentity_ToString(orig_SteamAPI_SteamNetworkingIdentity_ToString orig, ref global::Steamworks.SteamNetworkingIdentity self, nint buf, uint cbBuf);
 
         /// <summary>
         /// self is a raw message pointer, not a managed struct. A hook that skips orig leaves that
@@ -92,7 +92,7 @@ namespace On.Steamworks {
         public delegate void hook_SteamAPI_UnregisterCallback(orig_SteamAPI_UnregisterCallback orig, nint pCallback);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SteamAPI_UseBreakpadCrashHandler(orig_SteamAPI_UseBreakpadCrashHandler orig, InteropHelp.UTF8StringHandle pchVersion, InteropHelp.UTF8StringHandle pchDate, InteropHelp.UTF8StringHandle pchTime, bool bFullMemoryDumps, nint pvContext, nint m_pfnPreMinidumpCallback);
+        public delegate void hook_SteamAPI_UseBreakpadCrashHandler(orig_SteamAPI_UseBreakpadCrashHandler orig, global::Steamworks.InteropHelp.UTF8StringHandle pchVersion, global::Steamworks.InteropHelp.UTF8StringHandle pchDate, global::Steamworks.InteropHelp.UTF8StringHandle pchTime, bool bFullMemoryDumps, nint pvContext, nint m_pfnPreMinidumpCallback);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_SteamAPI_WriteMiniDump(orig_SteamAPI_WriteMiniDump orig, uint uStructuredExceptionCode, nint pvExceptionInfo, uint uBuildID);
@@ -132,7 +132,7 @@ namespace On.Steamworks {
         /// that returns early must still assign psteamID, as C# requires for out parameters.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SteamEncryptedAppTicket_GetTicketSteamID(orig_SteamEncryptedAppTicket_GetTicketSteamID orig, [In, Out] byte[] rgubTicketDecrypted, uint cubTicketDecrypted, out CSteamID psteamID);
+        public delegate void hook_SteamEncryptedAppTicket_GetTicketSteamID(orig_SteamEncryptedAppTicket_GetTicketSteamID orig, [In, Out] byte[] rgubTicketDecrypted, uint cubTicketDecrypted, out global::Steamworks.CSteamID psteamID);
 
         /// <summary>
         /// This returns a native pointer into ticket data, with its length in pcubUserData. A hook
@@ -158,7 +158,7 @@ namespace On.Steamworks {
         public delegate ulong hook_SteamGameServer_GetSteamID(orig_SteamGameServer_GetSteamID orig);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_SteamGameServer_Init(orig_SteamGameServer_Init orig, uint unIP, ushort usSteamPort, ushort usGamePort, ushort usQueryPort, EServerMode eServerMode, InteropHelp.UTF8StringHandle pchVersionString);
+        public delegate bool hook_SteamGameServer_Init(orig_SteamGameServer_Init orig, uint unIP, ushort usSteamPort, ushort usGamePort, ushort usQueryPort, EServerMode eServerMode, global::Steamworks.InteropHelp.UTF8StringHandle pchVersionString);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_SteamGameServer_ReleaseCurrentThreadMemory(orig_SteamGameServer_ReleaseCurrentThreadMemory orig);
@@ -173,16 +173,16 @@ namespace On.Steamworks {
         public delegate nint hook_SteamInternal_ContextInit(orig_SteamInternal_ContextInit orig, nint pContextInitData);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate nint hook_SteamInternal_CreateInterface(orig_SteamInternal_CreateInterface orig, InteropHelp.UTF8StringHandle ver);
+        public delegate nint hook_SteamInternal_CreateInterface(orig_SteamInternal_CreateInterface orig, global::Steamworks.InteropHelp.UTF8StringHandle ver);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate nint hook_SteamInternal_FindOrCreateGameServerInterface(orig_SteamInternal_FindOrCreateGameServerInterface orig, HSteamUser hSteamUser, InteropHelp.UTF8StringHandle pszVersion);
+        public delegate nint hook_SteamInternal_FindOrCreateGameServerInterface(orig_SteamInternal_FindOrCreateGameServerInterface orig, HSteamUser hSteamUser, global::Steamworks.InteropHelp.UTF8StringHandle pszVersion);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate nint hook_SteamInternal_FindOrCreateUserInterface(orig_SteamInternal_FindOrCreateUserInterface orig, HSteamUser hSteamUser, InteropHelp.UTF8StringHandle pszVersion);
+        public delegate nint hook_SteamInternal_FindOrCreateUserInterface(orig_SteamInternal_FindOrCreateUserInterface orig, HSteamUser hSteamUser, global::Steamworks.InteropHelp.UTF8StringHandle pszVersion);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_SteamInternal_GameServer_Init(orig_SteamInternal_GameServer_Init orig, uint unIP, ushort usPort, ushort usGamePort, ushort usQueryPort, EServerMode eServerMode, InteropHelp.UTF8StringHandle pchVersionString);
+        public delegate bool hook_SteamInternal_GameServer_Init(orig_SteamInternal_GameServer_Init orig, uint unIP, ushort usPort, ushort usGamePort, ushort usQueryPort, EServerMode eServerMode, global::Steamworks.InteropHelp.UTF8StringHandle pchVersionString);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate nint orig_ISteamApps_GetAvailableGameLanguages(nint instancePtr);
@@ -197,7 +197,7 @@ namespace On.Steamworks {
         public delegate uint orig_ISteamApps_GetEarliestPurchaseUnixTime(nint instancePtr, AppId_t nAppID);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate ulong orig_ISteamApps_GetFileDetails(nint instancePtr, InteropHelp.UTF8StringHandle pszFileName);
+        public delegate ulong orig_ISteamApps_GetFileDetails(nint instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pszFileName);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate uint orig_ISteamApps_GetInstalledDepots(nint instancePtr, AppId_t appID, [In, Out] DepotId_t[] pvecDepots, uint cMaxDepots);
@@ -206,7 +206,7 @@ namespace On.Steamworks {
         public delegate int orig_ISteamApps_GetLaunchCommandLine(nint instancePtr, nint pszCommandLine, int cubCommandLine);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate nint orig_ISteamApps_GetLaunchQueryParam(nint instancePtr, InteropHelp.UTF8StringHandle pchKey);
+        public delegate nint orig_ISteamApps_GetLaunchQueryParam(nint instancePtr, global::Steamworks.InteropHelp.UTF8StringHandle pchKey);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void orig_ISteamApps_InstallDLC(nint instancePtr, AppId_t nAppID);
@@ -242,58 +242,58 @@ namespace On.Steamworks {
         public delegate uint orig_ISteamClient_GetIPCCallCount(nint instancePtr);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate nint orig_ISteamClient_GetISteamAppList(nint instancePtr, HSteamUser hSteamUser, HSteamPipe hSteamPipe, InteropHelp.UTF8StringHandle pchVersion);
+        public delegate nint orig_ISteamClient_GetISteamAppList(nint instancePtr, HSteamUser hSteamUser, HSteamPipe hSteamPipe, global::Steamworks.InteropHelp.UTF8StringHandle pchVersion);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate nint orig_ISteamClient_GetISteamApps(nint instancePtr, HSteamUser hSteamUser, HSteamPipe hSteamPipe, InteropHelp.UTF8StringHandle pchVersion);
+        public delegate nint orig_ISteamClient_GetISteamApps(nint instancePtr, HSteamUser hSteamUser, HSteamPipe hSteamPipe, global::Steamworks.InteropHelp.UTF8StringHandle pchVersion);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate nint orig_ISteamClient_GetISteamController(nint instancePtr, HSteamUser hSteamUser, HSteamPipe hSteamPipe, InteropHelp.UTF8StringHandle pchVersion);
+        public delegate nint orig_ISteamClient_GetISteamController(nint instancePtr, HSteamUser hSteamUser, HSteamPipe hSteamPipe, global::Steamworks.InteropHelp.UTF8StringHandle pchVersion);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate nint orig_ISteamClient_GetISteamFriends(nint instancePtr, HSteamUser hSteamUser, HSteamPipe hSteamPipe, InteropHelp.UTF8StringHandle pchVersion);
+        public delegate nint orig_ISteamClient_GetISteamFriends(nint instancePtr, HSteamUser hSteamUser, HSteamPipe hSteamPipe, global::Steamworks.InteropHelp.UTF8StringHandle pchVersion);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate nint orig_ISteamClient_GetISteamGameSearch(nint instancePtr, HSteamUser hSteamuser, HSteamPipe hSteamPipe, InteropHelp.UTF8StringHandle pchVersion);
+        public delegate nint orig_ISteamClient_GetISteamGameSearch(nint instancePtr, HSteamUser hSteamuser, HSteamPipe hSteamPipe, global::Steamworks.InteropHelp.UTF8StringHandle pchVersion);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate nint orig_ISteamClient_GetISteamGameServer(nint instancePtr, HSteamUser hSteamUser, HSteamPipe hSteamPipe, InteropHelp.UTF8StringHandle pchVersion);
+        public delegate nint orig_ISteamClient_GetISteamGameServer(nint instancePtr, HSteamUser hSteamUser, HSteamPipe hSteamPipe, global::Steamworks.InteropHelp.UTF8StringHandle pchVersion);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate nint orig_ISteamClient_GetISteamGameServerStats(nint instancePtr, HSteamUser hSteamuser, HSteamPipe hSteamPipe, InteropHelp.UTF8StringHandle pchVersion);
+        public delegate nint orig_ISteamClient_GetISteamGameServerStats(nint instancePtr, HSteamUser hSteamuser, HSteamPipe hSteamPipe, global::Steamworks.InteropHelp.UTF8StringHandle pchVersion);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate nint orig_ISteamClient_GetISteamGenericInterface(nint instancePtr, HSteamUser hSteamUser, HSteamPipe hSteamPipe, InteropHelp.UTF8StringHandle pchVersion);
+        public delegate nint orig_ISteamClient_GetISteamGenericInterface(nint instancePtr, HSteamUser hSteamUser, HSteamPipe hSteamPipe, global::Steamworks.InteropHelp.UTF8StringHandle pchVersion);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate nint orig_ISteamClient_GetISteamHTMLSurface(nint instancePtr, HSteamUser hSteamuser, HSteamPipe hSteamPipe, InteropHelp.UTF8StringHandle pchVersion);
+        public delegate nint orig_ISteamClient_GetISteamHTMLSurface(nint instancePtr, HSteamUser hSteamuser, HSteamPipe hSteamPipe, global::Steamworks.InteropHelp.UTF8StringHandle pchVersion);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate nint orig_ISteamClient_GetISteamHTTP(nint instancePtr, HSteamUser hSteamuser, HSteamPipe hSteamPipe, InteropHelp.UTF8StringHandle pchVersion);
+        public delegate nint orig_ISteamClient_GetISteamHTTP(nint instancePtr, HSteamUser hSteamuser, HSteamPipe hSteamPipe, global::Steamworks.InteropHelp.UTF8StringHandle pchVersion);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate nint orig_ISteamClient_GetISteamInput(nint instancePtr, HSteamUser hSteamUser, HSteamPipe hSteamPipe, InteropHelp.UTF8StringHandle pchVersion);
+        public delegate nint orig_ISteamClient_GetISteamInput(nint instancePtr, HSteamUser hSteamUser, HSteamPipe hSteamPipe, global::Steamworks.InteropHelp.UTF8StringHandle pchVersion);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate nint orig_ISteamClient_GetISteamInventory(nint instancePtr, HSteamUser hSteamuser, HSteamPipe hSteamPipe, InteropHelp.UTF8StringHandle pchVersion);
+        public delegate nint orig_ISteamClient_GetISteamInventory(nint instancePtr, HSteamUser hSteamuser, HSteamPipe hSteamPipe, global::Steamworks.InteropHelp.UTF8StringHandle pchVersion);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate nint orig_ISteamClient_GetISteamMatchmaking(nint instancePtr, HSteamUser hSteamUser, HSteamPipe hSteamPipe, InteropHelp.UTF8StringHandle pchVersion);
+        public delegate nint orig_ISteamClient_GetISteamMatchmaking(nint instancePtr, HSteamUser hSteamUser, HSteamPipe hSteamPipe, global::Steamworks.InteropHelp.UTF8StringHandle pchVersion);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate nint orig_ISteamClient_GetISteamMatchmakingServers(nint instancePtr, HSteamUser hSteamUser, HSteamPipe hSteamPipe, InteropHelp.UTF8StringHandle pchVersion);
+        public delegate nint orig_ISteamClient_GetISteamMatchmakingServers(nint instancePtr, HSteamUser hSteamUser, HSteamPipe hSteamPipe, global::Steamworks.InteropHelp.UTF8StringHandle pchVersion);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate nint orig_ISteamClient_GetISteamMusic(nint instancePtr, HSteamUser hSteamuser, HSteamPipe hSteamPipe, InteropHelp.UTF8StringHandle pchVersion);
+        public delegate nint orig_ISteamClient_GetISteamMusic(nint instancePtr, HSteamUser hSteamuser, HSteamPipe hSteamPipe, global::Steamworks.InteropHelp.UTF8StringHandle pchVersion);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate nint orig_ISteamClient_GetISteamMusicRemote(nint instancePtr, HSteamUser hSteamuser, HSteamPipe hSteamPipe, InteropHelp.UTF8StringHandle pchVersion);
+        public delegate nint orig_ISteamClient_GetISteamMusicRemote(nint instancePtr, HSteamUser hSteamuser, HSteamPipe hSteamPipe, global::Steamworks.InteropHelp.UTF8StringHandle pchVersion);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate nint orig_ISteamClient_GetISteamNetworking(nint instancePtr, HSteamUser hSteamUser, HSteamPipe hSteamPipe, InteropHelp.UTF8StringHandle pchVersion);
+        public delegate nint orig_ISteamClient_GetISteamNetworking(nint instancePtr, HSteamUser hSteamUser, HSteamPipe hSteamPipe, global::Steamworks.InteropHelp.UTF8StringHandle pchVersion);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate nint orig_ISteamClient_GetISteamParentalSettings(nint instancePtr, HSteamUser hSteamuser, HSteamPipe hSteamPipe, InteropHelp.UTF8StringHandle pchVersion);
+        public delegate nint orig_ISteamClient_GetISteamParentalSettings(nint instancePtr, HSteamUser hSteamuser, HSteamPipe hSteamPipe, global::Steamworks.InteropHelp.UTF8StringHandle pchVersion);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate int orig_ISteamAppList_GetAppBuildId(nint instancePtr, AppId_t nAppID);

@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using System.ComponentModel;
 using MonoMod.RuntimeDetour;
 using Steamworks;
-using Steamworks.InteropHelp;
+using UTF8StringHandle = global::Steamworks.InteropHelp.UTF8StringHandle;
 #pragma warning disable 1591
 namespace On.Steamworks
 {

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using System.Security;
 using Steamworks;
-using Steamworks.InteropHelp;
+using UTF8StringHandle = global::Steamworks.InteropHelp.UTF8StringHandle;
 namespace On.Steamworks
 {
     public static partial class NativeMethods
@@ -123,46 +123,46 @@ namespace On.Steamworks
         /// reclaim it.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ISteamNetworkingUtils_SetDebugOutputFunction(NativeMethods.orig_ISteamNetworkingUtils_SetDebugOutputFunction orig, IntPtr instancePtr, ESteamNetworkingSocketsDebugOutputType eDetailLevel, FSteamNetworkingSocketsDebugOutput pfnFunc);
+        public delegate void hook_ISteamNetworkingUtils_SetDebugOutputFunction(NativeMethods.orig_ISteamNetworkingUtils_SetDebugOutputFunction orig, IntPtr instancePtr, ESteamNetworkingSocketsDebugOutputType eDetailLevel, global::Steamworks.FSteamNetworkingSocketsDebugOutput pfnFunc);
 
         /// <summary>
         /// pAddr is out, so a hook must assign it even when it reports a parse failure by returning
         /// false.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamNetworkingUtils_SteamNetworkingIPAddr_ParseString(NativeMethods.orig_ISteamNetworkingUtils_SteamNetworkingIPAddr_ParseString orig, IntPtr instancePtr, out SteamNetworkingIPAddr pAddr, UTF8StringHandle pszStr);
+        public delegate bool hook_ISteamNetworkingUtils_SteamNetworkingIPAddr_ParseString(NativeMethods.orig_ISteamNetworkingUtils_SteamNetworkingIPAddr_ParseString orig, IntPtr instancePtr, out global::Steamworks.SteamNetworkingIPAddr pAddr, UTF8StringHandle pszStr);
 
         /// <summary>
         /// buf holds at most cbBuf bytes, and addr is passed by ref. Any change the hook makes to
         /// addr is visible to the caller after return.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ISteamNetworkingUtils_SteamNetworkingIPAddr_ToString(NativeMethods.orig_ISteamNetworkingUtils_SteamNetworkingIPAddr_ToString orig, IntPtr instancePtr, ref SteamNetworkingIPAddr addr, IntPtr buf, uint cbBuf, bool bWithPort);
+        public delegate void hook_ISteamNetworkingUtils_SteamNetworkingIPAddr_ToString(NativeMethods.orig_ISteamNetworkingUtils_SteamNetworkingIPAddr_ToString orig, IntPtr instancePtr, ref global::Steamworks.SteamNetworkingIPAddr addr, IntPtr buf, uint cbBuf, bool bWithPort);
 
         /// <summary>
         /// pIdentity is out and must be assigned on every path.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamNetworkingUtils_SteamNetworkingIdentity_ParseString(NativeMethods.orig_ISteamNetworkingUtils_SteamNetworkingIdentity_ParseString orig, IntPtr instancePtr, out SteamNetworkingIdentity pIdentity, UTF8StringHandle pszStr);
+        public delegate bool hook_ISteamNetworkingUtils_SteamNetworkingIdentity_ParseString(NativeMethods.orig_ISteamNetworkingUtils_SteamNetworkingIdentity_ParseString orig, IntPtr instancePtr, out global::Steamworks.SteamNetworkingIdentity pIdentity, UTF8StringHandle pszStr);
 
         /// <summary>
         /// The same buffer rule applies: write no more than cbBuf bytes into buf. identity is
         /// passed by ref.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ISteamNetworkingUtils_SteamNetworkingIdentity_ToString(NativeMethods.orig_ISteamNetworkingUtils_SteamNetworkingIdentity_ToString orig, IntPtr instancePtr, ref SteamNetworkingIdentity identity, IntPtr buf, uint cbBuf);
+        public delegate void hook_ISteamNetworkingUtils_SteamNetworkingIdentity_ToString(NativeMethods.orig_ISteamNetworkingUtils_SteamNetworkingIdentity_ToString orig, IntPtr instancePtr, ref global::Steamworks.SteamNetworkingIdentity identity, IntPtr buf, uint cbBuf);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamNetworking_AcceptP2PSessionWithUser(NativeMethods.orig_ISteamNetworking_AcceptP2PSessionWithUser orig, IntPtr instancePtr, CSteamID steamIDRemote);
+        public delegate bool hook_ISteamNetworking_AcceptP2PSessionWithUser(NativeMethods.orig_ISteamNetworking_AcceptP2PSessionWithUser orig, IntPtr instancePtr, global::Steamworks.CSteamID steamIDRemote);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_ISteamNetworking_AllowP2PPacketRelay(NativeMethods.orig_ISteamNetworking_AllowP2PPacketRelay orig, IntPtr instancePtr, bool bAllow);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamNetworking_CloseP2PChannelWithUser(NativeMethods.orig_ISteamNetworking_CloseP2PChannelWithUser orig, IntPtr instancePtr, CSteamID steamIDRemote, int nChannel);
+        public delegate bool hook_ISteamNetworking_CloseP2PChannelWithUser(NativeMethods.orig_ISteamNetworking_CloseP2PChannelWithUser orig, IntPtr instancePtr, global::Steamworks.CSteamID steamIDRemote, int nChannel);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamNetworking_CloseP2PSessionWithUser(NativeMethods.orig_ISteamNetworking_CloseP2PSessionWithUser orig, IntPtr instancePtr, CSteamID steamIDRemote);
+        public delegate bool hook_ISteamNetworking_CloseP2PSessionWithUser(NativeMethods.orig_ISteamNetworking_CloseP2PSessionWithUser orig, IntPtr instancePtr, global::Steamworks.CSteamID steamIDRemote);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate uint hook_ISteamNetworking_CreateConnectionSocket(NativeMethods.orig_ISteamNetworking_CreateConnectionSocket orig, IntPtr instancePtr, SteamIPAddress_t nIP, ushort nPort, int nTimeoutSec);
@@ -171,7 +171,7 @@ namespace On.Steamworks
         public delegate uint hook_ISteamNetworking_CreateListenSocket(NativeMethods.orig_ISteamNetworking_CreateListenSocket orig, IntPtr instancePtr, int nVirtualP2PPort, SteamIPAddress_t nIP, ushort nPort, bool bAllowUseOfPacketRelay);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate uint hook_ISteamNetworking_CreateP2PConnectionSocket(NativeMethods.orig_ISteamNetworking_CreateP2PConnectionSocket orig, IntPtr instancePtr, CSteamID steamIDTarget, int nVirtualPort, int nTimeoutSec, bool bAllowUseOfPacketRelay);
+        public delegate uint hook_ISteamNetworking_CreateP2PConnectionSocket(NativeMethods.orig_ISteamNetworking_CreateP2PConnectionSocket orig, IntPtr instancePtr, global::Steamworks.CSteamID steamIDTarget, int nVirtualPort, int nTimeoutSec, bool bAllowUseOfPacketRelay);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_ISteamNetworking_DestroyListenSocket(NativeMethods.orig_ISteamNetworking_DestroyListenSocket orig, IntPtr instancePtr, SNetListenSocket_t hSocket, bool bNotifyRemoteEnd);
@@ -192,7 +192,7 @@ namespace On.Steamworks
         /// pConnectionState must be assigned before the hook returns.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamNetworking_GetP2PSessionState(NativeMethods.orig_ISteamNetworking_GetP2PSessionState orig, IntPtr instancePtr, CSteamID steamIDRemote, out P2PSessionState_t pConnectionState);
+        public delegate bool hook_ISteamNetworking_GetP2PSessionState(NativeMethods.orig_ISteamNetworking_GetP2PSessionState orig, IntPtr instancePtr, global::Steamworks.CSteamID steamIDRemote, out P2PSessionState_t pConnectionState);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate ESNetSocketConnectionType hook_ISteamNetworking_GetSocketConnectionType(NativeMethods.orig_ISteamNetworking_GetSocketConnectionType orig, IntPtr instancePtr, SNetSocket_t hSocket);
@@ -202,7 +202,7 @@ namespace On.Steamworks
         /// returning false.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamNetworking_GetSocketInfo(NativeMethods.orig_ISteamNetworking_GetSocketInfo orig, IntPtr instancePtr, SNetSocket_t hSocket, out CSteamID pSteamIDRemote, out int peSocketStatus, out SteamIPAddress_t punIPRemote, out ushort punPortRemote);
+        public delegate bool hook_ISteamNetworking_GetSocketInfo(NativeMethods.orig_ISteamNetworking_GetSocketInfo orig, IntPtr instancePtr, SNetSocket_t hSocket, out global::Steamworks.CSteamID pSteamIDRemote, out int peSocketStatus, out SteamIPAddress_t punIPRemote, out ushort punPortRemote);
 
         /// <summary>
         /// pcubMsgSize and phSocket must be assigned even when the hook returns false.
@@ -228,7 +228,7 @@ namespace On.Steamworks
         /// hook must assign pcubMsgSize and psteamIDRemote even if it never reads a packet.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamNetworking_ReadP2PPacket(NativeMethods.orig_ISteamNetworking_ReadP2PPacket orig, IntPtr instancePtr, byte[] pubDest, uint cubDest, out uint pcubMsgSize, out CSteamID psteamIDRemote, int nChannel);
+        public delegate bool hook_ISteamNetworking_ReadP2PPacket(NativeMethods.orig_ISteamNetworking_ReadP2PPacket orig, IntPtr instancePtr, byte[] pubDest, uint cubDest, out uint pcubMsgSize, out global::Steamworks.CSteamID psteamIDRemote, int nChannel);
 
         /// <summary>
         /// The listen-socket handle selects the source, and phSocket reports which socket the data
@@ -258,7 +258,7 @@ namespace On.Steamworks
         /// channel and send type are passed through untouched unless the hook alters them.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamNetworking_SendP2PPacket(NativeMethods.orig_ISteamNetworking_SendP2PPacket orig, IntPtr instancePtr, CSteamID steamIDRemote, byte[] pubData, uint cubData, EP2PSend eP2PSendType, int nChannel);
+        public delegate bool hook_ISteamNetworking_SendP2PPacket(NativeMethods.orig_ISteamNetworking_SendP2PPacket orig, IntPtr instancePtr, global::Steamworks.CSteamID steamIDRemote, byte[] pubData, uint cubData, EP2PSend eP2PSendType, int nChannel);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_ISteamParentalSettings_BIsAppBlocked(NativeMethods.orig_ISteamParentalSettings_BIsAppBlocked orig, IntPtr instancePtr, AppId_t nAppID);
@@ -279,7 +279,7 @@ namespace On.Steamworks
         public delegate bool hook_ISteamParentalSettings_BIsParentalLockLocked(NativeMethods.orig_ISteamParentalSettings_BIsParentalLockLocked orig, IntPtr instancePtr);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ISteamParties_CancelReservation(NativeMethods.orig_ISteamParties_CancelReservation orig, IntPtr instancePtr, PartyBeaconID_t ulBeacon, CSteamID steamIDUser);
+        public delegate void hook_ISteamParties_CancelReservation(NativeMethods.orig_ISteamParties_CancelReservation orig, IntPtr instancePtr, PartyBeaconID_t ulBeacon, global::Steamworks.CSteamID steamIDUser);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate ulong hook_ISteamParties_ChangeNumOpenSlots(NativeMethods.orig_ISteamParties_ChangeNumOpenSlots orig, IntPtr instancePtr, PartyBeaconID_t ulBeacon, uint unOpenSlots);
@@ -309,7 +309,7 @@ namespace On.Steamworks
         /// out values must be assigned on every path.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamParties_GetBeaconDetails(NativeMethods.orig_ISteamParties_GetBeaconDetails orig, IntPtr instancePtr, PartyBeaconID_t ulBeaconID, out CSteamID pSteamIDBeaconOwner, out SteamPartyBeaconLocation_t pLocation, IntPtr pchMetadata, int cchMetadata);
+        public delegate bool hook_ISteamParties_GetBeaconDetails(NativeMethods.orig_ISteamParties_GetBeaconDetails orig, IntPtr instancePtr, PartyBeaconID_t ulBeaconID, out global::Steamworks.CSteamID pSteamIDBeaconOwner, out SteamPartyBeaconLocation_t pLocation, IntPtr pchMetadata, int cchMetadata);
 
         /// <summary>
         /// BeaconLocation is passed by value here, unlike CreateBeacon, which takes it by ref.
@@ -332,7 +332,7 @@ namespace On.Steamworks
         public delegate ulong hook_ISteamParties_JoinParty(NativeMethods.orig_ISteamParties_JoinParty orig, IntPtr instancePtr, PartyBeaconID_t ulBeaconID);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ISteamParties_OnReservationCompleted(NativeMethods.orig_ISteamParties_OnReservationCompleted orig, IntPtr instancePtr, PartyBeaconID_t ulBeacon, CSteamID steamIDUser);
+        public delegate void hook_ISteamParties_OnReservationCompleted(NativeMethods.orig_ISteamParties_OnReservationCompleted orig, IntPtr instancePtr, PartyBeaconID_t ulBeacon, global::Steamworks.CSteamID steamIDUser);
 
         /// <summary>
         /// Both resolution outputs must be assigned, even when the hook returns false.
@@ -341,7 +341,7 @@ namespace On.Steamworks
         public delegate bool hook_ISteamRemotePlay_BGetSessionClientResolution(NativeMethods.orig_ISteamRemotePlay_BGetSessionClientResolution orig, IntPtr instancePtr, RemotePlaySessionID_t unSessionID, out int pnResolutionX, out int pnResolutionY);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_ISteamRemotePlay_BSendRemotePlayTogetherInvite(NativeMethods.orig_ISteamRemotePlay_BSendRemotePlayTogetherInvite orig, IntPtr instancePtr, CSteamID steamIDFriend);
+        public delegate bool hook_ISteamRemotePlay_BSendRemotePlayTogetherInvite(NativeMethods.orig_ISteamRemotePlay_BSendRemotePlayTogetherInvite orig, IntPtr instancePtr, global::Steamworks.CSteamID steamIDFriend);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate ESteamDeviceFormFactor hook_ISteamRemotePlay_GetSessionClientFormFactor(NativeMethods.orig_ISteamRemotePlay_GetSessionClientFormFactor orig, IntPtr instancePtr, RemotePlaySessionID_t unSessionID);
@@ -389,7 +389,7 @@ namespace On.Steamworks
         /// received unless the replacement has the same layout.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        public delegate ulong hook_ISteamRemoteStorage_EnumerateUserSharedWorkshopFiles(NativeMethods.orig_ISteamRemoteStorage_EnumerateUserSharedWorkshopFiles orig, IntPtr instancePtr, CSteamID steamId, uint unStartIndex, IntPtr pRequiredTags, IntPtr pExcludedTags);
+        public delegate ulong hook_ISteamRemoteStorage_EnumerateUserSharedWorkshopFiles(NativeMethods.orig_ISteamRemoteStorage_EnumerateUserSharedWorkshopFiles orig, IntPtr instancePtr, global::Steamworks.CSteamID steamId, uint unStartIndex, IntPtr pRequiredTags, IntPtr pExcludedTags);
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate ulong hook_ISteamRemoteStorage_EnumerateUserSubscribedFiles(NativeMethods.orig_ISteamRemoteStorage_EnumerateUserSubscribedFiles orig, IntPtr instancePtr, uint unStartIndex);

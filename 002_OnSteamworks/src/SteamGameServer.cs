@@ -339,33 +339,33 @@ namespace On.Steamworks {
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_SendUserConnectAndAuthenticate(uint unIPClient, byte[] pvAuthBlob, uint cubAuthBlobSize, out CSteamID pSteamIDUser);
+        public delegate bool orig_SendUserConnectAndAuthenticate(uint unIPClient, byte[] pvAuthBlob, uint cubAuthBlobSize, out global::Steamworks.CSteamID pSteamIDUser);
         /// <summary>
         /// A handler must assign pSteamIDUser on every path, either by passing it through to orig
         /// or by setting it itself, because C# requires out parameters to be assigned before
         /// returning.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_SendUserConnectAndAuthenticate(orig_SendUserConnectAndAuthenticate orig, uint unIPClient, byte[] pvAuthBlob, uint cubAuthBlobSize, out CSteamID pSteamIDUser);
+        public delegate bool hook_SendUserConnectAndAuthenticate(orig_SendUserConnectAndAuthenticate orig, uint unIPClient, byte[] pvAuthBlob, uint cubAuthBlobSize, out global::Steamworks.CSteamID pSteamIDUser);
         public static event hook_SendUserConnectAndAuthenticate SendUserConnectAndAuthenticate {
             add {
                 // typeof(CSteamID).MakeByRefType() matches the out parameter. Reflection treats
                 // out and ref parameters as by-ref types, so a plain typeof(CSteamID) would match
                 // no overload and GetMethod would return null.
-                HookEndpointManager.Add<hook_SendUserConnectAndAuthenticate>(typeof(global::Steamworks.SteamGameServer).GetMethod("SendUserConnectAndAuthenticate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint), typeof(byte[]), typeof(uint), typeof(CSteamID).MakeByRefType() }, null), value);
+                HookEndpointManager.Add<hook_SendUserConnectAndAuthenticate>(typeof(global::Steamworks.SteamGameServer).GetMethod("SendUserConnectAndAuthenticate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint), typeof(byte[]), typeof(uint), typeof(global::Steamworks.CSteamID).MakeByRefType() }, null), value);
             }
             remove {
                 // The remove lookup must repeat the add lookup exactly, name and type list alike,
                 // so that both resolve to the same MethodInfo. Otherwise the handler is not found
                 // and stays attached.
-                HookEndpointManager.Remove<hook_SendUserConnectAndAuthenticate>(typeof(global::Steamworks.SteamGameServer).GetMethod("SendUserConnectAndAuthenticate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint), typeof(byte[]), typeof(uint), typeof(CSteamID).MakeByRefType() }, null), value);
+                HookEndpointManager.Remove<hook_SendUserConnectAndAuthenticate>(typeof(global::Steamworks.SteamGameServer).GetMethod("SendUserConnectAndAuthenticate", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(uint), typeof(byte[]), typeof(uint), typeof(global::Steamworks.CSteamID).MakeByRefType() }, null), value);
             }
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate CSteamID orig_CreateUnauthenticatedUserConnection();
+        public delegate global::Steamworks.CSteamID orig_CreateUnauthenticatedUserConnection();
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate CSteamID hook_CreateUnauthenticatedUserConnection(orig_CreateUnauthenticatedUserConnection orig);
+        public delegate global::Steamworks.CSteamID hook_CreateUnauthenticatedUserConnection(orig_CreateUnauthenticatedUserConnection orig);
         public static event hook_CreateUnauthenticatedUserConnection CreateUnauthenticatedUserConnection {
             add {
                 HookEndpointManager.Add<hook_CreateUnauthenticatedUserConnection>(typeof(global::Steamworks.SteamGameServer).GetMethod("CreateUnauthenticatedUserConnection", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] {  }, null), value);
@@ -376,32 +376,32 @@ namespace On.Steamworks {
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_SendUserDisconnect(CSteamID steamIDUser);
+        public delegate void orig_SendUserDisconnect(global::Steamworks.CSteamID steamIDUser);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SendUserDisconnect(orig_SendUserDisconnect orig, CSteamID steamIDUser);
+        public delegate void hook_SendUserDisconnect(orig_SendUserDisconnect orig, global::Steamworks.CSteamID steamIDUser);
         public static event hook_SendUserDisconnect SendUserDisconnect {
             add {
                 // CSteamID is passed by value here, so this lookup takes no MakeByRefType, unlike
                 // the out CSteamID in SendUserConnectAndAuthenticate.
-                HookEndpointManager.Add<hook_SendUserDisconnect>(typeof(global::Steamworks.SteamGameServer).GetMethod("SendUserDisconnect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(CSteamID) }, null), value);
+                HookEndpointManager.Add<hook_SendUserDisconnect>(typeof(global::Steamworks.SteamGameServer).GetMethod("SendUserDisconnect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Steamworks.CSteamID) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_SendUserDisconnect>(typeof(global::Steamworks.SteamGameServer).GetMethod("SendUserDisconnect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(CSteamID) }, null), value);
+                HookEndpointManager.Remove<hook_SendUserDisconnect>(typeof(global::Steamworks.SteamGameServer).GetMethod("SendUserDisconnect", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Steamworks.CSteamID) }, null), value);
             }
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_BUpdateUserData(CSteamID steamIDUser, string pchPlayerName, uint uScore);
+        public delegate bool orig_BUpdateUserData(global::Steamworks.CSteamID steamIDUser, string pchPlayerName, uint uScore);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_BUpdateUserData(orig_BUpdateUserData orig, CSteamID steamIDUser, string pchPlayerName, uint uScore);
+        public delegate bool hook_BUpdateUserData(orig_BUpdateUserData orig, global::Steamworks.CSteamID steamIDUser, string pchPlayerName, uint uScore);
         public static event hook_BUpdateUserData BUpdateUserData {
             add {
                 // The lookup lists three types, CSteamID, string and uint, in the target's order.
                 // A handler may change pchPlayerName or uScore before passing them to orig.
-                HookEndpointManager.Add<hook_BUpdateUserData>(typeof(global::Steamworks.SteamGameServer).GetMethod("BUpdateUserData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(CSteamID), typeof(string), typeof(uint) }, null), value);
+                HookEndpointManager.Add<hook_BUpdateUserData>(typeof(global::Steamworks.SteamGameServer).GetMethod("BUpdateUserData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Steamworks.CSteamID), typeof(string), typeof(uint) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_BUpdateUserData>(typeof(global::Steamworks.SteamGameServer).GetMethod("BUpdateUserData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(CSteamID), typeof(string), typeof(uint) }, null), value);
+                HookEndpointManager.Remove<hook_BUpdateUserData>(typeof(global::Steamworks.SteamGameServer).GetMethod("BUpdateUserData", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Steamworks.CSteamID), typeof(string), typeof(uint) }, null), value);
             }
         }
         
@@ -425,31 +425,31 @@ namespace On.Steamworks {
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate EBeginAuthSessionResult orig_BeginAuthSession(byte[] pAuthTicket, int cbAuthTicket, CSteamID steamID);
+        public delegate EBeginAuthSessionResult orig_BeginAuthSession(byte[] pAuthTicket, int cbAuthTicket, global::Steamworks.CSteamID steamID);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate EBeginAuthSessionResult hook_BeginAuthSession(orig_BeginAuthSession orig, byte[] pAuthTicket, int cbAuthTicket, CSteamID steamID);
+        public delegate EBeginAuthSessionResult hook_BeginAuthSession(orig_BeginAuthSession orig, byte[] pAuthTicket, int cbAuthTicket, global::Steamworks.CSteamID steamID);
         public static event hook_BeginAuthSession BeginAuthSession {
             add {
                 // These entries follow the order of the target's parameters. cbAuthTicket is an
                 // int separate from the array, and a handler that changes one without the other
                 // passes orig a mismatched pair.
-                HookEndpointManager.Add<hook_BeginAuthSession>(typeof(global::Steamworks.SteamGameServer).GetMethod("BeginAuthSession", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(byte[]), typeof(int), typeof(CSteamID) }, null), value);
+                HookEndpointManager.Add<hook_BeginAuthSession>(typeof(global::Steamworks.SteamGameServer).GetMethod("BeginAuthSession", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(byte[]), typeof(int), typeof(global::Steamworks.CSteamID) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_BeginAuthSession>(typeof(global::Steamworks.SteamGameServer).GetMethod("BeginAuthSession", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(byte[]), typeof(int), typeof(CSteamID) }, null), value);
+                HookEndpointManager.Remove<hook_BeginAuthSession>(typeof(global::Steamworks.SteamGameServer).GetMethod("BeginAuthSession", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(byte[]), typeof(int), typeof(global::Steamworks.CSteamID) }, null), value);
             }
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void orig_EndAuthSession(CSteamID steamID);
+        public delegate void orig_EndAuthSession(global::Steamworks.CSteamID steamID);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_EndAuthSession(orig_EndAuthSession orig, CSteamID steamID);
+        public delegate void hook_EndAuthSession(orig_EndAuthSession orig, global::Steamworks.CSteamID steamID);
         public static event hook_EndAuthSession EndAuthSession {
             add {
-                HookEndpointManager.Add<hook_EndAuthSession>(typeof(global::Steamworks.SteamGameServer).GetMethod("EndAuthSession", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(CSteamID) }, null), value);
+                HookEndpointManager.Add<hook_EndAuthSession>(typeof(global::Steamworks.SteamGameServer).GetMethod("EndAuthSession", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Steamworks.CSteamID) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_EndAuthSession>(typeof(global::Steamworks.SteamGameServer).GetMethod("EndAuthSession", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(CSteamID) }, null), value);
+                HookEndpointManager.Remove<hook_EndAuthSession>(typeof(global::Steamworks.SteamGameServer).GetMethod("EndAuthSession", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Steamworks.CSteamID) }, null), value);
             }
         }
         
@@ -469,31 +469,31 @@ namespace On.Steamworks {
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate EUserHasLicenseForAppResult orig_UserHasLicenseForApp(CSteamID steamID, AppId_t appID);
+        public delegate EUserHasLicenseForAppResult orig_UserHasLicenseForApp(global::Steamworks.CSteamID steamID, AppId_t appID);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate EUserHasLicenseForAppResult hook_UserHasLicenseForApp(orig_UserHasLicenseForApp orig, CSteamID steamID, AppId_t appID);
+        public delegate EUserHasLicenseForAppResult hook_UserHasLicenseForApp(orig_UserHasLicenseForApp orig, global::Steamworks.CSteamID steamID, AppId_t appID);
         public static event hook_UserHasLicenseForApp UserHasLicenseForApp {
             add {
                 // Both argument types must match in this order, CSteamID then AppId_t.
-                HookEndpointManager.Add<hook_UserHasLicenseForApp>(typeof(global::Steamworks.SteamGameServer).GetMethod("UserHasLicenseForApp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(CSteamID), typeof(AppId_t) }, null), value);
+                HookEndpointManager.Add<hook_UserHasLicenseForApp>(typeof(global::Steamworks.SteamGameServer).GetMethod("UserHasLicenseForApp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Steamworks.CSteamID), typeof(AppId_t) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_UserHasLicenseForApp>(typeof(global::Steamworks.SteamGameServer).GetMethod("UserHasLicenseForApp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(CSteamID), typeof(AppId_t) }, null), value);
+                HookEndpointManager.Remove<hook_UserHasLicenseForApp>(typeof(global::Steamworks.SteamGameServer).GetMethod("UserHasLicenseForApp", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Steamworks.CSteamID), typeof(AppId_t) }, null), value);
             }
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_RequestUserGroupStatus(CSteamID steamIDUser, CSteamID steamIDGroup);
+        public delegate bool orig_RequestUserGroupStatus(global::Steamworks.CSteamID steamIDUser, global::Steamworks.CSteamID steamIDGroup);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_RequestUserGroupStatus(orig_RequestUserGroupStatus orig, CSteamID steamIDUser, CSteamID steamIDGroup);
+        public delegate bool hook_RequestUserGroupStatus(orig_RequestUserGroupStatus orig, global::Steamworks.CSteamID steamIDUser, global::Steamworks.CSteamID steamIDGroup);
         public static event hook_RequestUserGroupStatus RequestUserGroupStatus {
             add {
                 // Both parameters are CSteamID. Order still matters for the handler, because
                 // steamIDUser comes first and steamIDGroup second.
-                HookEndpointManager.Add<hook_RequestUserGroupStatus>(typeof(global::Steamworks.SteamGameServer).GetMethod("RequestUserGroupStatus", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(CSteamID), typeof(CSteamID) }, null), value);
+                HookEndpointManager.Add<hook_RequestUserGroupStatus>(typeof(global::Steamworks.SteamGameServer).GetMethod("RequestUserGroupStatus", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Steamworks.CSteamID), typeof(global::Steamworks.CSteamID) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_RequestUserGroupStatus>(typeof(global::Steamworks.SteamGameServer).GetMethod("RequestUserGroupStatus", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(CSteamID), typeof(CSteamID) }, null), value);
+                HookEndpointManager.Remove<hook_RequestUserGroupStatus>(typeof(global::Steamworks.SteamGameServer).GetMethod("RequestUserGroupStatus", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Steamworks.CSteamID), typeof(global::Steamworks.CSteamID) }, null), value);
             }
         }
         
@@ -615,28 +615,28 @@ namespace On.Steamworks {
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate SteamAPICall_t orig_AssociateWithClan(CSteamID steamIDClan);
+        public delegate SteamAPICall_t orig_AssociateWithClan(global::Steamworks.CSteamID steamIDClan);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate SteamAPICall_t hook_AssociateWithClan(orig_AssociateWithClan orig, CSteamID steamIDClan);
+        public delegate SteamAPICall_t hook_AssociateWithClan(orig_AssociateWithClan orig, global::Steamworks.CSteamID steamIDClan);
         public static event hook_AssociateWithClan AssociateWithClan {
             add {
-                HookEndpointManager.Add<hook_AssociateWithClan>(typeof(global::Steamworks.SteamGameServer).GetMethod("AssociateWithClan", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(CSteamID) }, null), value);
+                HookEndpointManager.Add<hook_AssociateWithClan>(typeof(global::Steamworks.SteamGameServer).GetMethod("AssociateWithClan", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Steamworks.CSteamID) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_AssociateWithClan>(typeof(global::Steamworks.SteamGameServer).GetMethod("AssociateWithClan", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(CSteamID) }, null), value);
+                HookEndpointManager.Remove<hook_AssociateWithClan>(typeof(global::Steamworks.SteamGameServer).GetMethod("AssociateWithClan", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Steamworks.CSteamID) }, null), value);
             }
         }
         
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate SteamAPICall_t orig_ComputeNewPlayerCompatibility(CSteamID steamIDNewPlayer);
+        public delegate SteamAPICall_t orig_ComputeNewPlayerCompatibility(global::Steamworks.CSteamID steamIDNewPlayer);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate SteamAPICall_t hook_ComputeNewPlayerCompatibility(orig_ComputeNewPlayerCompatibility orig, CSteamID steamIDNewPlayer);
+        public delegate SteamAPICall_t hook_ComputeNewPlayerCompatibility(orig_ComputeNewPlayerCompatibility orig, global::Steamworks.CSteamID steamIDNewPlayer);
         public static event hook_ComputeNewPlayerCompatibility ComputeNewPlayerCompatibility {
             add {
-                HookEndpointManager.Add<hook_ComputeNewPlayerCompatibility>(typeof(global::Steamworks.SteamGameServer).GetMethod("ComputeNewPlayerCompatibility", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(CSteamID) }, null), value);
+                HookEndpointManager.Add<hook_ComputeNewPlayerCompatibility>(typeof(global::Steamworks.SteamGameServer).GetMethod("ComputeNewPlayerCompatibility", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Steamworks.CSteamID) }, null), value);
             }
             remove {
-                HookEndpointManager.Remove<hook_ComputeNewPlayerCompatibility>(typeof(global::Steamworks.SteamGameServer).GetMethod("ComputeNewPlayerCompatibility", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(CSteamID) }, null), value);
+                HookEndpointManager.Remove<hook_ComputeNewPlayerCompatibility>(typeof(global::Steamworks.SteamGameServer).GetMethod("ComputeNewPlayerCompatibility", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[] { typeof(global::Steamworks.CSteamID) }, null), value);
             }
         }
         #pragma warning restore CS1591

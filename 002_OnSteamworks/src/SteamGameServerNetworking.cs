@@ -47,7 +47,7 @@ namespace On.Steamworks {
         /// bool
         /// </returns>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_SendP2PPacket(CSteamID steamIDRemote, byte[] pubData, uint cubData, EP2PSend eP2PSendType, int nChannel);
+        public delegate bool orig_SendP2PPacket(global::Steamworks.CSteamID steamIDRemote, byte[] pubData, uint cubData, EP2PSend eP2PSendType, int nChannel);
 
         /// <summary>
         /// Delegate type for custom On.Steamworks.SteamGameServerNetworking.SendP2PPacket hooks.
@@ -75,7 +75,7 @@ namespace On.Steamworks {
         /// bool
         /// </returns>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_SendP2PPacket(orig_SendP2PPacket orig, CSteamID steamIDRemote, byte[] pubData, uint cubData, EP2PSend eP2PSendType, int nChannel);
+        public delegate bool hook_SendP2PPacket(orig_SendP2PPacket orig, global::Steamworks.CSteamID steamIDRemote, byte[] pubData, uint cubData, EP2PSend eP2PSendType, int nChannel);
         /// <summary>
         /// Hook On.Steamworks.SteamGameServerNetworking.SendP2PPacket_CSteamID_Byte_Array_UInt32_EP2PSend_Int32
         /// </summary>
@@ -178,7 +178,7 @@ namespace On.Steamworks {
         /// bool
         /// </returns>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_ReadP2PPacket(byte[] pubDest, uint cubDest, out uint pcubMsgSize, out CSteamID psteamIDRemote, int nChannel);
+        public delegate bool orig_ReadP2PPacket(byte[] pubDest, uint cubDest, out uint pcubMsgSize, out global::Steamworks.CSteamID psteamIDRemote, int nChannel);
 
         /// <summary>
         /// Delegate type for custom On.Steamworks.SteamGameServerNetworking.ReadP2PPacket hooks.
@@ -206,7 +206,7 @@ namespace On.Steamworks {
         /// bool
         /// </returns>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ReadP2PPacket(orig_ReadP2PPacket orig, byte[] pubDest, uint cubDest, out uint pcubMsgSize, out CSteamID psteamIDRemote, int nChannel);
+        public delegate bool hook_ReadP2PPacket(orig_ReadP2PPacket orig, byte[] pubDest, uint cubDest, out uint pcubMsgSize, out global::Steamworks.CSteamID psteamIDRemote, int nChannel);
         /// <summary>
         /// Hook On.Steamworks.SteamGameServerNetworking.ReadP2PPacket_Byte_Array_UInt32_UInt32&amp;_CSteamID&amp;_Int32
         /// </summary>
@@ -237,7 +237,7 @@ namespace On.Steamworks {
         /// bool
         /// </returns>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_AcceptP2PSessionWithUser(CSteamID steamIDRemote);
+        public delegate bool orig_AcceptP2PSessionWithUser(global::Steamworks.CSteamID steamIDRemote);
 
         /// <summary>
         /// Delegate type for custom On.Steamworks.SteamGameServerNetworking.AcceptP2PSessionWithUser hooks.
@@ -253,7 +253,7 @@ namespace On.Steamworks {
         /// bool
         /// </returns>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_AcceptP2PSessionWithUser(orig_AcceptP2PSessionWithUser orig, CSteamID steamIDRemote);
+        public delegate bool hook_AcceptP2PSessionWithUser(orig_AcceptP2PSessionWithUser orig, global::Steamworks.CSteamID steamIDRemote);
         /// <summary>
         /// Hook On.Steamworks.SteamGameServerNetworking.AcceptP2PSessionWithUser_CSteamID
         /// </summary>
@@ -284,7 +284,7 @@ namespace On.Steamworks {
         /// bool
         /// </returns>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_CloseP2PSessionWithUser(CSteamID steamIDRemote);
+        public delegate bool orig_CloseP2PSessionWithUser(global::Steamworks.CSteamID steamIDRemote);
 
         /// <summary>
         /// Delegate type for custom On.Steamworks.SteamGameServerNetworking.CloseP2PSessionWithUser hooks.
@@ -300,7 +300,7 @@ namespace On.Steamworks {
         /// bool
         /// </returns>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_CloseP2PSessionWithUser(orig_CloseP2PSessionWithUser orig, CSteamID steamIDRemote);
+        public delegate bool hook_CloseP2PSessionWithUser(orig_CloseP2PSessionWithUser orig, global::Steamworks.CSteamID steamIDRemote);
         /// <summary>
         /// Hook On.Steamworks.SteamGameServerNetworking.CloseP2PSessionWithUser_CSteamID
         /// </summary>
@@ -333,7 +333,7 @@ namespace On.Steamworks {
         /// bool
         /// </returns>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_CloseP2PChannelWithUser(CSteamID steamIDRemote, int nChannel);
+        public delegate bool orig_CloseP2PChannelWithUser(global::Steamworks.CSteamID steamIDRemote, int nChannel);
 
         /// <summary>
         /// Delegate type for custom On.Steamworks.SteamGameServerNetworking.CloseP2PChannelWithUser hooks.
@@ -352,7 +352,7 @@ namespace On.Steamworks {
         /// bool
         /// </returns>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_CloseP2PChannelWithUser(orig_CloseP2PChannelWithUser orig, CSteamID steamIDRemote, int nChannel);
+        public delegate bool hook_CloseP2PChannelWithUser(orig_CloseP2PChannelWithUser orig, global::Steamworks.CSteamID steamIDRemote, int nChannel);
         /// <summary>
         /// Hook On.Steamworks.SteamGameServerNetworking.CloseP2PChannelWithUser_CSteamID_Int32
         /// </summary>
@@ -385,7 +385,7 @@ namespace On.Steamworks {
         /// bool
         /// </returns>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_GetP2PSessionState(CSteamID steamIDRemote, out P2PSessionState_t pConnectionState);
+        public delegate bool orig_GetP2PSessionState(global::Steamworks.CSteamID steamIDRemote, out P2PSessionState_t pConnectionState);
 
         /// <summary>
         /// Delegate type for custom On.Steamworks.SteamGameServerNetworking.GetP2PSessionState hooks.
@@ -404,7 +404,7 @@ namespace On.Steamworks {
         /// bool
         /// </returns>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_GetP2PSessionState(orig_GetP2PSessionState orig, CSteamID steamIDRemote, out P2PSessionState_t pConnectionState);
+        public delegate bool hook_GetP2PSessionState(orig_GetP2PSessionState orig, global::Steamworks.CSteamID steamIDRemote, out P2PSessionState_t pConnectionState);
         /// <summary>
         /// Hook On.Steamworks.SteamGameServerNetworking.GetP2PSessionState_CSteamID_P2PSessionState_t&amp;
         /// </summary>
@@ -553,7 +553,7 @@ namespace On.Steamworks {
         /// SNetSocket_t
         /// </returns>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate SNetSocket_t orig_CreateP2PConnectionSocket(CSteamID steamIDTarget, int nVirtualPort, int nTimeoutSec, bool bAllowUseOfPacketRelay);
+        public delegate SNetSocket_t orig_CreateP2PConnectionSocket(global::Steamworks.CSteamID steamIDTarget, int nVirtualPort, int nTimeoutSec, bool bAllowUseOfPacketRelay);
 
         /// <summary>
         /// Delegate type for custom On.Steamworks.SteamGameServerNetworking.CreateP2PConnectionSocket hooks.
@@ -578,7 +578,7 @@ namespace On.Steamworks {
         /// SNetSocket_t
         /// </returns>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate SNetSocket_t hook_CreateP2PConnectionSocket(orig_CreateP2PConnectionSocket orig, CSteamID steamIDTarget, int nVirtualPort, int nTimeoutSec, bool bAllowUseOfPacketRelay);
+        public delegate SNetSocket_t hook_CreateP2PConnectionSocket(orig_CreateP2PConnectionSocket orig, global::Steamworks.CSteamID steamIDTarget, int nVirtualPort, int nTimeoutSec, bool bAllowUseOfPacketRelay);
         /// <summary>
         /// Hook On.Steamworks.SteamGameServerNetworking.CreateP2PConnectionSocket_CSteamID_Int32_Int32_Boolean
         /// </summary>
@@ -1090,7 +1090,7 @@ namespace On.Steamworks {
         /// bool
         /// </returns>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool orig_GetSocketInfo(SNetSocket_t hSocket, out CSteamID pSteamIDRemote, out int peSocketStatus, out SteamIPAddress_t punIPRemote, out ushort punPortRemote);
+        public delegate bool orig_GetSocketInfo(SNetSocket_t hSocket, out global::Steamworks.CSteamID pSteamIDRemote, out int peSocketStatus, out SteamIPAddress_t punIPRemote, out ushort punPortRemote);
 
         /// <summary>
         /// Delegate type for custom On.Steamworks.SteamGameServerNetworking.GetSocketInfo hooks.
@@ -1118,7 +1118,7 @@ namespace On.Steamworks {
         /// bool
         /// </returns>
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_GetSocketInfo(orig_GetSocketInfo orig, SNetSocket_t hSocket, out CSteamID pSteamIDRemote, out int peSocketStatus, out SteamIPAddress_t punIPRemote, out ushort punPortRemote);
+        public delegate bool hook_GetSocketInfo(orig_GetSocketInfo orig, SNetSocket_t hSocket, out global::Steamworks.CSteamID pSteamIDRemote, out int peSocketStatus, out SteamIPAddress_t punIPRemote, out ushort punPortRemote);
         /// <summary>
         /// Hook On.Steamworks.SteamGameServerNetworking.GetSocketInfo_SNetSocket_t_CSteamID&amp;_Int32&amp;_SteamIPAddress_t&amp;_UInt16&amp;
         /// </summary>

@@ -258,7 +258,7 @@ namespace On.Steamworks
 		/// parameters are filled by the real call only when orig is invoked.
 		/// </summary>
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool orig_GetBeaconDetails(PartyBeaconID_t ulBeaconID, out CSteamID pSteamIDBeaconOwner, out SteamPartyBeaconLocation_t pLocation, out string pchMetadata, int cchMetadata);
+		public delegate bool orig_GetBeaconDetails(PartyBeaconID_t ulBeaconID, out global::Steamworks.CSteamID pSteamIDBeaconOwner, out SteamPartyBeaconLocation_t pLocation, out string pchMetadata, int cchMetadata);
 
 		/// <summary>
 		/// A hook that skips orig must still assign all three out parameters on every path, since
@@ -266,7 +266,7 @@ namespace On.Steamworks
 		/// caller.
 		/// </summary>
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate bool hook_GetBeaconDetails(global::On.Steamworks.SteamParties.orig_GetBeaconDetails orig, PartyBeaconID_t ulBeaconID, out CSteamID pSteamIDBeaconOwner, out SteamPartyBeaconLocation_t pLocation, out string pchMetadata, int cchMetadata);
+		public delegate bool hook_GetBeaconDetails(global::On.Steamworks.SteamParties.orig_GetBeaconDetails orig, PartyBeaconID_t ulBeaconID, out global::Steamworks.CSteamID pSteamIDBeaconOwner, out SteamPartyBeaconLocation_t pLocation, out string pchMetadata, int cchMetadata);
 
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate SteamAPICall_t orig_JoinParty(PartyBeaconID_t ulBeaconID);
@@ -305,20 +305,20 @@ namespace On.Steamworks
 		public delegate SteamAPICall_t hook_CreateBeacon(global::On.Steamworks.SteamParties.orig_CreateBeacon orig, uint unOpenSlots, ref SteamPartyBeaconLocation_t pBeaconLocation, string pchConnectString, string pchMetadata);
 
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_OnReservationCompleted(PartyBeaconID_t ulBeacon, CSteamID steamIDUser);
+		public delegate void orig_OnReservationCompleted(PartyBeaconID_t ulBeacon, global::Steamworks.CSteamID steamIDUser);
 
 		/// <summary>
 		/// The method returns void, so a hook can suppress the call only by not invoking orig;
 		/// there is no result to replace.
 		/// </summary>
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_OnReservationCompleted(global::On.Steamworks.SteamParties.orig_OnReservationCompleted orig, PartyBeaconID_t ulBeacon, CSteamID steamIDUser);
+		public delegate void hook_OnReservationCompleted(global::On.Steamworks.SteamParties.orig_OnReservationCompleted orig, PartyBeaconID_t ulBeacon, global::Steamworks.CSteamID steamIDUser);
 
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void orig_CancelReservation(PartyBeaconID_t ulBeacon, CSteamID steamIDUser);
+		public delegate void orig_CancelReservation(PartyBeaconID_t ulBeacon, global::Steamworks.CSteamID steamIDUser);
 
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		public delegate void hook_CancelReservation(global::On.Steamworks.SteamParties.orig_CancelReservation orig, PartyBeaconID_t ulBeacon, CSteamID steamIDUser);
+		public delegate void hook_CancelReservation(global::On.Steamworks.SteamParties.orig_CancelReservation orig, PartyBeaconID_t ulBeacon, global::Steamworks.CSteamID steamIDUser);
 
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate SteamAPICall_t orig_ChangeNumOpenSlots(PartyBeaconID_t ulBeacon, uint unOpenSlots);
