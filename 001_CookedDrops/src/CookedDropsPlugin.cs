@@ -26,6 +26,18 @@ namespace CookedDrops
         [HarmonyPatch(typeof(Ragdoll), "SaveLootList")]
         public static class RagdollSaveLootListHook
         {
+            // Runs before the game saves the loot list, so the saved list already holds the cooked drops.
+            private static void Prefix(CharacterDrop characterDrop)
+            {
+                string characterName = characterDrop.GetComponent<Character>().m_name;
+                for (int i = 0; i < characterDrop.m_drops.Count; i++)
+                {
+                    CharacterDrop.Drop drop = characterDrop.m_drops[i];
+                    if (TryGetCooked(characterName, drop.m_prefab, out GameObject cooked) && cooked != null)
+                        characterDrop.m_drops[i] = new CharacterDrop.Drop { m_prefab = cooked, m_amountMin = drop.m_amountMin, m_amountMax = drop.m_amountMax, m_chance = drop.m_chance, m_onePerPlayer = drop.m_onePerPlayer, m_levelMultiplier = drop.m_levelMultiplier, m_dontScale = drop.m_dontScale };
+                }
+            }
+
             private struct FoodInfo
             {
                 public string name;

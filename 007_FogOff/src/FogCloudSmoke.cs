@@ -106,7 +106,6 @@ namespace FogOff
             private static void Postfix(EnvMan __instance, ref EnvSetup env, ref float dayInt, ref float nightInt,
                 ref float morningInt, ref float eveningInt)
             {
-                RenderSettings.fogDensity = 0f;
                 if (FogSwitcher)
                     RenderSettings.fogDensity *= FogMultiplier.Value;
                 RenderSettings.fog = FogSwitcher;

@@ -46,11 +46,18 @@ namespace UnityEngine
             for (Type t = GetType(); t != null && t != typeof(MonoBehaviour); t = t.BaseType)
             {
                 MethodInfo m = t.GetMethod(method, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly, null, Type.EmptyTypes, null);
-                if (m != null)
+                if (m == null) continue;
+                try
                 {
                     object result = m.Invoke(this, null);
                     if (result is IEnumerator routine) StartCoroutine(routine);
                     return result;
+                }
+                catch (TargetInvocationException e)
+                {
+                    // Like the engine: an exception in a message is logged and the frame goes on.
+                    Debug.LogException(e.InnerException);
+                    return null;
                 }
             }
             return null;
@@ -134,8 +141,7 @@ namespace UnityEngine
         /// <summary>One frame: Start where due, Update, coroutines, LateUpdate, OnGUI, then the deferred destroys.</summary>
         public static void Frame()
         {
-            foreach (MonoBehaviour mb in Live.ToArray())
-                if (mb && mb.isActiveAndEnabled) mb.StartOnce();
+            StartPending();
             foreach (string message in new[] { "Update", "FixedUpdate" })
                 foreach (MonoBehaviour mb in Live.ToArray())
                     if (mb && mb.isActiveAndEnabled) mb.Call(message);
@@ -147,6 +153,13 @@ namespace UnityEngine
             EndFrame();
             Time.Advance();
             FrameCount++;
+        }
+
+        /// <summary>Runs Start on every live behaviour that has not started yet.</summary>
+        public static void StartPending()
+        {
+            foreach (MonoBehaviour mb in Live.ToArray())
+                if (mb && mb.isActiveAndEnabled) mb.StartOnce();
         }
 
         public static void EndFrame()
