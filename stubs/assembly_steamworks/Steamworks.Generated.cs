@@ -158,8 +158,6 @@ namespace Steamworks {
         public static IntPtr GetSteamNetworkingSockets() { return default; }
     }
     public partial struct CSteamID {
-        EAccountType m_EAccountType;
-        EUniverse m_EUniverse;
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Set(AccountID_t unAccountID, EUniverse eUniverse, EAccountType eAccountType) { }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -197,15 +195,7 @@ namespace Steamworks {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void SetAccountInstance(uint other) { }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void SetEAccountType(EAccountType other) { m_EAccountType = other; }
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public void SetEUniverse(EUniverse other) { m_EUniverse = other; }
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public uint GetUnAccountInstance() { return default; }
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public EAccountType GetEAccountType() { return m_EAccountType; }
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public EUniverse GetEUniverse() { return m_EUniverse; }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool IsValid() { return default; }
         [MethodImpl(MethodImplOptions.NoInlining)]
