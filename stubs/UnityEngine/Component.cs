@@ -70,18 +70,15 @@ namespace UnityEngine
 
         public Transform GetChild(int index) => children[index];
 
-        public Transform Find(string path)
+        // Like the engine: every child of the first name is tried in order, descending with the rest of the path.
+        public Transform Find(string path) => Find(path.Split('/'), 0);
+
+        private Transform Find(string[] parts, int index)
         {
-            Transform current = this;
-            foreach (string part in path.Split('/'))
-            {
-                Transform next = null;
-                foreach (Transform child in current.children)
-                    if (child.name == part && !child.destroyed) { next = child; break; }
-                if (next == null) return null;
-                current = next;
-            }
-            return current;
+            if (index == parts.Length) return this;
+            foreach (Transform child in children)
+                if (child.name == parts[index] && !child.destroyed && child.Find(parts, index + 1) is Transform found) return found;
+            return null;
         }
 
         public IEnumerator GetEnumerator() => new List<Transform>(children).GetEnumerator();

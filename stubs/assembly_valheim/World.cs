@@ -14,6 +14,7 @@ public partial class ZNetScene : MonoBehaviour
     /// <summary>Prefabs are kept under an inactive root, so like assets they are neither awake nor found by name.</summary>
     public static GameObject s_prefabRoot;
 
+    [MethodImpl(MethodImplOptions.NoInlining)]
     public void Awake()
     {
         instance = this;
