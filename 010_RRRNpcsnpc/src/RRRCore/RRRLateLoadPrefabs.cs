@@ -14,7 +14,7 @@ namespace RRRCore {
 		/// <summary>
 		/// Copies the registered prefab originalName as newName and registers the copy in ZNetScene.
 		/// </summary>
-		public static GameObject Clone(string originalName, string newName) => Clone(originalName, newName, true);
+		public static GameObject Clone(string originalName, string newName) => Copy(originalName, newName, true);
 
 		/// <summary>
 		/// Like Clone, but a copy already made under newName is reused (isExisting tells which happened).
@@ -22,12 +22,12 @@ namespace RRRCore {
 		/// <param name="networked">Registers the copy in ZNetScene, for prefabs spawned over the network (e.g. ragdolls); local effects such as sounds need not be.</param>
 		public static GameObject CloneRepeatable(ref bool isExisting, string originalName, string newName, bool networked = false) {
 			isExisting = clones.TryGetValue(newName, out GameObject existing) && existing;
-			if (!isExisting) return Clone(originalName, newName, networked);
+			if (!isExisting) return Copy(originalName, newName, networked);
 			if (networked) Register(existing);
 			return existing;
 		}
 
-		private static GameObject Clone(string originalName, string newName, bool networked) {
+		private static GameObject Copy(string originalName, string newName, bool networked) {
 			if (!holder) {
 				holder = new GameObject("RRRLateLoadPrefabs");
 				holder.SetActive(false);
