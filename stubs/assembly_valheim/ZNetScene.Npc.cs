@@ -28,11 +28,12 @@ public partial class ZNetScene
         MakePlayer();
     }
 
-    private static readonly Type[] HumanoidParts = { typeof(VisEquipment), typeof(CapsuleCollider), typeof(Rigidbody), typeof(ZSyncAnimation), typeof(FootStep), typeof(CharacterDrop) };
+    private static readonly Type[] HumanoidParts = { typeof(VisEquipment), typeof(CapsuleCollider), typeof(Rigidbody), typeof(ZSyncAnimation), typeof(FootStep) };
 
     private void MakeGoblin()
     {
         GameObject goblin = MakePrefab("Goblin", HumanoidParts);
+        goblin.AddComponent<CharacterDrop>();
         Humanoid h = goblin.AddComponent<Humanoid>();
         h.m_name = "$enemy_goblin";
         h.m_health = 175f;
