@@ -104,3 +104,11 @@ namespace UnityEngine
         public static Vector3 mousePosition { get; set; }
     }
 }
+
+namespace UnityEngine
+{
+    public partial class Sprite : Object
+    {
+        public Texture2D texture { get; set; }
+    }
+}
