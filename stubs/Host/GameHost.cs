@@ -49,6 +49,7 @@ namespace Host
             Paths.PatcherPluginPath = Path.Combine(hostDir, "patchers");
             Paths.ManagedPath = Path.Combine(hostDir, "valheim_Data", "Managed");
             Directory.CreateDirectory(Paths.ConfigPath);
+            Application.persistentDataPath = Path.Combine(Paths.GameRootPath, "userdata");
             AssemblyLoadContext.Default.Resolving += (context, name) => LoadGameAssembly(name.Name);
             RunPatchers();
             LoadPlugins();
@@ -58,7 +59,12 @@ namespace Host
         }
 
         /// <summary>One line typed at the game's console.</summary>
-        public static void ConsoleLine(string line) => GameType("GameScene").GetMethod("ConsoleLine").Invoke(null, new object[] { line });
+        public static void ConsoleLine(string line)
+        {
+            // "host ..." lines drive the game itself (world load and leave, a client joining): GameScene.HostCommand.
+            if (line.StartsWith("host ", StringComparison.Ordinal)) GameType("GameScene").GetMethod("HostCommand").Invoke(null, new object[] { line.Substring(5) });
+            else GameType("GameScene").GetMethod("ConsoleLine").Invoke(null, new object[] { line });
+        }
 
         /// <summary>The application quits: every object is destroyed, plug-ins included.</summary>
         public static void Quit()

@@ -38,6 +38,14 @@ public partial class EnvMan
         return WorldGenerator.instance != null ? WorldGenerator.instance.GetBiome(position) : Heightmap.Biome.None;
     }
 
+    /// <summary>Each frame in a world: the environment follows the local player (or the server's reference position).</summary>
+    public void Update()
+    {
+        if (WorldGenerator.instance == null) return;
+        m_referencePosition = Player.m_localPlayer ? Player.m_localPlayer.transform.position : ZNet.instance != null ? ZNet.instance.m_referencePosition : Vector3.zero;
+        UpdateEnvironment((long)Time.time, GetBiome());
+    }
+
     public float GetWindIntensity() => m_wind.w;
 
     public Vector4 GetWind() => m_wind;

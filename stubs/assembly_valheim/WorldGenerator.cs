@@ -36,6 +36,7 @@ public partial class World
     public string GetDBPath() => Path.Combine(SaveSystem.GetWorldsSaveRootPath(m_fileSource), m_worldName + ".db");
 
     /// <summary>Writes the world's meta file: name, seed, uid and starting global keys.</summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
     public void SaveWorldMetaData()
     {
         Directory.CreateDirectory(SaveSystem.GetWorldsSaveRootPath(m_fileSource));

@@ -75,6 +75,12 @@ public partial class ZoneSystem : MonoBehaviour
         water.AddComponent<WaterVolume>().m_waterSurface = surface;
     }
 
+    /// <summary>The world's zone system is up: the zones around the start position are generated.</summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public void Start() => Update();
+
+    /// <summary>The world is left: the zone system goes with it.</summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
     public void OnDestroy()
     {
         if (instance == this) instance = null;
