@@ -284,7 +284,7 @@ namespace BetterContinents
                 // among them the settings' order decides which are named.
                 var nearest = (place.HasValue
                     ? lakes.Lakes.OrderBy(l => Distance(l, place.Value.X, place.Value.Z))
-                    : lakes.Lakes).Take(3).ToList();
+                    : (IEnumerable<Lake>)lakes.Lakes).Take(3).ToList();
                 output($"bc_lake info: {lakes.Lakes.Count:N0} lake{(lakes.Lakes.Count == 1 ? "" : "s")}, " +
                        $"depth scale {Scale(lakes.DepthScale)}; " +
                        (place.HasValue ? "nearest " : "first ") +
@@ -315,12 +315,11 @@ namespace BetterContinents
             ClearMask mask = s.Clearing;
             if (mask != null)
             {
-                // An undecoded mask is verified only where the world runs. The value Verify
-                // returns is not used here; the call is made for its effect on the mask before its
-                // area is reported.
+                // An undecoded mask is verified only where the world runs. The call is made for its
+                // effect on the mask before its area is reported.
                 if (!mask.Decoded && Seams.RunsWorld())
                 {
-                    _ = mask.Verify();
+                    mask.Verify();
                 }
 
                 output($"bc_lake info: clearing mask {mask.Size} x {mask.Size} over +-{mask.Extent.ToString("0", CultureInfo.InvariantCulture)} m " +
@@ -362,7 +361,7 @@ namespace BetterContinents
             // says 4.
             var ordered = (place.HasValue
                 ? lakes.Lakes.OrderBy(l => Distance(l, place.Value.X, place.Value.Z))
-                : lakes.Lakes).ToList();
+                : (IEnumerable<Lake>)lakes.Lakes).ToList();
             output($"bc_lake list: {lakes.Lakes.Count:N0} lake{(lakes.Lakes.Count == 1 ? "" : "s")}, the " +
                    $"{Math.Min(count, ordered.Count)} {(place.HasValue ? "nearest" : "first")}:");
             foreach (Lake l in ordered.Take(count))

@@ -169,9 +169,9 @@ internal static class PoleShaderBundle {
             var preloads = bundleObj["m_PreloadTable"]["Array"];
             var containers = bundleObj["m_Container"]["Array"];
             var deps = bundleObj["m_Dependencies"]["Array"];
-            var tplPreload = ValueBuilder.DefaultValueFieldFromArrayTemplate(preloads);
-            var tplContainer = ValueBuilder.DefaultValueFieldFromArrayTemplate(containers);
-            var tplDep = ValueBuilder.DefaultValueFieldFromArrayTemplate(deps);
+            var tplPreload = AssetsTools.NET.ValueBuilder.DefaultValueFieldFromArrayTemplate(preloads);
+            var tplContainer = AssetsTools.NET.ValueBuilder.DefaultValueFieldFromArrayTemplate(containers);
+            var tplDep = AssetsTools.NET.ValueBuilder.DefaultValueFieldFromArrayTemplate(deps);
             var newPreloads = new List<AssetTypeValueField>();
             var newContainers = new List<AssetTypeValueField>();
             // Each shader's preload slice is its dependencies followed by the shader itself. For

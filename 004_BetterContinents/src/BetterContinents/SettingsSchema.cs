@@ -21,7 +21,7 @@ internal abstract class SettingDef
     internal abstract void Bind(GroupBuilder group);
     internal abstract void AddTo(ServerSync.ConfigSync sync);
     public abstract bool ReadsIntoSettings { get; }
-    internal abstract void Read(ConfigValues values, BetterContinentsSettings settings);
+    internal abstract void Read(ConfigValues values, BetterContinents.BetterContinentsSettings settings);
 
     protected SettingDef(string key, string description, SettingScope scope)
     {
