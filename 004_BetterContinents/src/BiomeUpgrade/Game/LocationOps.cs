@@ -84,6 +84,12 @@ namespace BiomeUpgrade.Game
 
         // ---- auto placement -----------------------------------------------------------
 
+        /// <summary>The enabled location configurations whose biome is the given one.</summary>
+        public static List<ZoneSystem.ZoneLocation> LocationsOf(ZoneSystem zs, Heightmap.Biome biome)
+        {
+            return zs.m_locations.FindAll(l => l.m_enable && l.m_biome == biome);
+        }
+
         /// <summary>True when the new biome has grid cells and returns how many.</summary>
         public static bool GridHasBiome(World world, Heightmap.Biome biome, out int points)
         {

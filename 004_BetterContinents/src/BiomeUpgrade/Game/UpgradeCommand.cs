@@ -5,7 +5,6 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Threading.Tasks;
-using Heightmap = global::Heightmap;
 using BepInEx.Configuration;
 using HarmonyLib;
 using BiomeUpgrade.Core;
