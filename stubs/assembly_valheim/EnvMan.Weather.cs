@@ -195,6 +195,9 @@ public partial class GraphicsSettingsManager : MonoBehaviour
 
     public void Awake() => instance = this;
 
+    /// <summary>The settings are applied as the game starts.</summary>
+    public void Start() => ApplyTesselation();
+
     /// <summary>Tessellating shaders get their high level of detail when tessellation is on.</summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void ApplyTesselation()

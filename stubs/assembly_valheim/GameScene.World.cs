@@ -98,7 +98,7 @@ public static partial class GameScene
         PlayerLoop.Frame();
     }
 
-    /// <summary>The Host's own lines ("host loadworld [name] [seed] [dedicated]", "host connect", "host remote LINE", "host save", "host leaveworld").</summary>
+    /// <summary>The Host's own lines ("host loadworld [name] [seed] [dedicated]", "host connect", "host remote LINE", "host save", "host paint X Z", "host leaveworld").</summary>
     public static void HostCommand(string line)
     {
         string[] a = line.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
@@ -111,8 +111,9 @@ public static partial class GameScene
             case "connect": ConnectClient(); Terminal.s_output?.Invoke("client connected"); break;
             case "remote": ClientCommand(line.Substring(line.IndexOf("remote", StringComparison.Ordinal) + 7)); break;
             case "save": SaveWorld(); break;
+            case "paint": ZoneSystem.instance.PaintCleared(new Vector3(float.Parse(a[1]), 0f, float.Parse(a[2])), 4f); break;
             case "leaveworld": LeaveWorld(); Terminal.s_output?.Invoke("world left"); break;
-            default: Terminal.s_output?.Invoke("host commands: loadworld [name] [seed] [dedicated], connect, remote LINE, save, leaveworld"); break;
+            default: Terminal.s_output?.Invoke("host commands: loadworld [name] [seed] [dedicated], connect, remote LINE, save, paint X Z, leaveworld"); break;
         }
     }
 }

@@ -48,7 +48,17 @@ public partial class GameCamera : MonoBehaviour
 
     public void Awake() => instance = this;
 
-    public void Update() => UpdateMouseCapture();
+    public float m_distance = 4f;
+
+    /// <summary>Each frame: the mouse capture, and the scroll wheel zooms while the player takes input.</summary>
+    public void Update()
+    {
+        UpdateMouseCapture();
+        if (!Player.m_localPlayer || Player.m_localPlayer.TakeInput()) m_distance = Mathf.Clamp(m_distance - ZInput.Internal_GetMouseScrollWheel(), 1f, 8f);
+    }
+
+    /// <summary>The frame's key presses end with the frame.</summary>
+    public void LateUpdate() => ZInput.EndFrame();
 
     /// <summary>The cursor is locked and hidden in play, free while a menu or the inventory is open.</summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -207,7 +217,11 @@ public partial class PlayerController : MonoBehaviour
 {
     public Player m_character;
 
+    public bool m_takesInput;
+
     public void Awake() => m_character = GetComponent<Player>();
+
+    public void Update() => m_takesInput = TakeInput();
 
     /// <summary>Whether a menu, the inventory or the map holds the input.</summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -221,6 +235,16 @@ public partial class Terminal
 {
     /// <summary>Whether the console window is open (it takes the input meanwhile).</summary>
     public bool m_visible;
+
+    /// <summary>The game's own devcommands toggle, with the built-in commands.</summary>
+    static Terminal()
+    {
+        new ConsoleCommand("devcommands", "Toggles cheats", args =>
+        {
+            m_cheat = !m_cheat;
+            args.Context.AddString("Dev commands: " + m_cheat);
+        });
+    }
 }
 
 public partial class Player

@@ -73,6 +73,7 @@ public partial class ZoneSystem : MonoBehaviour
         MeshRenderer surface = water.AddComponent<MeshRenderer>();
         surface.sharedMaterial = new Material(new Shader("Custom/Water")) { name = "water" };
         water.AddComponent<WaterVolume>().m_waterSurface = surface;
+        m_zonePrefab.AddComponent<TerrainComp>();
     }
 
     /// <summary>The world's zone system is up: the zones around the start position are generated.</summary>
@@ -99,6 +100,13 @@ public partial class ZoneSystem : MonoBehaviour
     public static Vector2s GetZone(Vector3 point) => new Vector2s(Mathf.FloorToInt((point.x + c_ZoneHalfSize) / c_ZoneSize), Mathf.FloorToInt((point.z + c_ZoneHalfSize) / c_ZoneSize));
 
     public static Vector3 GetZonePos(Vector2s id) => new Vector3(id.x * c_ZoneSize, 0f, id.y * c_ZoneSize);
+
+    /// <summary>Clears (paints) the ground at the point, on its zone's terrain.</summary>
+    public void PaintCleared(Vector3 point, float radius)
+    {
+        GenerateZone(GetZone(point));
+        m_zones[GetZone(point)].GetComponent<TerrainComp>().PaintCleared(point, radius, 0, false, true);
+    }
 
     public bool IsZoneGenerated(Vector2s zoneID) => m_generatedZones.Contains(zoneID);
 
