@@ -36,7 +36,7 @@ namespace Tests
             Assert.Contains("BetterContinents.Harmony", Harmony.GetPatchInfo(AccessTools.Method(typeof(ZNet), "InternalCommand")).Owners);
 
             Assert.Contains(Run("bc_lake help"), l => l.Contains("bc_lake"));
-            Assert.Contains(Run("bc_poles"), l => l.Contains("Snow paint"));
+            Assert.Contains(Run("bc_poles"), l => l.StartsWith("[poles] pole fixes are"));
             Assert.NotEmpty(Run("bc_water"));
             Assert.NotEmpty(Run("bc_poleshader"));
 
