@@ -60,7 +60,7 @@ public static partial class GameScene
     }
 
     /// <summary>A client end joins this server in memory: each end's OnNewConnection, then the peer-info handshake.</summary>
-    public static ZNet ConnectClient()
+    public static ZNet ConnectClient(bool admin = false)
     {
         ZNet server = ZNet.instance;
         GameObject go = new GameObject("_ClientNet");
@@ -69,6 +69,7 @@ public static partial class GameScene
         ZNet.instance = server;
         Client.m_server = false;
         Client.m_uid = server.m_uid + 1;
+        if (admin) server.m_adminList.Add(Client.m_uid.ToString());
         ZRpc.Join(server, Client, out ZRpc atServer, out ZRpc atClient);
         ZNet.RunAs(server, () => server.OnNewConnection(new ZNetPeer(atServer, false)));
         ZNet.RunAs(Client, () => Client.OnNewConnection(new ZNetPeer(atClient, true)));
@@ -98,7 +99,7 @@ public static partial class GameScene
         PlayerLoop.Frame();
     }
 
-    /// <summary>The Host's own lines ("host loadworld [name] [seed] [dedicated]", "host connect", "host remote LINE", "host save", "host paint X Z", "host leaveworld").</summary>
+    /// <summary>The Host's own lines ("host loadworld [name] [seed] [dedicated]", "host connect [admin]", "host remote LINE", "host save", "host paint X Z", "host leaveworld").</summary>
     public static void HostCommand(string line)
     {
         string[] a = line.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
@@ -108,12 +109,12 @@ public static partial class GameScene
                 World w = LoadWorld(a.Length > 1 ? a[1] : "BCWorld", a.Length > 2 ? int.Parse(a[2]) : 1234, a.Length > 3 && a[3] == "dedicated");
                 Terminal.s_output?.Invoke("world '" + w.m_name + "' loaded (seed " + w.m_seed + ")");
                 break;
-            case "connect": ConnectClient(); Terminal.s_output?.Invoke("client connected"); break;
+            case "connect": ConnectClient(a.Length > 1 && a[1] == "admin"); Terminal.s_output?.Invoke("client connected"); break;
             case "remote": ClientCommand(line.Substring(line.IndexOf("remote", StringComparison.Ordinal) + 7)); break;
             case "save": SaveWorld(); break;
             case "paint": ZoneSystem.instance.PaintCleared(new Vector3(float.Parse(a[1]), 0f, float.Parse(a[2])), 4f); break;
             case "leaveworld": LeaveWorld(); Terminal.s_output?.Invoke("world left"); break;
-            default: Terminal.s_output?.Invoke("host commands: loadworld [name] [seed] [dedicated], connect, remote LINE, save, paint X Z, leaveworld"); break;
+            default: Terminal.s_output?.Invoke("host commands: loadworld [name] [seed] [dedicated], connect [admin], remote LINE, save, paint X Z, leaveworld"); break;
         }
     }
 }

@@ -97,7 +97,10 @@ public partial class ZoneSystem : MonoBehaviour
                 GenerateZone(new Vector2s(center.x + x, center.y + y));
     }
 
-    public static Vector2s GetZone(Vector3 point) => new Vector2s(Mathf.FloorToInt((point.x + c_ZoneHalfSize) / c_ZoneSize), Mathf.FloorToInt((point.z + c_ZoneHalfSize) / c_ZoneSize));
+    /// <summary>The zone of a point: zone centres are multiples of 64 m (floored by an offset, valid above -64000 zones).</summary>
+    public static Vector2s GetZone(Vector3 point) => new Vector2s(ZoneCoord(point.x), ZoneCoord(point.z));
+
+    private static int ZoneCoord(float world) => (int)((float)((world + c_ZoneHalfSize * 1.0) / c_ZoneSize) + 64000f) - 64000;
 
     public static Vector3 GetZonePos(Vector2s id) => new Vector3(id.x * c_ZoneSize, 0f, id.y * c_ZoneSize);
 
