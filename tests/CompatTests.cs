@@ -70,9 +70,11 @@ namespace Tests
                 // 13000 m from the Ashlands centre: past the ring at rest, inside it at half the distance.
                 EnvMan.instance.m_referencePosition = new Vector3(0f, 0f, -9000f);
                 stretch.SetValue(null, 1f);
-                Assert.Equal(Heightmap.Biome.AshLands, EnvMan.instance.GetBiome());
+                EnvMan.instance.UpdateEnvironment(0, Heightmap.Biome.Ocean);
+                Assert.True(EnvMan.instance.m_inAshlands);
                 stretch.SetValue(null, 2f);
-                Assert.NotEqual(Heightmap.Biome.AshLands, EnvMan.instance.GetBiome());
+                EnvMan.instance.UpdateEnvironment(0, Heightmap.Biome.Ocean);
+                Assert.False(EnvMan.instance.m_inAshlands);
                 stretch.SetValue(null, was);
             }
             finally
