@@ -1,0 +1,83 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using BepInEx;
+using BepInEx.Bootstrap;
+using HarmonyLib;
+using UnityEngine;
+using Xunit;
+
+namespace ExpandWorldData
+{
+    /// <summary>Stands in for Expand World Data's biome lookup (another mod): it knows "wastes".</summary>
+    public static class BiomeManager
+    {
+        public const Heightmap.Biome Wastes = (Heightmap.Biome)1024;
+
+        public static bool HasData => true;
+
+        public static bool TryGetBiome(string name, out Heightmap.Biome biome)
+        {
+            biome = string.Equals(name, "wastes", StringComparison.OrdinalIgnoreCase) ? Wastes : Heightmap.Biome.None;
+            return biome != Heightmap.Biome.None;
+        }
+    }
+
+    [BepInPlugin("expand_world_data", "Expand World Data", "1.0.0")]
+    public sealed class FakeEwdPlugin : BaseUnityPlugin { }
+}
+
+namespace Tests
+{
+    [Collection("Host")]
+    public class BiomeUpgradeTests
+    {
+        private static List<string> RunJob(string line)
+        {
+            int before = Console.instance.m_chatBuffer.Count;
+            GameScene.ConsoleLine(line);
+            for (int i = 0; i < 3000 && !Console.instance.m_chatBuffer.Skip(before).Any(l => l.StartsWith("RESULT")); i++)
+            {
+                System.Threading.Thread.Sleep(10);
+                PlayerLoop.Frame();
+            }
+            return Console.instance.m_chatBuffer.Skip(before).ToList();
+        }
+
+        [Fact]
+        public void PlanConfirmRestartRunsTheNewBiomeInsideTheRule()
+        {
+            Chainloader.PluginInfos["expand_world_data"] = new GameObject("EWD").AddComponent<ExpandWorldData.FakeEwdPlugin>().Info;
+            // The bridge binds on the thread that started it; the test runs on its own.
+            AccessTools.Field(BetterContinentsStartTests.BcType("BiomeUpgrade.Game.ModBridge"), "_mainThread").SetValue(null, 0);
+            try
+            {
+                GameScene.LoadWorld("BuWorld");
+                Assert.Contains(RunJob("biomeupgrade plan"), l => l.StartsWith("RESULT dry run complete"));
+                Assert.Contains(BetterContinentsStartTests.Run("biomeupgrade nonsense"), l => l.Contains("confirm a|b"));
+                List<string> confirm = RunJob("biomeupgrade confirm a");
+                Assert.True(confirm.Any(l => l.StartsWith("RESULT DONE")), string.Join("\n", confirm));
+
+                // The state is in the world's meta file and its sidecar, and runs after a restart.
+                string root = SaveSystem.GetWorldsSaveRootPath(FileHelpers.FileSource.Local);
+                Assert.Contains("biomeupgrade_state ", File.ReadAllText(Path.Combine(root, "BuWorld.fwl")));
+                Assert.True(File.Exists(Path.Combine(root, "BuWorld", "BetterContinentsUpgrade")));
+                GameScene.LeaveWorld();
+                World world = GameScene.LoadWorld("BuWorld");
+                Assert.Equal("Upgraded", BetterContinentsStartTests.BcGet("BiomeUpgrade.Game.Api", "Mode").ToString());
+                Assert.DoesNotContain(world.m_startingGlobalKeys, k => k.StartsWith("biomeupgrade_state"));
+
+                // Inside the wedge (east, at the rim) the new biome; at the centre the old one.
+                WorldGenerator gen = WorldGenerator.instance;
+                Assert.Contains(Enumerable.Range(0, 60).Select(i => gen.GetBiome(9000f, -2000f + i * 70f)), b => b == ExpandWorldData.BiomeManager.Wastes);
+                Assert.NotEqual(ExpandWorldData.BiomeManager.Wastes, gen.GetBiome(0f, 500f));
+            }
+            finally
+            {
+                GameScene.LeaveWorld();
+                Chainloader.PluginInfos.Remove("expand_world_data");
+            }
+        }
+    }
+}
