@@ -73,6 +73,7 @@ public static partial class GameScene
         ZRpc.Join(server, Client, out ZRpc atServer, out ZRpc atClient);
         ZNet.RunAs(server, () => server.OnNewConnection(new ZNetPeer(atServer, false)));
         ZNet.RunAs(Client, () => Client.OnNewConnection(new ZNetPeer(atClient, true)));
+        ZNet.RunAs(Client, () => Client.SendPeerInfo(atClient, Client.m_serverPassword));
         return Client;
     }
 

@@ -187,7 +187,7 @@ public partial class ZNet
 
     public ZNetPeer GetServerPeer() => m_server ? null : m_peers.Find(p => p.m_server);
 
-    /// <summary>A connection is up: the game's own RPCs are registered on it; the client then introduces itself.</summary>
+    /// <summary>A connection is up: the game's own RPCs are registered on it (the client introduces itself after it, in the handshake).</summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void OnNewConnection(ZNetPeer peer)
     {
@@ -198,7 +198,6 @@ public partial class ZNet
         else
         {
             peer.m_rpc.Register<string>("RemotePrint", (rpc, text) => Console.instance?.AddString(text));
-            SendPeerInfo(peer.m_rpc, m_serverPassword);
         }
     }
 

@@ -195,6 +195,7 @@ namespace BiomeUpgrade.Game
                 // array.
                 sectors[i] = new BiomeSector(d, biome);
                 d.Sectors.Add(sectors[i]);
+                info.Sectors.Add(sectors[i]);
             }
 
             for (int y = 0; y < n; y++)
