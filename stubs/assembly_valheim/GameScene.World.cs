@@ -99,7 +99,7 @@ public static partial class GameScene
         PlayerLoop.Frame();
     }
 
-    /// <summary>The Host's own lines ("host loadworld [name] [seed] [dedicated]", "host connect [admin]", "host remote LINE", "host save", "host paint X Z", "host leaveworld").</summary>
+    /// <summary>The Host's own lines ("host loadworld [name] [seed] [dedicated]", "host connect [admin]", "host remote LINE", "host save", "host paint X Z", "host hollow X Z R D", "host leaveworld").</summary>
     public static void HostCommand(string line)
     {
         string[] a = line.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
@@ -112,9 +112,10 @@ public static partial class GameScene
             case "connect": ConnectClient(a.Length > 1 && a[1] == "admin"); Terminal.s_output?.Invoke("client connected"); break;
             case "remote": ClientCommand(line.Substring(line.IndexOf("remote", StringComparison.Ordinal) + 7)); break;
             case "save": SaveWorld(); break;
+            case "hollow": WorldGenerator.instance.m_hollows.Add((float.Parse(a[1]), float.Parse(a[2]), float.Parse(a[3]), float.Parse(a[4]))); break;
             case "paint": ZoneSystem.instance.PaintCleared(new Vector3(float.Parse(a[1]), 0f, float.Parse(a[2])), 4f); break;
             case "leaveworld": LeaveWorld(); Terminal.s_output?.Invoke("world left"); break;
-            default: Terminal.s_output?.Invoke("host commands: loadworld [name] [seed] [dedicated], connect [admin], remote LINE, save, paint X Z, leaveworld"); break;
+            default: Terminal.s_output?.Invoke("host commands: loadworld [name] [seed] [dedicated], connect [admin], remote LINE, save, paint X Z, hollow X Z R D, leaveworld"); break;
         }
     }
 }

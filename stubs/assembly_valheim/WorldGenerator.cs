@@ -210,7 +210,7 @@ public partial class WorldGenerator
             case Heightmap.Biome.Ocean: h = Math.Min(h, 20f); break;
             case Heightmap.Biome.Mistlands: mask = new Color(0, 0, 0, Noise(wx, wy, 0.01f)); break;
         }
-        return shallowTerrain ? Math.Max(h, 28f) : h;
+        return (shallowTerrain ? Math.Max(h, 28f) : h) - Hollow(wx, wy);
     }
 
     public float GetHeight(float wx, float wy) => GetBiomeHeight(GetBiome(wx, wy), wx, wy, out _);

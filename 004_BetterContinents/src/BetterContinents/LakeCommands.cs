@@ -25,7 +25,7 @@ namespace BetterContinents
                     "Better Continents: the world's lakes above the sea and its mask of ground kept clear of plants " +
                     "(bc_lake help)",
                 args => Run(args), optionsFetcher: () => new List<string>
-                    { "help", "info", "list", "here", "at", "remove", "depth", "load", "import", "export", "mask", "regen", "server" });
+                    { "help", "info", "list", "here", "at", "remove", "depth", "load", "import", "export", "mask", "regen", "server" }, remoteCommand: true, onlyAdmin: true);
         }
 
         // ----------------------------------------------------------------- dispatch --
