@@ -2,10 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Threading;
 using BepInEx;
 using BepInEx.Bootstrap;
+using BepInEx.Configuration;
 using HarmonyLib;
 using UnityEngine;
+using UnityEngine.Rendering;
 using Xunit;
 using static Tests.BetterContinentsStartTests;
 
@@ -126,6 +130,76 @@ namespace Tests
                 Assert.Contains(Run("bc_lake info"), l => l.Contains("1 lake, depth scale 2"));
             }
             finally { GameScene.LeaveWorld(); }
+        }
+
+        [Fact]
+        public void LakeWaterSoundMapAndClearingAreOnOnlyWhileSettingAndWorldWantThem()
+        {
+            ConfigEntry<bool> onMap = (ConfigEntry<bool>)BcGet("BetterContinents.LakeSettings", "OnMap");
+            FieldInfo worked = AccessTools.Field(BcType("BetterContinents.LakeStreamer"), "graphics");   // worked out once a process
+            SystemInfo.graphicsDeviceType = GraphicsDeviceType.Vulkan;
+            worked.SetValue(null, null);
+            onMap.Value = false;
+            LoadLakeWorld("BcLakeDraw");
+            try
+            {
+                WorldGenerator.instance.m_hollows.Add((300f, -200f, 40f, 15f));
+                Player.m_localPlayer.transform.position = Camera.main.transform.position = new Vector3(300f, 50f, -200f);
+                Run("bc_lake here");
+                for (int i = 0; i < 1000 && !Run("bc_lake list 1").Any(l => l.Contains("built: 4 of 4 tiles")); i++) { PlayerLoop.Frame(); Thread.Sleep(5); }
+                for (int i = 0; i < 100; i++) PlayerLoop.Frame();
+                Assert.True(GameObject.Find("BCLakeAmbient").GetComponent<AudioSource>().volume > 0f);
+                Assert.True(Patched(typeof(WaterVolume), "DetectWaterDepth", "DetectWaterDepthPostfix"));
+                Assert.False(Patched(typeof(Minimap), "GenerateWorldMap", "GenerateWorldMapPostfix"));
+                Assert.Contains(Run("bc_lake info"), l => l == "Lakes: the map has no lakes on it (yet).");
+                onMap.Value = true;
+                Run("bc_lake remove pond");
+                PlayerLoop.Frame();
+                Assert.True(Patched(typeof(Minimap), "GenerateWorldMap", "GenerateWorldMapPostfix"));
+                Assert.Contains(Run("bc_lake info"), l => l == "Lakes: the map has the lakes painted on it.");
+
+                Assert.False(ZoneSystem.instance.InsideClearArea(new List<ZoneSystem.ClearArea>(), Vector3.zero));
+                File.WriteAllBytes(Path.Combine(HostFixture.Root, "BcLakeDraw", "clearmask.bin"), FullMask());
+                Run($"bc_lake mask load {Path.Combine(HostFixture.Root, "BcLakeDraw", "clearmask.bin")} confirm");
+                Assert.True(ZoneSystem.instance.InsideClearArea(new List<ZoneSystem.ClearArea>(), Vector3.zero));
+
+                Run("bc_lake remove all confirm");
+                PlayerLoop.Frame();
+                Assert.False(Patched(typeof(WaterVolume), "DetectWaterDepth", "DetectWaterDepthPostfix"));
+                Assert.Contains(Run("bc_lake info"), l => l == "Lakes: the streamer is no lakes in this world.");
+            }
+            finally
+            {
+                onMap.Value = true;
+                SystemInfo.graphicsDeviceType = GraphicsDeviceType.Null;
+                worked.SetValue(null, null);
+                GameScene.LeaveWorld();
+            }
+            Assert.False(Patched(typeof(ZoneSystem), "InsideClearArea", "InsideClearAreaPostfix"));
+        }
+
+        [Fact]
+        public void WithTarnInstalledLakesAreOffAndThePlayerIsToldOnce()
+        {
+            LoadLakeWorld("BcLakeTarn");
+            GameScene.LeaveWorld();
+            Chainloader.PluginInfos[BcType("BetterContinents.TarnCompat").GetField("GUID").GetValue(null).ToString()] = new PluginInfo();
+            BcType("BetterContinents.TarnCompat").GetMethod("Run").Invoke(null, null);
+            GameScene.LoadWorld("BcLakeTarn");
+            try
+            {
+                Player.m_localPlayer.OnSpawned(true);
+                Assert.Single(MessageHud.instance.m_messages, m => m.Value.Contains("lakes are off while the Tarn mod is installed"));
+                Assert.False(Patched(typeof(WaterVolume), "DetectWaterDepth", "DetectWaterDepthPostfix"));
+                Assert.Contains(Run("bc_lake at 0 0"), l => l.StartsWith("bc_lake: Better Continents' lakes are off while the Tarn mod is installed"));
+                Assert.Contains(Run("bc_lake info"), l => l.Contains("1 lake, depth scale 0.5"));
+            }
+            finally
+            {
+                Chainloader.PluginInfos.Remove("com.raveniron.tarn");
+                BcType("BetterContinents.TarnCompat").GetMethod("Run").Invoke(null, null);
+                GameScene.LeaveWorld();
+            }
         }
     }
 }

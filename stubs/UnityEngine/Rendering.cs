@@ -29,8 +29,8 @@ namespace UnityEngine
 
     public static partial class SystemInfo
     {
-        /// <summary>The stand-in runs headless, as the game's dedicated server does.</summary>
-        public static GraphicsDeviceType graphicsDeviceType => GraphicsDeviceType.Null;
+        /// <summary>The stand-in runs headless, as the game's dedicated server does, unless a test gives it a device.</summary>
+        public static GraphicsDeviceType graphicsDeviceType { get; set; } = GraphicsDeviceType.Null;
 
         public static bool SupportsRenderTextureFormat(RenderTextureFormat format) => graphicsDeviceType != GraphicsDeviceType.Null;
 
