@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Threading;
 using BepInEx;
 using BepInEx.Bootstrap;
@@ -49,9 +50,10 @@ namespace Tests
             {
                 WorldGenerator.instance.m_hollows.Add((300f, -200f, 40f, 15f));
                 Player.m_localPlayer.transform.position = new Vector3(300f, 50f, -200f);
-                string made = Run("bc_lake here").Single(l => l.StartsWith("lake1: level"));
-                float[] n = made.Split(' ').Where(w => float.TryParse(w.TrimEnd(')', ','), out _)).Select(w => float.Parse(w.TrimEnd(')', ','))).ToArray();
-                Assert.Equal(n[1] - 0.3f, n[0], 2);    // level = spill - margin
+                Match made = Regex.Match(Run("bc_lake here").Single(l => l.StartsWith("lake1: level")), @"level ([\d.]+) m \(spills at ([\d.]+)\)");
+                float level = float.Parse(made.Groups[1].Value), spill = float.Parse(made.Groups[2].Value);
+                Assert.Equal(spill - 0.3f, level, 2);    // the default margin under the spill
+                Assert.True(WorldGenerator.instance.GetHeight(300f, -200f) < level);
                 Assert.Contains(Run("bc_lake at 500 500"), l => l.StartsWith("bc_lake at: you are not in a hollow"));
                 List<string> list = Run("bc_lake list 1");
                 Assert.Equal("bc_lake list: 2 lakes, the 1 nearest:", list[1]);
@@ -181,10 +183,11 @@ namespace Tests
         [Fact]
         public void WithTarnInstalledLakesAreOffAndThePlayerIsToldOnce()
         {
+            Type tarn = BcType("BetterContinents.TarnCompat");
             LoadLakeWorld("BcLakeTarn");
             GameScene.LeaveWorld();
-            Chainloader.PluginInfos[BcType("BetterContinents.TarnCompat").GetField("GUID").GetValue(null).ToString()] = new PluginInfo();
-            BcType("BetterContinents.TarnCompat").GetMethod("Run").Invoke(null, null);
+            Chainloader.PluginInfos["com.raveniron.tarn"] = new PluginInfo();   // the other mod, installed
+            tarn.GetMethod("Run").Invoke(null, null);
             GameScene.LoadWorld("BcLakeTarn");
             try
             {
@@ -197,7 +200,7 @@ namespace Tests
             finally
             {
                 Chainloader.PluginInfos.Remove("com.raveniron.tarn");
-                BcType("BetterContinents.TarnCompat").GetMethod("Run").Invoke(null, null);
+                tarn.GetMethod("Run").Invoke(null, null);
                 GameScene.LeaveWorld();
             }
         }
