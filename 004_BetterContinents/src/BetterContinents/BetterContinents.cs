@@ -109,6 +109,9 @@ namespace BetterContinents
             bool server = BakedTransfer.RunsWorld();
             if (server && world != null) LoadSettings(world);
             BetterContinentsSettings s = Settings;
+            // A shaped world reads its biome map from the map folder the Directory setting names, by its standard name.
+            string biomeMap = Path.Combine(ConfigMapSourceDir?.Value ?? "", "biomemap.png");
+            if (server && s.ShapesWorld && !string.IsNullOrEmpty(ConfigMapSourceDir?.Value) && File.Exists(biomeMap)) s.BiomeMapData = new ImageMapBiome(biomeMap);
             if (world != null) BiomeOverlayStore.SessionStarts(server, world);
             ClearVegetation.OpenAtLoad(s);
             if (server && world != null) LakeFiles.ImportTarnOnce(s, world.m_name);

@@ -190,7 +190,7 @@ internal static class LakeFiles
     {
         try
         {
-            string cfg = Path.Combine(ConfigPath(), "com.telmevex.tarn.cfg");
+            string cfg = Path.Combine(ConfigPath(), TarnCompat.GUID + ".cfg");
             if (!File.Exists(cfg))
                 return 0.5f;
             // This tracks whether the current section is [Look]. Section names are compared
