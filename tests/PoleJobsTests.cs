@@ -1,0 +1,137 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using BepInEx;
+using BepInEx.Bootstrap;
+using HarmonyLib;
+using UnityEngine;
+using Xunit;
+using static Tests.BetterContinentsStartTests;
+
+namespace ExpandWorldSize
+{
+    /// <summary>Stands in for Expand World Size's configuration (another mod): the stretch and radii it gives the world.</summary>
+    public static class Configuration
+    {
+        public static float Stretch = 1f, Radius, Total;
+        public static float WorldStretch => Stretch;
+        public static float WorldRadius => Radius;
+        public static float WorldTotalRadius => Total;
+    }
+
+    [BepInPlugin("expand_world_size", "Expand World Size", "1.0.0")]
+    public sealed class FakeEwsPlugin : BaseUnityPlugin { }
+}
+
+namespace Common
+{
+    /// <summary>Stands in for another mod's own pole shader swap: active while it was last asked to swap.</summary>
+    public static class PoleShaderSwap
+    {
+        public static readonly List<string> Requests = new List<string>();
+        public static bool IsActive { get; private set; }
+        public static HashSet<int> AllCopyIds = new HashSet<int>();
+
+        public static void Configure(object shaders, bool on, string reason)
+        {
+            Requests.Add((shaders == null ? "null" : "shaders") + " " + on + " " + reason);
+            IsActive = shaders != null && on;
+        }
+    }
+}
+
+namespace Tests
+{
+    /// <summary>Part 004's pole fixes, sea and pole shaders on a world another mod stretches.</summary>
+    [Collection("Host")]
+    public class PoleJobsTests
+    {
+        private static object Pole(string member) => BcGet("BetterContinents.PoleFixes", member);
+
+        /// <summary>Expand World Size installed with this stretch and radius while the scope lasts.</summary>
+        private sealed class Ews : IDisposable
+        {
+            private static readonly string[] Bound = { "_ews", "_stretch", "_radius", "_total" };
+
+            public Ews(float stretch, float radius = 0f)
+            {
+                ExpandWorldSize.Configuration.Stretch = stretch;
+                ExpandWorldSize.Configuration.Radius = radius;
+                ExpandWorldSize.Configuration.Total = radius > 0f ? radius + 500f : 0f;
+                Chainloader.PluginInfos["expand_world_size"] = new GameObject("EWS").AddComponent<ExpandWorldSize.FakeEwsPlugin>().Info;
+                // The bridge binds on the thread that started it; the test runs on its own.
+                AccessTools.Field(BcType("BiomeUpgrade.Game.ModBridge"), "_mainThread").SetValue(null, 0);
+            }
+
+            public void Dispose()
+            {
+                GameScene.LeaveWorld();
+                Chainloader.PluginInfos.Remove("expand_world_size");
+                foreach (string f in Bound) AccessTools.Field(BcType("BiomeUpgrade.Game.ModBridge"), f).SetValue(null, null);
+                ExpandWorldSize.Configuration.Stretch = 1f;
+            }
+        }
+
+        private static bool PaintsDeepNorth(float x, float z)
+        {
+            TerrainComp comp = new GameObject("Paint").AddComponent<TerrainComp>();
+            comp.PaintCleared(new Vector3(x, 0f, z), 4f, 0, false, true);
+            return comp.m_lastPaintWasDeepNorth;
+        }
+
+        private static bool FadePrefixes()
+        {
+            Patches info = Harmony.GetPatchInfo(AccessTools.Method(typeof(WorldGenerator), nameof(WorldGenerator.DeepNorthWaveFade)));
+            return info != null && info.Prefixes.Count(p => p.PatchMethod.Name is "FadeCapture" or "FadeReset") == 2;
+        }
+
+        [Fact]
+        public void StretchedWorldAsksTheGameAtThePositionDividedByTheStretch()
+        {
+            double fadeAtRest = WorldGenerator.DeepNorthWaveFade(0f, 8600f);
+            using (new Ews(2f, 30000f))
+            {
+                GameScene.LoadWorld("BcStretched");
+                Assert.True((bool)Pole("Active"));
+                // 13000 m north is the game's Deep North; halved it is not.
+                Assert.False(PaintsDeepNorth(0f, 13000f));
+                EnvMan env = EnvMan.instance;
+                env.m_referencePosition = new Vector3(0f, 0f, -9000f);
+                env.UpdateEnvironment(0, Heightmap.Biome.Ocean);
+                Assert.False(env.m_inAshlands);
+                // 30000 m over a stretch of 2 is not the game's 10000 m: the Deep North weather asks at z.
+                env.m_referencePosition = new Vector3(0f, 0f, 20000f);
+                Assert.Equal(Heightmap.Biome.DeepNorth, env.GetBiome());
+                Assert.True(FadePrefixes());
+                Assert.Equal(fadeAtRest, WorldGenerator.DeepNorthWaveFade(0f, 17200f), 6);
+
+                ExpandWorldSize.Configuration.Stretch = 1f;
+                ExpandWorldSize.Configuration.Radius = 10000f;
+                ExpandWorldSize.Configuration.Total = 10500f;
+                GameScene.LoadWorld("BcStretched");
+                Assert.False((bool)Pole("Active"));
+                Assert.True(PaintsDeepNorth(0f, 13000f));
+                env.m_referencePosition = new Vector3(0f, 0f, -9000f);
+                env.UpdateEnvironment(0, Heightmap.Biome.Ocean);
+                Assert.True(env.m_inAshlands);
+                Assert.False(FadePrefixes());
+            }
+        }
+
+        [Fact]
+        public void WithoutTheEarlyClaimsTheTranspilersTakeTheCallSites()
+        {
+            string root = Path.Combine(Path.GetTempPath(), "bc-poles-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(root, "BepInEx", "config"));
+            File.WriteAllText(Path.Combine(root, "BepInEx", "config", "BetterContinents.cfg"), "[Compatibility]\nClaim Pole Fixes Early = false\n");
+            try
+            {
+                string output = HostFixture.RunHost(root, "host loadworld", "bc_poles");
+                Assert.Contains("Snow paint (TerrainComp.PaintCleared): Better Continents is in force, its transpiler runs first", output);
+                Assert.Contains("Weather (EnvMan.UpdateEnvironment and EnvMan.GetBiome): Better Continents is in force, its transpiler runs first", output);
+            }
+            finally { Directory.Delete(root, true); }
+        }
+    }
+}
