@@ -119,6 +119,54 @@ namespace Tests
             }
         }
 
+        private static object Api(string name, params object[] args)
+        {
+            Type api = BcType("BetterContinents.WorldApi");
+            return args.Length == 0 && api.GetProperty(name) is { } p ? p.GetValue(null) : api.GetMethod(name).Invoke(null, args);
+        }
+
+        [Fact]
+        public void WorldApiAnswersOtherModsOnAStretchedWorld()
+        {
+            double fadeAtRest = WorldGenerator.DeepNorthWaveFade(0f, 8600f);
+            int changed = 0, inWorld = 0;
+            Action listener = () => changed++;
+            System.Reflection.EventInfo changedEvent = BcType("BetterContinents.WorldApi").GetEvent("Changed");
+            changedEvent.AddEventHandler(null, listener);
+            try
+            {
+                using (new Ews(2f, 20000f))
+                {
+                    GameScene.LoadWorld("BcApi");
+                    for (int i = 0; i < 120; i++) PlayerLoop.Frame();
+                    Assert.Equal(2f, (float)Api("Stretch"));
+                    Assert.Equal(20000f, (float)Api("WorldRadius"));
+                    Assert.Equal(false, Api("IsDeepNorth", 0f, 13000f));
+                    Assert.Equal(true, Api("IsDeepNorth", 0f, 17000f));
+                    Assert.Equal(false, Api("IsAshlands", 0f, -9000f));
+                    Assert.Equal((float)fadeAtRest, (float)Api("CalmSea", 0f, 17200f), 5);
+
+                    object[] ring = { "deepnorth", 0f, 0f, 0f, 0f };
+                    Assert.Equal(true, Api("TryGetRing", ring));
+                    Assert.Equal(new object[] { -8000f, 24000f, 200f, 20f }, ring.Skip(1));
+                    Assert.Equal(false, Api("TryGetRing", "north", 0f, 0f, 0f, 0f));
+                    Assert.Equal(true, Api("PastRing", "deepnorth", 0f, 17000f));
+                    Assert.Equal(false, Api("PastRing", "ashlands", 0f, -9000f));
+
+                    Assert.Contains("snow-paint", (IReadOnlyList<string>)Api("Fixes"));
+                    Assert.Equal("BetterContinents", Api("Owner", "weather"));
+                    Assert.Equal(true, Api("Owns", "calm-sea"));
+                    Assert.Contains("divided by 2", (string)Api("Describe", "snow-paint"));
+                    Assert.True(changed > 0);
+                    inWorld = changed;
+                }
+                // Leaving the world changes every answer too.
+                Assert.True(changed > inWorld);
+                Assert.Equal(1f, (float)Api("Stretch"));
+            }
+            finally { changedEvent.RemoveEventHandler(null, listener); }
+        }
+
         [Fact]
         public void WithoutTheEarlyClaimsTheTranspilersTakeTheCallSites()
         {
