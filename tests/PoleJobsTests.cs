@@ -89,7 +89,7 @@ namespace Tests
         [Fact]
         public void StretchedWorldAsksTheGameAtThePositionDividedByTheStretch()
         {
-            double fadeAtRest = WorldGenerator.DeepNorthWaveFade(0f, 8600f);
+            double fadeAtRest = WorldGenerator.DeepNorthWaveFade(0f, 8100f);
             using (new Ews(2f, 30000f))
             {
                 GameScene.LoadWorld("BcStretched");
@@ -104,7 +104,7 @@ namespace Tests
                 env.m_referencePosition = new Vector3(0f, 0f, 20000f);
                 Assert.Equal(Heightmap.Biome.DeepNorth, env.GetBiome());
                 Assert.True(FadePrefixes());
-                Assert.Equal(fadeAtRest, WorldGenerator.DeepNorthWaveFade(0f, 17200f), 6);
+                Assert.Equal(fadeAtRest, WorldGenerator.DeepNorthWaveFade(0f, 16200f), 6);
 
                 ExpandWorldSize.Configuration.Stretch = 1f;
                 ExpandWorldSize.Configuration.Radius = 10000f;
@@ -128,7 +128,7 @@ namespace Tests
         [Fact]
         public void WorldApiAnswersOtherModsOnAStretchedWorld()
         {
-            double fadeAtRest = WorldGenerator.DeepNorthWaveFade(0f, 8600f);
+            double fadeAtRest = WorldGenerator.DeepNorthWaveFade(0f, 8100f);
             int changed = 0, inWorld = 0;
             Action listener = () => changed++;
             System.Reflection.EventInfo changedEvent = BcType("BetterContinents.WorldApi").GetEvent("Changed");
@@ -144,7 +144,7 @@ namespace Tests
                     Assert.Equal(false, Api("IsDeepNorth", 0f, 13000f));
                     Assert.Equal(true, Api("IsDeepNorth", 0f, 17000f));
                     Assert.Equal(false, Api("IsAshlands", 0f, -9000f));
-                    Assert.Equal((float)fadeAtRest, (float)Api("CalmSea", 0f, 17200f), 5);
+                    Assert.Equal((float)fadeAtRest, (float)Api("CalmSea", 0f, 16200f), 5);
 
                     object[] ring = { "deepnorth", 0f, 0f, 0f, 0f };
                     Assert.Equal(true, Api("TryGetRing", ring));
@@ -165,6 +165,87 @@ namespace Tests
                 Assert.Equal(1f, (float)Api("Stretch"));
             }
             finally { changedEvent.RemoveEventHandler(null, listener); }
+        }
+
+        /// <summary>A world Better Continents shapes, laid out to this size: its settings saved beside it, then loaded as the game loads it.</summary>
+        private static void LoadShapedWorld(string name, float worldSize)
+        {
+            GameScene.LoadWorld(name);
+            object settings = BcGet("BetterContinents.BetterContinents", "Settings");
+            foreach ((string field, object value) in new (string, object)[] { ("EnabledForThisWorld", true), ("Shapes", true), ("WorldSize", worldSize) })
+                AccessTools.Field(settings.GetType(), field).SetValue(settings, value);
+            GameScene.SaveWorld();
+            GameScene.LoadWorld(name);
+        }
+
+        private static bool CalcWavePrefixed()
+        {
+            Patches info = Harmony.GetPatchInfo(AccessTools.Method(typeof(WaterVolume), nameof(WaterVolume.CalcWave), new[] { typeof(Vector3), typeof(float), typeof(Vector4), typeof(float), typeof(float), typeof(float) }));
+            return info != null && info.Prefixes.Any(p => p.PatchMethod.Name == "CalcWavePrefix");
+        }
+
+        [Fact]
+        public void BcWaterReportsForcesAndProbesUnderDebugMode()
+        {
+            var debug = (BepInEx.Configuration.ConfigEntry<bool>)BcGet("BetterContinents.BetterContinents", "ConfigDebugModeEnabled");
+            LoadShapedWorld("BcWaterForce", 10000f);
+            try
+            {
+                Assert.Contains(Run("bc_water"), l => l.Contains("BC's sea is not a candidate for this world (a vanilla-size world without maps"));
+                Assert.Contains(Run("bc_water force on"), l => l.Contains("force needs Debug Mode"));
+                Assert.False(CalcWavePrefixed());
+                debug.Value = true;
+                Assert.Contains(Run("bc_water force on"), l => l.StartsWith("Water: force is ON"));
+                Assert.True(CalcWavePrefixed());
+                Assert.Contains(Run("bc_water"), l => l.Contains("a candidate for this world (forced on"));
+                Assert.Contains(Run("bc_water probe"), l => l.StartsWith("Water probe: "));
+                Assert.Contains(Run("bc_water force off"), l => l.StartsWith("Water: force is off"));
+                Assert.False(CalcWavePrefixed());
+                Assert.Contains(Run("bc_water force sideways"), l => l.Contains("bc_water [force on|off | probe]"));
+            }
+            finally { debug.Value = false; GameScene.LeaveWorld(); }
+        }
+
+        /// <summary>Another mod's Deep North, nearer than the game's circle (its ring at 9000 m).</summary>
+        private static bool NearerDeepNorth(float x, float y, ref bool __result)
+        {
+            __result = new Vector2(x, y + 4000f).magnitude > 9000f;
+            return false;
+        }
+
+        private static string SeaState()
+        {
+            for (int i = 0; i < 500; i++)
+            {
+                string state = Run("bc_water").FirstOrDefault(l => l.StartsWith("Water: the sea field: on"));
+                if (state != null) return state;
+                System.Threading.Thread.Sleep(10);
+            }
+            return "not built";
+        }
+
+        [Fact]
+        public void SeaPatchesAnswerFromTheFieldWhileItDiffersFromTheGame()
+        {
+            Harmony other = new Harmony("other.mod.rings");
+            other.Patch(AccessTools.Method(typeof(WorldGenerator), nameof(WorldGenerator.IsDeepnorth)), prefix: new HarmonyMethod(typeof(PoleJobsTests), nameof(NearerDeepNorth)));
+            Vector3 calm = new Vector3(30f, 0f, 6000f);
+            Vector4 wind = new Vector4(1f, 0f, 0f, 0.5f);
+            try
+            {
+                LoadShapedWorld("BcWaterField", 15000f);
+                Assert.Contains(Run("bc_water"), l => l.Contains("a candidate for this world (the world has a world laid out to its own size"));
+                Assert.Equal("Water: the sea field: on.", SeaState());
+                Assert.Equal(1.0, WorldGenerator.DeepNorthWaveFade(calm.x, calm.z));
+                float fieldWave = WaterVolume.CalcWave(calm, 1f, wind, 1f, 1f, 0f);
+
+                other.UnpatchSelf();
+                GameScene.LoadWorld("BcWaterField");
+                Assert.Equal("Water: the sea field: on, but this world's sea is the game's own.", SeaState());
+                Assert.Equal(0.0, WorldGenerator.DeepNorthWaveFade(calm.x, calm.z));
+                Assert.NotEqual(fieldWave, WaterVolume.CalcWave(calm, 1f, wind, 1f, 1f, 0f));
+            }
+            finally { other.UnpatchSelf(); GameScene.LeaveWorld(); }
         }
 
         [Fact]

@@ -163,12 +163,12 @@ public partial class WorldGenerator
         return Math.Clamp(past / 400.0, 0.0, 1.0);
     }
 
-    /// <summary>How much the waves fade toward the Deep North: 1 south of it, falling to 0 over 1000 m past the circle.</summary>
+    /// <summary>How much the waves fade toward the Deep North: 0 inside the circle, rising to 1 over 200 m past it.</summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static double DeepNorthWaveFade(float wx, float wy)
     {
         double past = DUtils.Length(wx, wy + 4000.0) - (12000.0 + WorldAngle(wx, wy) * 100.0);
-        return 1.0 - Math.Clamp(past / 1000.0, 0.0, 1.0);
+        return Math.Clamp(past / 200.0, 0.0, 1.0);
     }
 
     public Heightmap.Biome GetBiome(Vector3 point) => GetBiome(point.x, point.z);
