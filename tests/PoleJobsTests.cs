@@ -249,6 +249,47 @@ namespace Tests
         }
 
         [Fact]
+        public void AnotherModsPoleShaderSwapIsHeldWhileThisOneOwnsTheRings()
+        {
+            var enabled = (BepInEx.Configuration.ConfigEntry<bool>)BcGet("BetterContinents.PoleShaderSwap", "Enabled");
+            Type swaps = BcType("BetterContinents.ForeignPoleSwaps");
+            System.Reflection.FieldInfo noGraphics = AccessTools.Field(BcType("BetterContinents.PoleFixes"), "NoGraphics");
+            object graphicsWas = noGraphics.GetValue(null);
+            using (new Ews(2f))
+            {
+                try
+                {
+                    // The other mod is found as this one binds; it swaps its own shaders before the world.
+                    AccessTools.Method(swaps, "ResetForTest").Invoke(null, null);
+                    AccessTools.Method(swaps, "Bind").Invoke(null, new[] { BcGet("BetterContinents.BetterContinents", "HarmonyInstance") });
+                    Common.PoleShaderSwap.Configure(new object(), true, "its own");
+                    enabled.Value = true;
+                    noGraphics.SetValue(null, (Func<bool>)(() => false));
+                    GameScene.LoadWorld("BcSwaps");
+                    PlayerLoop.Frame();
+                    Assert.True((bool)BcGet("BetterContinents.ForeignPoleSwaps", "Holding"));
+                    Assert.False(Common.PoleShaderSwap.IsActive);
+                    Common.PoleShaderSwap.Configure(new object(), true, "again");
+                    Assert.False(Common.PoleShaderSwap.IsActive);
+
+                    Assert.Contains(Run("bc_poleshader"), l => l.StartsWith("[poleshader] switch on, pole fixes active, stretch 2, state: "));
+                    Assert.Contains(Run("bc_poleshader"), l => l == "[poleshader] ring scale wanted: 2 (Expand World Size's stretch).");
+                    Assert.Contains(Run("bc_poleshader near 20"), l => l.StartsWith("[poleshader] near 20 m of the player at (0, 0): "));
+
+                    GameScene.LeaveWorld();
+                    Assert.True(Common.PoleShaderSwap.IsActive);
+                    Assert.Equal("shaders True again", Common.PoleShaderSwap.Requests.Last());
+                }
+                finally
+                {
+                    enabled.Value = false;
+                    noGraphics.SetValue(null, graphicsWas);
+                    AccessTools.Method(swaps, "ResetForTest").Invoke(null, null);
+                }
+            }
+        }
+
+        [Fact]
         public void WithoutTheEarlyClaimsTheTranspilersTakeTheCallSites()
         {
             string root = Path.Combine(Path.GetTempPath(), "bc-poles-" + Guid.NewGuid().ToString("N"));
