@@ -94,6 +94,11 @@ namespace Tests
             {
                 GameScene.LoadWorld("BcStretched");
                 Assert.True((bool)Pole("Active"));
+                List<string> state = Run("bc_poles");
+                Assert.Contains("[poles] pole fixes are ON for this world: switch on, Expand World Size stretch 2, a world is loaded, the world does not use Better Continents", state);
+                Assert.Contains(state, l => l.StartsWith("[poles] shader rings: scale 2 (Expand World Size's stretch); Deep North snow look from 24000 m round a centre 8000 m south"));
+                foreach (string fix in new[] { "snow-paint", "weather", "calm-sea" })
+                    Assert.Contains(state, l => l.StartsWith("[poles] in force, " + fix + " (BetterContinents): ") && l.Contains("divided by 2"));
                 // 13000 m north is the game's Deep North; halved it is not.
                 Assert.False(PaintsDeepNorth(0f, 13000f));
                 EnvMan env = EnvMan.instance;
@@ -286,6 +291,51 @@ namespace Tests
                     noGraphics.SetValue(null, graphicsWas);
                     AccessTools.Method(swaps, "ResetForTest").Invoke(null, null);
                 }
+            }
+        }
+
+        [Fact]
+        public void ACopyTheBundleCannotGiveLeavesAFailedMarkerAndTheGamesShaders()
+        {
+            var enabled = (BepInEx.Configuration.ConfigEntry<bool>)BcGet("BetterContinents.PoleShaderSwap", "Enabled");
+            System.Reflection.FieldInfo noGraphics = AccessTools.Field(BcType("BetterContinents.PoleFixes"), "NoGraphics");
+            object graphicsWas = noGraphics.GetValue(null);
+            Type api = BcType("WorldRegionShader.API");
+            string bundles = Path.Combine(Application.streamingAssetsPath, "SoftRef", "Bundles");
+            string cache = Path.Combine(Paths.CachePath, "BetterContinents", "poleshaders");
+            Directory.CreateDirectory(bundles);
+            // The game's terrain bundle, in a packing this build cannot read.
+            File.WriteAllText(Path.Combine(bundles, "b7b69eaf"), "UnityFS of another game version");
+            try
+            {
+                enabled.Value = true;
+                noGraphics.SetValue(null, (Func<bool>)(() => false));
+                GameScene.LoadWorld("BcShaders");
+                Assert.Equal(true, api.GetMethod("SetRingScale").Invoke(null, new object[] { "other.mod", 1.5f }));
+                List<string> state = null;
+                for (int i = 0; i < 300 && !(state = Run("bc_poleshader")).Any(l => l.Contains("state: no shaders for a stretch of 1.5")); i++)
+                {
+                    System.Threading.Thread.Sleep(10);
+                    PlayerLoop.Frame();
+                }
+                Assert.Contains(state, l => l.Contains("state: no shaders for a stretch of 1.5; 0 material(s) held."));
+                Assert.Contains(state, l => l == "[poleshader] ring scale wanted: 1.5 (the game's own rings: no copies).");
+                string marker = Assert.Single(Directory.GetFiles(cache, "b7b69eaf-*_pole1.5.failed"));
+                Assert.StartsWith("version 0.12.0\n", File.ReadAllText(marker));
+                Assert.Equal("off", api.GetProperty("Mode").GetValue(null));
+                Assert.Equal(1f, api.GetProperty("RingScale").GetValue(null));
+                // The game's rings still answer, not the asked-for ones.
+                Assert.Equal(1, api.GetMethod("RegionAt").Invoke(null, new object[] { 0f, 9000f }));
+                Assert.Equal(2, api.GetMethod("RegionAt").Invoke(null, new object[] { 0f, -9000f }));
+                Assert.Equal(false, api.GetMethod("SetRingScale").Invoke(null, new object[] { "other.mod", 1f }));
+            }
+            finally
+            {
+                enabled.Value = false;
+                noGraphics.SetValue(null, graphicsWas);
+                GameScene.LeaveWorld();
+                Directory.Delete(Path.Combine(Application.streamingAssetsPath, "SoftRef"), true);
+                if (Directory.Exists(cache)) Directory.Delete(cache, true);
             }
         }
 
