@@ -5,6 +5,8 @@ using System.Linq;
 using BepInEx;
 using BepInEx.Bootstrap;
 using HarmonyLib;
+using Mono.Cecil;
+using Mono.Cecil.Cil;
 using UnityEngine;
 using Xunit;
 using static Tests.BetterContinentsStartTests;
@@ -311,17 +313,21 @@ namespace Tests
                 enabled.Value = true;
                 noGraphics.SetValue(null, (Func<bool>)(() => false));
                 GameScene.LoadWorld("BcShaders");
-                Assert.Equal(true, api.GetMethod("SetRingScale").Invoke(null, new object[] { "other.mod", 1.5f }));
-                List<string> state = null;
-                for (int i = 0; i < 300 && !(state = Run("bc_poleshader")).Any(l => l.Contains("state: no shaders for a stretch of 1.5")); i++)
+                // Each scale asked for is tried once: a failed one leaves its marker, and the next is tried all the same.
+                foreach (float scale in new[] { 1.5f, 1.25f })
                 {
-                    System.Threading.Thread.Sleep(10);
-                    PlayerLoop.Frame();
+                    Assert.Equal(true, api.GetMethod("SetRingScale").Invoke(null, new object[] { "other.mod", scale }));
+                    List<string> state = null;
+                    for (int i = 0; i < 300 && !(state = Run("bc_poleshader")).Any(l => l.Contains("state: no shaders for a stretch of " + scale)); i++)
+                    {
+                        System.Threading.Thread.Sleep(10);
+                        PlayerLoop.Frame();
+                    }
+                    Assert.Contains(state, l => l.Contains("state: no shaders for a stretch of " + scale + "; 0 material(s) held."));
+                    Assert.Contains(state, l => l == "[poleshader] ring scale wanted: " + scale + " (the game's own rings: no copies).");
+                    string marker = Assert.Single(Directory.GetFiles(cache, "b7b69eaf-*_pole" + scale + ".failed"));
+                    Assert.StartsWith("version 0.12.0\n", File.ReadAllText(marker));
                 }
-                Assert.Contains(state, l => l.Contains("state: no shaders for a stretch of 1.5; 0 material(s) held."));
-                Assert.Contains(state, l => l == "[poleshader] ring scale wanted: 1.5 (the game's own rings: no copies).");
-                string marker = Assert.Single(Directory.GetFiles(cache, "b7b69eaf-*_pole1.5.failed"));
-                Assert.StartsWith("version 0.12.0\n", File.ReadAllText(marker));
                 Assert.Equal("off", api.GetProperty("Mode").GetValue(null));
                 Assert.Equal(1f, api.GetProperty("RingScale").GetValue(null));
                 // The game's rings still answer, not the asked-for ones.
@@ -340,18 +346,49 @@ namespace Tests
         }
 
         [Fact]
-        public void WithoutTheEarlyClaimsTheTranspilersTakeTheCallSites()
+        public void WithoutTheEarlyClaimsTheTranspilersAskAtTheStretchedPosition()
         {
             string root = Path.Combine(Path.GetTempPath(), "bc-poles-" + Guid.NewGuid().ToString("N"));
+            string ews = Path.Combine(AppContext.BaseDirectory, "plugins", "ews-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Path.Combine(root, "BepInEx", "config"));
+            Directory.CreateDirectory(ews);
             File.WriteAllText(Path.Combine(root, "BepInEx", "config", "BetterContinents.cfg"), "[Compatibility]\nClaim Pole Fixes Early = false\n");
             try
             {
+                WriteEwsPlugin(Path.Combine(ews, "FakeEws.dll"), 2f, 20000f);
                 string output = HostFixture.RunHost(root, "host loadworld", "bc_poles");
-                Assert.Contains("Snow paint (TerrainComp.PaintCleared): Better Continents is in force, its transpiler runs first", output);
-                Assert.Contains("Weather (EnvMan.UpdateEnvironment and EnvMan.GetBiome): Better Continents is in force, its transpiler runs first", output);
+                Assert.Contains("Snow paint (TerrainComp.PaintCleared): Better Continents is in force, its transpiler runs first, before any other mod's. The Deep North is asked at the real position divided by 2", output);
+                Assert.Contains("Weather (EnvMan.UpdateEnvironment and EnvMan.GetBiome): Better Continents is in force, its transpiler runs first, before any other mod's. Ashlands and Deep North are asked at the real position divided by 2", output);
             }
-            finally { Directory.Delete(root, true); }
+            finally { Directory.Delete(root, true); Directory.Delete(ews, true); }
+        }
+
+        /// <summary>Expand World Size for a fresh Host process: its plug-in and its configuration's stretch and radii.</summary>
+        private static void WriteEwsPlugin(string path, float stretch, float radius)
+        {
+            using AssemblyDefinition asm = AssemblyDefinition.CreateAssembly(new AssemblyNameDefinition("FakeEws", new Version(1, 0, 0, 0)), "FakeEws", ModuleKind.Dll);
+            ModuleDefinition m = asm.MainModule;
+            var cfg = new TypeDefinition("ExpandWorldSize", "Configuration", TypeAttributes.Public | TypeAttributes.Abstract | TypeAttributes.Sealed, m.TypeSystem.Object);
+            foreach ((string name, float value) in new[] { ("WorldStretch", stretch), ("WorldRadius", radius), ("WorldTotalRadius", radius + 500f) })
+            {
+                var get = new MethodDefinition("get_" + name, MethodAttributes.Public | MethodAttributes.Static | MethodAttributes.SpecialName, m.TypeSystem.Single);
+                get.Body.GetILProcessor().Emit(OpCodes.Ldc_R4, value);
+                get.Body.GetILProcessor().Emit(OpCodes.Ret);
+                cfg.Methods.Add(get);
+                cfg.Properties.Add(new PropertyDefinition(name, PropertyAttributes.None, m.TypeSystem.Single) { GetMethod = get });
+            }
+            m.Types.Add(cfg);
+            var plugin = new TypeDefinition("ExpandWorldSize", "Plugin", TypeAttributes.Public | TypeAttributes.Sealed, m.ImportReference(typeof(BaseUnityPlugin)));
+            var ctor = new MethodDefinition(".ctor", MethodAttributes.Public | MethodAttributes.SpecialName | MethodAttributes.RTSpecialName, m.TypeSystem.Void);
+            ctor.Body.GetILProcessor().Emit(OpCodes.Ldarg_0);
+            ctor.Body.GetILProcessor().Emit(OpCodes.Call, m.ImportReference(AccessTools.Constructor(typeof(BaseUnityPlugin))));
+            ctor.Body.GetILProcessor().Emit(OpCodes.Ret);
+            plugin.Methods.Add(ctor);
+            var meta = new CustomAttribute(m.ImportReference(typeof(BepInPlugin).GetConstructor(new[] { typeof(string), typeof(string), typeof(string) })));
+            foreach (string a in new[] { "expand_world_size", "Expand World Size", "1.0.0" }) meta.ConstructorArguments.Add(new CustomAttributeArgument(m.TypeSystem.String, a));
+            plugin.CustomAttributes.Add(meta);
+            m.Types.Add(plugin);
+            asm.Write(path);
         }
     }
 }

@@ -370,8 +370,8 @@ namespace BetterContinents
             {
                 Leave();
                 // Set before the files are known, so that a failed load leaves this key behind for
-                // the check above.
-                loadedKey = key;
+                // the check above. An earlier key's failure is not this key's.
+                loadedKey = key; failed = false;
                 if (regions)
                 {
                     string[][] regionSets = FilesForRegions();
