@@ -79,6 +79,7 @@ namespace Tests
         {
             TerrainComp comp = new GameObject("Paint").AddComponent<TerrainComp>();
             comp.PaintCleared(new Vector3(x, 0f, z), 4f, 0, false, true);
+            UnityEngine.Object.Destroy(comp.gameObject);
             return comp.m_lastPaintWasDeepNorth;
         }
 
@@ -281,7 +282,13 @@ namespace Tests
 
                     Assert.Contains(Run("bc_poleshader"), l => l.StartsWith("[poleshader] switch on, pole fixes active, stretch 2, state: "));
                     Assert.Contains(Run("bc_poleshader"), l => l == "[poleshader] ring scale wanted: 2 (Expand World Size's stretch).");
-                    Assert.Contains(Run("bc_poleshader near 20"), l => l.StartsWith("[poleshader] near 20 m of the player at (0, 0): "));
+                    GameObject rock = new GameObject("Rock");
+                    rock.transform.SetParent(GameScene.WorldRoot.transform);
+                    rock.transform.position = Player.m_localPlayer.transform.position;
+                    rock.AddComponent<MeshRenderer>().sharedMaterial = new Material(Shader.Find("Custom/StaticRock") ?? new Shader("Custom/StaticRock")) { name = "rock" };
+                    List<string> near = Run("bc_poleshader near 20");
+                    Assert.Contains(near, l => l.StartsWith("[poleshader] near: Rock [MeshRenderer] material \"rock\"") && l.Contains("shader \"Custom/StaticRock\"") && l.EndsWith("copy: no"));
+                    Assert.Contains(near, l => l.StartsWith("[poleshader] near 20 m of the player at (0, 0): 1 enabled renderer(s); 0 material slot(s) on the copies"));
 
                     GameScene.LeaveWorld();
                     Assert.True(Common.PoleShaderSwap.IsActive);
