@@ -80,6 +80,7 @@ namespace BetterContinents
             LakeCommands.Register();
             PoleCommands.Register();
             WaterCommands.Register();
+            BcCommand.Register();
             PoleShaderSwap.RegisterCommand();
             DynamicPatch();
         }

@@ -431,16 +431,21 @@ namespace BetterContinents
         }
 
         /// <summary>Regenerates every generated zone that holds no placed location: it is dropped and made again when next needed.</summary>
-        public static void RegenerateZones()
+        public static void RegenerateZones() => RegenerateZones(null, false);
+
+        /// <summary>The same, of the zones `only` picks (all when null); returns them, and with `dry` only returns them.</summary>
+        public static List<Vector2s> RegenerateZones(Func<Vector2s, bool> only, bool dry)
         {
             ZoneSystem zs = ZoneSystem.instance;
-            if (zs == null) return;
+            if (zs == null) return new List<Vector2s>();
             var keep = new HashSet<Vector2s>(zs.m_locationInstances.Where(kv => kv.Value.m_placed).Select(kv => kv.Key));
-            foreach (Vector2s zone in zs.m_generatedZones.Where(z => !keep.Contains(z)).ToList())
+            List<Vector2s> zones = zs.m_generatedZones.Where(z => !keep.Contains(z) && (only == null || only(z))).ToList();
+            foreach (Vector2s zone in dry ? new List<Vector2s>() : zones)
             {
                 if (zs.m_zones.TryGetValue(zone, out GameObject root)) { UnityEngine.Object.Destroy(root); zs.m_zones.Remove(zone); }
                 zs.m_generatedZones.Remove(zone);
             }
+            return zones;
         }
     }
 }
