@@ -1,6 +1,6 @@
 // Stand-in for the AssetsTools.NET library (reading and rewriting Unity asset bundles): the object model
-// 004 names. The stand-in knows no bundle format, so opening a bundle throws NotSupportedException, which
-// the callers treat as a bundle they cannot rewrite; the in-memory objects keep their values.
+// 004 names, over the stand-in's own bundle container (BundleFormat.cs), which the UnityEngine stand-in
+// loads too; a file in any other format throws when it is read.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -21,7 +21,7 @@ namespace AssetsTools.NET
         public AssetsFileWriter(Stream stream) : base(stream) { }
     }
 
-    public class AssetBundleDirectoryInfo
+    public partial class AssetBundleDirectoryInfo
     {
         public string Name { get; set; }
         public AssetsFile Replacement { get; private set; }
@@ -37,22 +37,20 @@ namespace AssetsTools.NET
         public List<AssetBundleDirectoryInfo> DirectoryInfos { get; set; } = new List<AssetBundleDirectoryInfo>();
     }
 
-    public class AssetBundleFile
+    public partial class AssetBundleFile
     {
         public AssetBundleBlockAndDirInfo BlockAndDirInfo { get; set; } = new AssetBundleBlockAndDirInfo();
         public bool DataIsCompressed { get; private set; }
 
-        public bool IsAssetsFile(int index) => index >= 0 && index < BlockAndDirInfo.DirectoryInfos.Count && !BlockAndDirInfo.DirectoryInfos[index].Removed;
+        public bool IsAssetsFile(int index) => index >= 0 && index < BlockAndDirInfo.DirectoryInfos.Count && !BlockAndDirInfo.DirectoryInfos[index].Removed && BlockAndDirInfo.DirectoryInfos[index].Replacement != null;
 
-        public void Read(AssetsFileReader reader) => throw Unreadable();
+        public void Read(AssetsFileReader reader) => ReadContainer(reader);
 
-        public void Unpack(AssetsFileWriter writer) => throw Unreadable();
+        public void Unpack(AssetsFileWriter writer) => WriteContainer(writer, AssetBundleCompressionType.None);
 
-        public void Write(AssetsFileWriter writer, long filePos = 0) => throw Unreadable();
+        public void Write(AssetsFileWriter writer, long filePos = 0) => WriteContainer(writer, AssetBundleCompressionType.None);
 
-        public void Pack(AssetsFileWriter writer, AssetBundleCompressionType compType, bool blockDirAtEnd = true) => throw Unreadable();
-
-        internal static NotSupportedException Unreadable() => new NotSupportedException("The AssetsTools.NET stand-in reads and writes no Unity bundle format.");
+        public void Pack(AssetsFileWriter writer, AssetBundleCompressionType compType, bool blockDirAtEnd = true) => WriteContainer(writer, compType);
     }
 
     public class AssetTypeValue

@@ -366,10 +366,10 @@ namespace UnityEngine
 
         public AssetBundle(IEnumerable<Object> assets) => contents.AddRange(assets);
 
-        /// <summary>The stand-in reads no engine bundle format: like the engine with data it cannot read, it returns null.</summary>
+        /// <summary>The stand-in reads bundles from files only (AssetBundle.Bundle.cs): like the engine with data it cannot read, it returns null.</summary>
         public static AssetBundle LoadFromMemory(byte[] binary) => null;
 
-        public static AssetBundle LoadFromFile(string path) => null;
+        public static AssetBundle LoadFromFile(string path) => Load(path);
 
         public T[] LoadAllAssets<T>() where T : Object
         {

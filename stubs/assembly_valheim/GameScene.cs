@@ -10,6 +10,7 @@ public static partial class GameScene
     /// <summary>Creates the scene objects; each one's Awake runs as it is added.</summary>
     public static void Load()
     {
+        WriteBundles();
         Main = new GameObject("_GameMain");
         Main.AddComponent<ZNetScene>();
         Main.AddComponent<ObjectDB>();
