@@ -45,7 +45,7 @@ namespace BetterContinents
         {
             if (rest.ToLowerInvariant() == "help")
             {
-                output(RegenFilter.Syntax + ": regenerates the generated zones (those holding a placed location are kept); " +
+                output(RegenFilter.Syntax + ": regenerates the generated zones (those holding a placed location, and those within one zone of something a player built or worked on, tombstones, players from other machines and you inside a dungeon, are kept); " +
                        "dry only lists them; biome= those with a quarter in one of the biomes (comma-separated names); " +
                        "min=/max= those that many metres or more/less from pos= (the centre when not given); " +
                        "zone= that one zone; chance= a share of those left (0..1, or a percentage).");

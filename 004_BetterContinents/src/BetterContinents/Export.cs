@@ -430,7 +430,7 @@ namespace BetterContinents
             catch (AggregateException e) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerExceptions[0]).Throw(); }
         }
 
-        /// <summary>Regenerates every generated zone that holds no placed location: it is dropped and made again when next needed.</summary>
+        /// <summary>Regenerates every unprotected generated zone that holds no placed location: it is dropped and made again when next needed.</summary>
         public static void RegenerateZones() => RegenerateZones(null, false);
 
         /// <summary>The same, of the zones `only` picks (all when null); returns them, and with `dry` only returns them.</summary>
@@ -439,6 +439,9 @@ namespace BetterContinents
             ZoneSystem zs = ZoneSystem.instance;
             if (zs == null) return new List<Vector2s>();
             var keep = new HashSet<Vector2s>(zs.m_locationInstances.Where(kv => kv.Value.m_placed).Select(kv => kv.Key));
+            foreach (Vector2s at in Protecting(zs))
+                for (int x = -1; x <= 1; x++)
+                    for (int y = -1; y <= 1; y++) keep.Add(new Vector2s(at.x + x, at.y + y));
             List<Vector2s> zones = zs.m_generatedZones.Where(z => !keep.Contains(z) && (only == null || only(z))).ToList();
             foreach (Vector2s zone in dry ? new List<Vector2s>() : zones)
             {
@@ -446,6 +449,20 @@ namespace BetterContinents
                 zs.m_generatedZones.Remove(zone);
             }
             return zones;
+        }
+
+        /// <summary>The zones whose neighbourhood is kept: what players built or worked on, tombstones, players from other machines, you inside a dungeon.</summary>
+        private static IEnumerable<Vector2s> Protecting(ZoneSystem zs)
+        {
+            foreach (ZNetView view in ZNetScene.instance == null ? new List<ZNetView>() : ZNetScene.instance.m_instances.Values.ToList())
+                if (view && (view.GetComponent<Piece>()?.IsPlacedByPlayer() == true || view.GetComponent<TombStone>()))
+                    yield return ZoneSystem.GetZone(view.transform.position);
+            foreach (KeyValuePair<Vector2s, GameObject> zone in zs.m_zones)
+                if (zone.Value && zone.Value.GetComponent<TerrainComp>()?.m_clearedPaints.Count > 0) yield return zone.Key;
+            foreach (ZNetPeer peer in ZNet.instance == null ? new List<ZNetPeer>() : ZNet.instance.GetPeers())
+                yield return ZoneSystem.GetZone(peer.GetRefPos());
+            if (Player.m_localPlayer && Player.m_localPlayer.InInterior())
+                yield return ZoneSystem.GetZone(Player.m_localPlayer.transform.position);
         }
     }
 }
