@@ -23,7 +23,7 @@ public partial class ZNetScene : MonoBehaviour
         AddFoodPrefabs();
         AddNpcPrefabs();
         AddWorldPrefabs();
-        foreach (GameObject prefab in m_prefabs) m_namedPrefabs[prefab.name.GetHashCode()] = prefab;
+        foreach (GameObject prefab in m_prefabs) m_namedPrefabs[prefab.name.GetStableHashCode()] = prefab;
     }
 
     partial void AddFoodPrefabs();
@@ -41,7 +41,7 @@ public partial class ZNetScene : MonoBehaviour
         return prefab;
     }
 
-    public GameObject GetPrefab(string name) => GetPrefab(name.GetHashCode());
+    public GameObject GetPrefab(string name) => GetPrefab(name.GetStableHashCode());
 
     public GameObject GetPrefab(int hash) => m_namedPrefabs.TryGetValue(hash, out GameObject prefab) ? prefab : null;
 }

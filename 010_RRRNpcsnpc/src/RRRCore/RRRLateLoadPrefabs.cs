@@ -42,7 +42,7 @@ namespace RRRCore {
 
 		private static void Register(GameObject prefab) {
 			if (!ZNetScene.instance.m_prefabs.Contains(prefab)) ZNetScene.instance.m_prefabs.Add(prefab);
-			ZNetScene.instance.m_namedPrefabs[prefab.name.GetHashCode()] = prefab;
+			ZNetScene.instance.m_namedPrefabs[prefab.name.GetStableHashCode()] = prefab;
 		}
 
 	} //class RRRLateLoadPrefabs
