@@ -50,6 +50,7 @@ namespace Host
             Paths.ManagedPath = Path.Combine(hostDir, "valheim_Data", "Managed");
             Directory.CreateDirectory(Paths.ConfigPath);
             Application.persistentDataPath = Path.Combine(Paths.GameRootPath, "userdata");
+            Application.dataPath = Path.Combine(Paths.GameRootPath, "valheim_Data");
             AssemblyLoadContext.Default.Resolving += (context, name) => LoadGameAssembly(name.Name);
             RunPatchers();
             LoadPlugins();
