@@ -14,6 +14,7 @@ using SixLabors.ImageSharp.PixelFormats;
 using UnityEngine;
 using Xunit;
 using static Tests.BetterContinentsStartTests;
+using static Tests.EditorIngestTests;
 
 namespace UpgradeWorld
 {
@@ -78,10 +79,6 @@ namespace Tests
     {
         // ------------------------------------------------------------ editor return (bc_import edited)
 
-        private const int N = 64;
-
-        private static float V(int x, int y) => 0.4f + 0.002f * x / N + 0.001f * (y / (float)N) * (y / (float)N);
-
         private static string Export(string name, int size, bool packHeight)
         {
             string export = Path.Combine(HostFixture.Root, "exports", name);
@@ -106,18 +103,6 @@ namespace Tests
             w.Write(0u);
             for (int y = 0; y < N; y++)
                 for (int x = 0; x < N; x++) w.Write(v(x, y));
-        }
-
-        private static List<string> RunToEnd(string line)
-        {
-            int before = Console.instance.m_chatBuffer.Count;
-            GameScene.ConsoleLine(line);
-            for (int i = 0; i < 1000 && Run("bc_import status").Any(l => l.StartsWith("Editor return:")); i++)
-            {
-                Thread.Sleep(10);
-                PlayerLoop.Frame();
-            }
-            return Console.instance.m_chatBuffer.Skip(before).ToList();
         }
 
         [Fact]

@@ -11,10 +11,10 @@ namespace Tests
     [Collection("Host")]
     public class EditorIngestTests
     {
-        private const int N = 64;
+        internal const int N = 64;
 
         // The export's own height: a gentle slope east and a bowl north, so every turn of it looks different.
-        private static float V(int x, int y) => 0.4f + 0.002f * x / N + 0.001f * (y / (float)N) * (y / (float)N);
+        internal static float V(int x, int y) => 0.4f + 0.002f * x / N + 0.001f * (y / (float)N) * (y / (float)N);
 
         private static void WriteR32(string path, Func<int, int, float> v)
         {
@@ -24,11 +24,11 @@ namespace Tests
                 for (int x = 0; x < N; x++) w.Write(v(x, y));
         }
 
-        private static List<string> RunToEnd(string line)
+        internal static List<string> RunToEnd(string line)
         {
             int before = Console.instance.m_chatBuffer.Count;
             GameScene.ConsoleLine(line);
-            for (int i = 0; i < 500 && BetterContinentsStartTests.Run("bc_import status").Any(l => l.StartsWith("Editor return:")); i++)
+            for (int i = 0; i < 1000 && BetterContinentsStartTests.Run("bc_import status").Any(l => l.StartsWith("Editor return:")); i++)
             {
                 Thread.Sleep(10);
                 PlayerLoop.Frame();
