@@ -63,11 +63,9 @@ namespace Tests
             InDebugWorld("BcCmdPins", () =>
             {
                 ZoneSystem zs = ZoneSystem.instance;
-                var altar = new ZoneSystem.ZoneLocation { m_prefabName = "Altar", m_iconAlways = true };
-                zs.m_locationInstances[new Vector2s(3, 4)] = new ZoneSystem.LocationInstance { m_location = altar, m_position = new Vector3(192f, 0f, 256f) };
                 zs.m_locationIcons.Clear();
                 Assert.Contains(Run("bc genloc pins"), l => l.StartsWith("bc genloc pins: the location map's pins are put back (1 shown)"));
-                Assert.Equal("Altar", zs.m_locationIcons[new Vector3(192f, 0f, 256f)]);
+                Assert.Equal("StartTemple", zs.m_locationIcons[zs.m_locationInstances[new Vector2s(0, 0)].m_position]);
             });
         }
     }

@@ -16,62 +16,6 @@ using Xunit;
 using static Tests.BetterContinentsStartTests;
 using static Tests.EditorIngestTests;
 
-namespace UpgradeWorld
-{
-    /// <summary>Stands in for Upgrade World (another mod): its "World radius" setting and its locations_restore rebuild.</summary>
-    [BepInPlugin("upgrade_world", "Upgrade World", "1.0.0")]
-    public sealed class FakeUwPlugin : BaseUnityPlugin
-    {
-        public ConfigEntry<int> Radius;
-        private void Awake() => Radius = Config.Bind("1. General", "World radius", 10500, "The radius its commands cover.");
-    }
-
-    public static class RestoreLocations
-    {
-        /// <summary>Puts the given location instances back; the map's pins are left to whoever draws them.</summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public static void Rebuild(Dictionary<Vector2s, ZoneSystem.LocationInstance> locations)
-        {
-            foreach (KeyValuePair<Vector2s, ZoneSystem.LocationInstance> kv in locations) ZoneSystem.instance.m_locationInstances[kv.Key] = kv.Value;
-            ZoneSystem.instance.m_locationIcons.Clear();
-        }
-    }
-}
-
-namespace Tarn
-{
-    /// <summary>Stands in for the Tarn mod (another mod), known by its plugin id only.</summary>
-    [BepInPlugin("com.raveniron.tarn", "Tarn", "1.0.0")]
-    public sealed class FakeTarnPlugin : BaseUnityPlugin { }
-}
-
-namespace Jotunn.Utils
-{
-    public enum CompatibilityLevel { NotEnforced, EveryoneMustHaveMod, ClientMustHaveMod }
-    public enum VersionStrictness { None, Major, Minor, Patch }
-
-    public sealed class ModModule
-    {
-        public ModModule(string modID, string modName, Version version, CompatibilityLevel level, VersionStrictness strictness)
-        { ModID = modID; Version = version; Level = level; }
-        public string ModID { get; }
-        public Version Version { get; }
-        public CompatibilityLevel Level { get; }
-    }
-
-    /// <summary>Stands in for Jotunn's version check (another mod): the mods it compares with a peer's.</summary>
-    public static class ModCompatibility
-    {
-        public static readonly List<ModModule> Mods = new List<ModModule> { new ModModule("com.jotunn.jotunn", "Jotunn", new Version(2, 0), CompatibilityLevel.EveryoneMustHaveMod, VersionStrictness.Minor) };
-
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public static IEnumerable<ModModule> GetEnforcableMods() => Mods.ToArray();
-    }
-
-    [BepInPlugin("com.jotunn.jotunn", "Jotunn", "2.0.0")]
-    public sealed class FakeJotunnPlugin : BaseUnityPlugin { }
-}
-
 namespace Tests
 {
     [Collection("Host")]
@@ -180,7 +124,7 @@ namespace Tests
                     for (int x = 0; x < 64; x++) map[x, y] = x < 32 ? new Rgba32(217, 153, 64) : new Rgba32(0, 255, 0);
                 map.SaveAsPng(Path.Combine(maps, "biomemap.png"));
             }
-            Chainloader.PluginInfos["expand_world_data"] = new GameObject("EWD").AddComponent<ExpandWorldData.FakeEwdPlugin>().Info;
+            Chainloader.PluginInfos["expand_world_data"] = new GameObject("EWD").AddComponent<ExpandWorldData.Plugin>().Info;
             AccessTools.Field(BcType("BiomeUpgrade.Game.ModBridge"), "_mainThread").SetValue(null, 0);
             MapDir.Value = maps;
             ShapedWorld("BcBiomes", 10000f);
@@ -226,7 +170,7 @@ namespace Tests
         public void UpgradeWorldRadiusIsRaisedOrSuggestedAndLocationsRestoreKeepsThePins()
         {
             Assert.False((bool)BcGet("BetterContinents.UW", "Installed"));
-            UpgradeWorld.FakeUwPlugin uw = Install<UpgradeWorld.FakeUwPlugin>("upgrade_world");
+            UpgradeWorld.Plugin uw = Install<UpgradeWorld.Plugin>("upgrade_world");
             ConfigEntry<bool> raise = (ConfigEntry<bool>)BcGet("BetterContinents.BetterContinents", "ConfigUpgradeWorldRadius");
             bool was = raise.Value;
             ShapedWorld("BcUw", 15000f);
@@ -241,10 +185,8 @@ namespace Tests
                 Assert.Contains(BepInEx.Logging.Logger.Lines.Skip(logged), l => l.Contains("This world reaches 15500 m") && l.Contains("15552 m"));
 
                 // locations_restore: the map's pins come back after Upgrade World rebuilt the locations.
-                ZoneSystem.ZoneLocation temple = new ZoneSystem.ZoneLocation { m_prefabName = "StartTemple", m_iconAlways = true };
-                UpgradeWorld.RestoreLocations.Rebuild(new Dictionary<Vector2s, ZoneSystem.LocationInstance> { [new Vector2s(1, 2)] = new ZoneSystem.LocationInstance { m_location = temple, m_position = new Vector3(64f, 0f, 128f) } });
-                UpgradeWorld.RestoreLocations.Rebuild(new Dictionary<Vector2s, ZoneSystem.LocationInstance>());
-                Assert.Equal("StartTemple", ZoneSystem.instance.m_locationIcons[new Vector3(64f, 0f, 128f)]);
+                Run("locations_restore");
+                Assert.Equal("StartTemple", ZoneSystem.instance.m_locationIcons[ZoneSystem.instance.m_locationInstances[new Vector2s(0, 0)].m_position]);
 
                 raise.Value = true;
                 GameScene.LoadWorld("BcUw");
@@ -276,7 +218,7 @@ namespace Tests
             GameScene.LeaveWorld();
             try
             {
-                Install<Tarn.FakeTarnPlugin>("com.raveniron.tarn");
+                Install<Tarn.Plugin>("com.raveniron.tarn");
                 CallRun("BetterContinents.TarnCompat");
                 int logged = BepInEx.Logging.Logger.Lines.Count;
                 GameScene.LoadWorld("BcTarn");
@@ -284,7 +226,7 @@ namespace Tests
                 Assert.Single(BepInEx.Logging.Logger.Lines.Skip(logged), l => l.Contains("lakes are off while the Tarn mod is installed"));
                 Assert.Contains(MessageHud.instance.m_messages, m => m.Value.StartsWith("Better Continents' lakes are off while the Tarn mod"));
 
-                Install<Jotunn.Utils.FakeJotunnPlugin>("com.jotunn.jotunn");
+                Install<Jotunn.Plugin>("com.jotunn.jotunn");
                 Assert.True((bool)CallRun("BetterContinents.JotunnCompat"));
                 // A server lists it only while its world has an upgrade state; a client always.
                 Assert.DoesNotContain(Jotunn.Utils.ModCompatibility.GetEnforcableMods(), m => m.ModID == "BetterContinents");

@@ -8,26 +8,6 @@ using HarmonyLib;
 using UnityEngine;
 using Xunit;
 
-namespace ExpandWorldData
-{
-    /// <summary>Stands in for Expand World Data's biome lookup (another mod): it knows "wastes".</summary>
-    public static class BiomeManager
-    {
-        public const Heightmap.Biome Wastes = (Heightmap.Biome)1024;
-
-        public static bool HasData => true;
-
-        public static bool TryGetBiome(string name, out Heightmap.Biome biome)
-        {
-            biome = string.Equals(name, "wastes", StringComparison.OrdinalIgnoreCase) ? Wastes : Heightmap.Biome.None;
-            return biome != Heightmap.Biome.None;
-        }
-    }
-
-    [BepInPlugin("expand_world_data", "Expand World Data", "1.0.0")]
-    public sealed class FakeEwdPlugin : BaseUnityPlugin { }
-}
-
 namespace Tests
 {
     [Collection("Host")]
@@ -48,7 +28,7 @@ namespace Tests
         [Fact]
         public void PlanConfirmRestartRunsTheNewBiomeInsideTheRule()
         {
-            Chainloader.PluginInfos["expand_world_data"] = new GameObject("EWD").AddComponent<ExpandWorldData.FakeEwdPlugin>().Info;
+            Chainloader.PluginInfos["expand_world_data"] = new GameObject("EWD").AddComponent<ExpandWorldData.Plugin>().Info;
             // The bridge binds on the thread that started it; the test runs on its own.
             AccessTools.Field(BetterContinentsStartTests.BcType("BiomeUpgrade.Game.ModBridge"), "_mainThread").SetValue(null, 0);
             try

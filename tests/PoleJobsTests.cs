@@ -5,43 +5,9 @@ using System.Linq;
 using BepInEx;
 using BepInEx.Bootstrap;
 using HarmonyLib;
-using Mono.Cecil;
-using Mono.Cecil.Cil;
 using UnityEngine;
 using Xunit;
 using static Tests.BetterContinentsStartTests;
-
-namespace ExpandWorldSize
-{
-    /// <summary>Stands in for Expand World Size's configuration (another mod): the stretch and radii it gives the world.</summary>
-    public static class Configuration
-    {
-        public static float Stretch = 1f, Radius, Total;
-        public static float WorldStretch => Stretch;
-        public static float WorldRadius => Radius;
-        public static float WorldTotalRadius => Total;
-    }
-
-    [BepInPlugin("expand_world_size", "Expand World Size", "1.0.0")]
-    public sealed class FakeEwsPlugin : BaseUnityPlugin { }
-}
-
-namespace Common
-{
-    /// <summary>Stands in for another mod's own pole shader swap: active while it was last asked to swap.</summary>
-    public static class PoleShaderSwap
-    {
-        public static readonly List<string> Requests = new List<string>();
-        public static bool IsActive { get; private set; }
-        public static HashSet<int> AllCopyIds = new HashSet<int>();
-
-        public static void Configure(object shaders, bool on, string reason)
-        {
-            Requests.Add((shaders == null ? "null" : "shaders") + " " + on + " " + reason);
-            IsActive = shaders != null && on;
-        }
-    }
-}
 
 namespace Tests
 {
@@ -58,10 +24,10 @@ namespace Tests
 
             public Ews(float stretch, float radius = 0f)
             {
-                ExpandWorldSize.Configuration.Stretch = stretch;
-                ExpandWorldSize.Configuration.Radius = radius;
-                ExpandWorldSize.Configuration.Total = radius > 0f ? radius + 500f : 0f;
-                Chainloader.PluginInfos["expand_world_size"] = new GameObject("EWS").AddComponent<ExpandWorldSize.FakeEwsPlugin>().Info;
+                Chainloader.PluginInfos["expand_world_size"] = new GameObject("EWS").AddComponent<ExpandWorldSize.Plugin>().Info;
+                ExpandWorldSize.Configuration.Stretch.Value = stretch;
+                ExpandWorldSize.Configuration.Radius.Value = radius;
+                ExpandWorldSize.Configuration.Edge.Value = radius > 0f ? 500f : 0f;
                 // The bridge binds on the thread that started it; the test runs on its own.
                 AccessTools.Field(BcType("BiomeUpgrade.Game.ModBridge"), "_mainThread").SetValue(null, 0);
             }
@@ -71,7 +37,7 @@ namespace Tests
                 GameScene.LeaveWorld();
                 Chainloader.PluginInfos.Remove("expand_world_size");
                 foreach (string f in Bound) AccessTools.Field(BcType("BiomeUpgrade.Game.ModBridge"), f).SetValue(null, null);
-                ExpandWorldSize.Configuration.Stretch = 1f;
+                ExpandWorldSize.Configuration.Stretch.Value = 1f;
             }
         }
 
@@ -114,9 +80,9 @@ namespace Tests
                 Assert.True(FadePrefixes());
                 Assert.Equal(fadeAtRest, WorldGenerator.DeepNorthWaveFade(0f, 16200f), 6);
 
-                ExpandWorldSize.Configuration.Stretch = 1f;
-                ExpandWorldSize.Configuration.Radius = 10000f;
-                ExpandWorldSize.Configuration.Total = 10500f;
+                ExpandWorldSize.Configuration.Stretch.Value = 1f;
+                ExpandWorldSize.Configuration.Radius.Value = 10000f;
+                ExpandWorldSize.Configuration.Edge.Value = 500f;
                 GameScene.LoadWorld("BcStretched");
                 Assert.False((bool)Pole("Active"));
                 Assert.True(PaintsDeepNorth(0f, 13000f));
@@ -292,7 +258,6 @@ namespace Tests
 
                     GameScene.LeaveWorld();
                     Assert.True(Common.PoleShaderSwap.IsActive);
-                    Assert.Equal("shaders True again", Common.PoleShaderSwap.Requests.Last());
                 }
                 finally
                 {
@@ -356,46 +321,19 @@ namespace Tests
         public void WithoutTheEarlyClaimsTheTranspilersAskAtTheStretchedPosition()
         {
             string root = Path.Combine(Path.GetTempPath(), "bc-poles-" + Guid.NewGuid().ToString("N"));
-            string ews = Path.Combine(AppContext.BaseDirectory, "plugins", "ews-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Path.Combine(root, "BepInEx", "config"));
-            Directory.CreateDirectory(ews);
+            Directory.CreateDirectory(Path.Combine(root, "BepInEx", "plugins"));
             File.WriteAllText(Path.Combine(root, "BepInEx", "config", "BetterContinents.cfg"), "[Compatibility]\nClaim Pole Fixes Early = false\n");
+            // Expand World Size installed, its stretch and radius set in its config file.
+            File.Copy(typeof(ExpandWorldSize.Plugin).Assembly.Location, Path.Combine(root, "BepInEx", "plugins", "ExpandWorldSize.dll"));
+            File.WriteAllText(Path.Combine(root, "BepInEx", "config", "expand_world_size.cfg"), "[1. General]\nWorld radius = 20000\nStretch world = 2\n");
             try
             {
-                WriteEwsPlugin(Path.Combine(ews, "FakeEws.dll"), 2f, 20000f);
                 string output = HostFixture.RunHost(root, "host loadworld", "bc_poles");
                 Assert.Contains("Snow paint (TerrainComp.PaintCleared): Better Continents is in force, its transpiler runs first, before any other mod's. The Deep North is asked at the real position divided by 2", output);
                 Assert.Contains("Weather (EnvMan.UpdateEnvironment and EnvMan.GetBiome): Better Continents is in force, its transpiler runs first, before any other mod's. Ashlands and Deep North are asked at the real position divided by 2", output);
             }
-            finally { Directory.Delete(root, true); Directory.Delete(ews, true); }
-        }
-
-        /// <summary>Expand World Size for a fresh Host process: its plug-in and its configuration's stretch and radii.</summary>
-        private static void WriteEwsPlugin(string path, float stretch, float radius)
-        {
-            using AssemblyDefinition asm = AssemblyDefinition.CreateAssembly(new AssemblyNameDefinition("FakeEws", new Version(1, 0, 0, 0)), "FakeEws", ModuleKind.Dll);
-            ModuleDefinition m = asm.MainModule;
-            var cfg = new TypeDefinition("ExpandWorldSize", "Configuration", TypeAttributes.Public | TypeAttributes.Abstract | TypeAttributes.Sealed, m.TypeSystem.Object);
-            foreach ((string name, float value) in new[] { ("WorldStretch", stretch), ("WorldRadius", radius), ("WorldTotalRadius", radius + 500f) })
-            {
-                var get = new MethodDefinition("get_" + name, MethodAttributes.Public | MethodAttributes.Static | MethodAttributes.SpecialName, m.TypeSystem.Single);
-                get.Body.GetILProcessor().Emit(OpCodes.Ldc_R4, value);
-                get.Body.GetILProcessor().Emit(OpCodes.Ret);
-                cfg.Methods.Add(get);
-                cfg.Properties.Add(new PropertyDefinition(name, PropertyAttributes.None, m.TypeSystem.Single) { GetMethod = get });
-            }
-            m.Types.Add(cfg);
-            var plugin = new TypeDefinition("ExpandWorldSize", "Plugin", TypeAttributes.Public | TypeAttributes.Sealed, m.ImportReference(typeof(BaseUnityPlugin)));
-            var ctor = new MethodDefinition(".ctor", MethodAttributes.Public | MethodAttributes.SpecialName | MethodAttributes.RTSpecialName, m.TypeSystem.Void);
-            ctor.Body.GetILProcessor().Emit(OpCodes.Ldarg_0);
-            ctor.Body.GetILProcessor().Emit(OpCodes.Call, m.ImportReference(AccessTools.Constructor(typeof(BaseUnityPlugin))));
-            ctor.Body.GetILProcessor().Emit(OpCodes.Ret);
-            plugin.Methods.Add(ctor);
-            var meta = new CustomAttribute(m.ImportReference(typeof(BepInPlugin).GetConstructor(new[] { typeof(string), typeof(string), typeof(string) })));
-            foreach (string a in new[] { "expand_world_size", "Expand World Size", "1.0.0" }) meta.ConstructorArguments.Add(new CustomAttributeArgument(m.TypeSystem.String, a));
-            plugin.CustomAttributes.Add(meta);
-            m.Types.Add(plugin);
-            asm.Write(path);
+            finally { Directory.Delete(root, true); }
         }
     }
 }

@@ -50,7 +50,7 @@ namespace Tests
         /// <summary>EWD (stood in) knows "wastes" while the action runs; the world is left after it.</summary>
         private static void WithEwd(Action action)
         {
-            Chainloader.PluginInfos["expand_world_data"] = new GameObject("EWD").AddComponent<ExpandWorldData.FakeEwdPlugin>().Info;
+            Chainloader.PluginInfos["expand_world_data"] = new GameObject("EWD").AddComponent<ExpandWorldData.Plugin>().Info;
             AccessTools.Field(BcType("BiomeUpgrade.Game.ModBridge"), "_mainThread").SetValue(null, 0);
             try { action(); }
             finally
@@ -101,11 +101,9 @@ namespace Tests
             Assert.NotEmpty(grid.Sectors);
             Assert.All(grid.Sectors, s => Assert.True(s.Min.y > AltBiomeWorldData.MapSpaceToWorldSpace(0f) && s.Min.y < s.Max.y, s.Min + " " + s.Max));
 
-            // locations places the new biome's locations in it.
-            ZoneSystem.ZoneLocation tower = new ZoneSystem.ZoneLocation { m_prefabName = "WastesTower", m_prefab = new SoftReference<GameObject>("WastesTower", null), m_biome = Wastes, m_quantity = 2 };
-            ZoneSystem.instance.m_locations.Add(tower);
-            Assert.Contains(Pump("biomeupgrade locations", "locations done"), l => l.Contains("WastesTower: 0 -> 2 of 2"));
-            Assert.All(ZoneSystem.instance.m_locationInstances.Values.Where(i => i.m_location == tower), i => Assert.Equal(Wastes, WorldGenerator.instance.GetBiome(i.m_position)));
+            // locations places the new biome's location (Expand World Data's) in it.
+            Assert.Contains(Pump("biomeupgrade locations", "locations done"), l => l.Contains("WastesTower: 0 -> 1 of 1"));
+            Assert.Equal(Wastes, WorldGenerator.instance.GetBiome(ZoneSystem.instance.m_locationInstances.Values.Single(i => i.m_location.m_prefabName == "WastesTower").m_position));
 
             List<string> status = Run("biomeupgrade status");
             Assert.Contains(status, l => l.Contains("running mode Upgraded"));

@@ -73,6 +73,7 @@ namespace BepInEx
             GameRootPath = Path.GetFullPath(root);
             BepInExRootPath = Path.Combine(GameRootPath, "BepInEx");
             ConfigPath = Path.Combine(BepInExRootPath, "config");
+            PluginPath = Path.Combine(BepInExRootPath, "plugins");
             CachePath = Path.Combine(BepInExRootPath, "cache");
         }
     }

@@ -1,17 +1,21 @@
 // The start: stands in for the game executable together with its mod loader. It lays the loader's
 // paths under a game folder, runs the preloader patchers from patchers/ over the game assemblies and
-// loads the patched images, loads every plug-in from plugins/ on its own GameObject (Awake, then Start),
-// loads the game's main scene, then runs the frame loop with console lines from standard input.
+// loads the patched images, loads every plug-in from plugins/ and <root>/BepInEx/plugins on its own GameObject
+// (Awake, then Start), loads the game's main scene, then runs the frame loop, taking console lines from
+// standard input as they arrive.
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.Loader;
+using System.Threading;
 using BepInEx;
 using BepInEx.Bootstrap;
 using Mono.Cecil;
 using UnityEngine;
+using UnityEngine.Rendering;
 
 namespace Host
 {
@@ -30,10 +34,23 @@ namespace Host
             string root = "run";
             for (int i = 0; i < args.Length - 1; i++)
                 if (args[i] == "--root") root = args[i + 1];
+            // The engine's own switch: without it the game draws on a graphics device (nothing is rendered; the device is a value).
+            SystemInfo.graphicsDeviceType = args.Contains("-nographics") ? GraphicsDeviceType.Null : GraphicsDeviceType.Vulkan;
             Start(root);
-            for (string line; (line = System.Console.ReadLine()) != null && line.Trim() != "quit";)
+            // Frames keep running, about 50 a second, while a line is awaited; each line runs as it arrives.
+            BlockingCollection<string> lines = new BlockingCollection<string>();
+            new Thread(() =>
             {
-                ConsoleLine(line);
+                for (string read; (read = System.Console.ReadLine()) != null;) lines.Add(read);
+                lines.CompleteAdding();
+            }) { IsBackground = true }.Start();
+            while (!lines.IsCompleted)
+            {
+                if (lines.TryTake(out string line, 20))
+                {
+                    if (line.Trim() == "quit") break;
+                    ConsoleLine(line);
+                }
                 PlayerLoop.Frame();
             }
             Quit();
@@ -45,15 +62,15 @@ namespace Host
         {
             hostDir ??= AppContext.BaseDirectory;
             Paths.SetGameRoot(gameRoot);
-            Paths.PluginPath = Path.Combine(hostDir, "plugins");
             Paths.PatcherPluginPath = Path.Combine(hostDir, "patchers");
             Paths.ManagedPath = Path.Combine(hostDir, "valheim_Data", "Managed");
             Directory.CreateDirectory(Paths.ConfigPath);
+            Directory.CreateDirectory(Paths.PluginPath);
             Application.persistentDataPath = Path.Combine(Paths.GameRootPath, "userdata");
             Application.dataPath = Path.Combine(Paths.GameRootPath, "valheim_Data");
             AssemblyLoadContext.Default.Resolving += (context, name) => LoadGameAssembly(name.Name);
             RunPatchers();
-            LoadPlugins();
+            LoadPlugins(Path.Combine(hostDir, "plugins"));
             PlayerLoop.StartPending();
             GameType("GameScene").GetMethod("Load").Invoke(null, null);
             PlayerLoop.Frame();
@@ -117,30 +134,33 @@ namespace Host
             }
         }
 
-        /// <summary>The chainloader: every plug-in class for this process, each on its own GameObject.</summary>
-        private static void LoadPlugins()
+        /// <summary>The chainloader: every plug-in class for this process, from the build's plug-ins and those a user put in
+        /// BepInEx/plugins, each on its own GameObject, after the plug-ins it names as dependencies.</summary>
+        private static void LoadPlugins(string buildPlugins)
         {
-            if (!Directory.Exists(Paths.PluginPath)) return;
-            foreach (string file in Directory.GetFiles(Paths.PluginPath, "*.dll", SearchOption.AllDirectories).OrderBy(f => f, StringComparer.Ordinal))
+            List<Type> pending = new List<Type>();
+            foreach (string file in new[] { buildPlugins, Paths.PluginPath }.Where(Directory.Exists).SelectMany(d => Directory.GetFiles(d, "*.dll", SearchOption.AllDirectories).OrderBy(f => f, StringComparer.Ordinal)))
             {
                 Assembly assembly = AssemblyLoadContext.Default.LoadFromAssemblyPath(file);
-                foreach (Type type in assembly.GetTypes().Where(t => typeof(BaseUnityPlugin).IsAssignableFrom(t) && !t.IsAbstract))
+                pending.AddRange(assembly.GetTypes().Where(t => typeof(BaseUnityPlugin).IsAssignableFrom(t) && !t.IsAbstract && t.GetCustomAttribute<BepInPlugin>() != null));
+            }
+            while (pending.Count > 0)
+            {
+                Type type = pending.FirstOrDefault(t => !t.GetCustomAttributes<BepInDependency>().Any(d => pending.Any(p => p.GetCustomAttribute<BepInPlugin>().GUID == d.DependencyGUID))) ?? pending[0];
+                pending.Remove(type);
+                BepInPlugin meta = type.GetCustomAttribute<BepInPlugin>();
+                BepInProcess[] processes = type.GetCustomAttributes<BepInProcess>().ToArray();
+                if (processes.Length > 0 && !processes.Any(p => string.Equals(p.ProcessName, ProcessName, StringComparison.OrdinalIgnoreCase)))
                 {
-                    BepInPlugin meta = type.GetCustomAttribute<BepInPlugin>();
-                    if (meta == null) continue;
-                    BepInProcess[] processes = type.GetCustomAttributes<BepInProcess>().ToArray();
-                    if (processes.Length > 0 && !processes.Any(p => string.Equals(p.ProcessName, ProcessName, StringComparison.OrdinalIgnoreCase)))
-                    {
-                        log.LogInfo($"Skipping [{meta.Name} {meta.Version}]: not for process {ProcessName}");
-                        continue;
-                    }
-                    GameObject holder = new GameObject(meta.GUID);
-                    UnityEngine.Object.DontDestroyOnLoad(holder);
-                    BaseUnityPlugin plugin = (BaseUnityPlugin)holder.AddComponent(type);
-                    Chainloader.PluginInfos[meta.GUID] = plugin.Info;
-                    Plugins.Add(plugin);
-                    log.LogInfo($"Loaded plugin [{meta.Name} {meta.Version}] ({meta.GUID})");
+                    log.LogInfo($"Skipping [{meta.Name} {meta.Version}]: not for process {ProcessName}");
+                    continue;
                 }
+                GameObject holder = new GameObject(meta.GUID);
+                UnityEngine.Object.DontDestroyOnLoad(holder);
+                BaseUnityPlugin plugin = (BaseUnityPlugin)holder.AddComponent(type);
+                Chainloader.PluginInfos[meta.GUID] = plugin.Info;
+                Plugins.Add(plugin);
+                log.LogInfo($"Loaded plugin [{meta.Name} {meta.Version}] ({meta.GUID})");
             }
         }
     }

@@ -1,7 +1,7 @@
 // Stand-in for the engine's rendering objects: shaders with their property lists and global values,
 // materials holding per-property values, textures holding their raw bytes (GetRawTextureData is a view
 // on them), render textures, meshes, cameras, renderers' materials and bounds, asset bundles, and the
-// graphics device, which is Null (headless): nothing is drawn, so a render leaves the target as it was.
+// graphics device, a value only: nothing is drawn, so a render leaves the target as it was.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -29,7 +29,7 @@ namespace UnityEngine
 
     public static partial class SystemInfo
     {
-        /// <summary>The stand-in runs headless, as the game's dedicated server does, unless a test gives it a device.</summary>
+        /// <summary>Headless, as the game's dedicated server runs, until the Host (started without -nographics) or a test gives it a device.</summary>
         public static GraphicsDeviceType graphicsDeviceType { get; set; } = GraphicsDeviceType.Null;
 
         public static bool SupportsRenderTextureFormat(RenderTextureFormat format) => graphicsDeviceType != GraphicsDeviceType.Null;

@@ -11,6 +11,7 @@ public static partial class GameScene
     public static GameObject Hud;
     public static GameObject WorldRoot;
     public static ZNet Client;
+    private static long s_clients;
 
     /// <summary>Loads (or creates) the world and starts it as the server; a player spawns unless dedicated.</summary>
     public static World LoadWorld(string name = "BCWorld", int seed = 1234, bool dedicated = false)
@@ -40,7 +41,7 @@ public static partial class GameScene
         world.m_biomeData.GenerateSectors();
         new ZDOMan();
         WorldRoot = new GameObject("_World");
-        WorldRoot.AddComponent<ZoneSystem>();
+        WorldRoot.AddComponent<ZoneSystem>().LoadLocations(world);
         Player spawned = null;
         if (!dedicated)
         {
@@ -68,7 +69,7 @@ public static partial class GameScene
         Client = go.AddComponent<ZNet>();
         ZNet.instance = server;
         Client.m_server = false;
-        Client.m_uid = server.m_uid + 1;
+        Client.m_uid = server.m_uid + ++s_clients;
         if (admin) server.m_adminList.Add(Client.m_uid.ToString());
         ZRpc.Join(server, Client, out ZRpc atServer, out ZRpc atClient);
         ZNet.RunAs(server, () => server.OnNewConnection(new ZNetPeer(atServer, false)));

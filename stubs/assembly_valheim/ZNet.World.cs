@@ -287,6 +287,7 @@ public partial class ZNet
     {
         if (!m_server || World == null) return;
         World.SaveWorldMetaData();
+        ZoneSystem.instance?.SaveLocations(World);
         m_saves++;
     }
 }

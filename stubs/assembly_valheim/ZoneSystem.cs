@@ -60,6 +60,7 @@ public partial class ZoneSystem : MonoBehaviour
     public void Awake()
     {
         instance = this;
+        SetupLocations();
         if (m_zonePrefab != null) return;
         m_zonePrefab = new GameObject("_Zone");
         m_zonePrefab.transform.SetParent(ZNetScene.s_prefabRoot != null ? ZNetScene.s_prefabRoot.transform : null);

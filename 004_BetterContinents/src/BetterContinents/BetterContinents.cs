@@ -15,6 +15,11 @@ namespace BetterContinents
     /// takes each world's settings in when the world loads and lets them go when it is left.
     /// </summary>
     [BepInPlugin("BetterContinents", "Better Continents", "0.12.0")]
+    [BepInDependency("expand_world_data", BepInDependency.DependencyFlags.SoftDependency)]
+    [BepInDependency("expand_world_size", BepInDependency.DependencyFlags.SoftDependency)]
+    [BepInDependency("upgrade_world", BepInDependency.DependencyFlags.SoftDependency)]
+    [BepInDependency("com.raveniron.tarn", BepInDependency.DependencyFlags.SoftDependency)]
+    [BepInDependency("com.jotunn.jotunn", BepInDependency.DependencyFlags.SoftDependency)]
     public partial class BetterContinents : BaseUnityPlugin
     {
         public static BetterContinents instance;
