@@ -12,7 +12,7 @@ using static Tests.BetterContinentsStartTests;
 
 namespace Tests
 {
-    /// <summary>Part 004's pole shader copies, made from the game's bundle, and WorldRegionShader.API over them.</summary>
+    /// <summary>Part 004's pole shader copies, made from the game's bundle, WorldRegionShader.API over them and its overrides switch.</summary>
     [Collection("Host")]
     public class PoleShaderTests
     {
@@ -118,6 +118,23 @@ namespace Tests
                 UnityEngine.Object.Destroy(game);
                 if (Directory.Exists(cache)) Directory.Delete(cache, true);
             }
+        }
+
+        [Fact]
+        public void TheOverridesSwitchChangedWhileTheGameRunsIsAnnouncedAgain()
+        {
+            var allowed = (BepInEx.Configuration.ConfigEntry<bool>)BcGet("BetterContinents.PoleShaderOverrides", "Allowed");
+            try
+            {
+                Call("SetRingScale", "other.mod", 1.5f);
+                // As a config manager (or a server's synced value) sets it: off, then on again.
+                allowed.Value = false;
+                allowed.Value = true;
+                int mark = BepInEx.Logging.Logger.Lines.Count;
+                Assert.Equal(true, Call("SetRingScale", "other.mod", 1.5f));
+                Assert.Contains(BepInEx.Logging.Logger.Lines.Skip(mark), l => l.Contains("Pole shader override: other.mod asks for the looks' rings at 1.5 times the game's. 'Allow Pole Shader Overrides' is on"));
+            }
+            finally { allowed.Value = true; Call("SetRingScale", "other.mod", 1f); }
         }
     }
 }
