@@ -7,12 +7,13 @@ using AssetsTools.NET.Extra;
 using BepInEx;
 using HarmonyLib;
 using UnityEngine;
+using UnityEngine.Rendering;
 using Xunit;
 using static Tests.BetterContinentsStartTests;
 
 namespace Tests
 {
-    /// <summary>Part 004's pole shader copies, made from the game's bundle, WorldRegionShader.API over them and its overrides switch.</summary>
+    /// <summary>Part 004's pole shader copies, made from the game's bundle, WorldRegionShader.API over them and its overrides switch; the sea's own shader.</summary>
     [Collection("Host")]
     public class PoleShaderTests
     {
@@ -50,8 +51,6 @@ namespace Tests
         public void ACopyIsMadeWithItsRingsRescaledCachedReusedAndServedThroughTheApi()
         {
             var enabled = (BepInEx.Configuration.ConfigEntry<bool>)BcGet("BetterContinents.PoleShaderSwap", "Enabled");
-            System.Reflection.FieldInfo noGraphics = AccessTools.Field(BcType("BetterContinents.PoleFixes"), "NoGraphics");
-            object graphicsWas = noGraphics.GetValue(null);
             string cache = Path.Combine(Paths.CachePath, "BetterContinents", "poleshaders");
             int changes = 0;
             Action changed = () => changes++;
@@ -62,7 +61,7 @@ namespace Tests
             try
             {
                 enabled.Value = true;
-                noGraphics.SetValue(null, (Func<bool>)(() => false));
+                SystemInfo.graphicsDeviceType = GraphicsDeviceType.Vulkan;
                 GameScene.LoadWorld("BcShaderCopy");
                 int mark = BepInEx.Logging.Logger.Lines.Count;
                 Assert.Equal(true, Call("SetRingScale", "other.mod", 1.75f));
@@ -110,7 +109,7 @@ namespace Tests
                 Call("SetRingScale", "other.mod", 1f);
                 Call("SetRegionSource", "other.mod", null, 1);
                 enabled.Value = false;
-                noGraphics.SetValue(null, graphicsWas);
+                SystemInfo.graphicsDeviceType = GraphicsDeviceType.Null;
                 GameScene.LeaveWorld();
                 PlayerLoop.Frame();
                 AccessTools.Method(BcType("BetterContinents.PoleShaderCache"), "Forget").Invoke(null, null);
@@ -135,6 +134,48 @@ namespace Tests
                 Assert.Contains(BepInEx.Logging.Logger.Lines.Skip(mark), l => l.Contains("Pole shader override: other.mod asks for the looks' rings at 1.5 times the game's. 'Allow Pole Shader Overrides' is on"));
             }
             finally { allowed.Value = true; Call("SetRingScale", "other.mod", 1f); }
+        }
+
+        /// <summary>Another mod's Deep North, nearer than the game's circle, so this world's sea is not the game's.</summary>
+        private static bool NearerDeepNorth(float x, float y, ref bool __result)
+        {
+            __result = new Vector2(x, y + 4000f).magnitude > 9000f;
+            return false;
+        }
+
+        [Fact]
+        public void OnAGraphicsDeviceTheModsOwnSeaIsDrawnWithItsShader()
+        {
+            System.Reflection.FieldInfo headless = AccessTools.Field(BcType("BetterContinents.SeaDraw"), "headless");   // worked out once a process
+            Harmony other = new Harmony("other.mod.sea");
+            other.Patch(AccessTools.Method(typeof(WorldGenerator), nameof(WorldGenerator.IsDeepnorth)), prefix: new HarmonyMethod(typeof(PoleShaderTests), nameof(NearerDeepNorth)));
+            SystemInfo.graphicsDeviceType = GraphicsDeviceType.Vulkan;
+            headless.SetValue(null, null);
+            try
+            {
+                // A world Better Continents lays out to its own size, its Deep North another mod's: its sea is the mod's own.
+                GameScene.LoadWorld("BcOwnSea");
+                object settings = BcGet("BetterContinents.BetterContinents", "Settings");
+                foreach ((string field, object value) in new (string, object)[] { ("EnabledForThisWorld", true), ("Shapes", true), ("WorldSize", 5000f) })
+                    AccessTools.Field(settings.GetType(), field).SetValue(settings, value);
+                GameScene.SaveWorld();
+                GameScene.LoadWorld("BcOwnSea");
+                Func<bool> drawn = () => WaterVolume.Instances.Any(v => v.m_waterSurface.sharedMaterial.shader.name == "BetterContinents/Water");
+                for (int i = 0; i < 1000 && !drawn(); i++)
+                {
+                    System.Threading.Thread.Sleep(10);
+                    PlayerLoop.Frame();
+                }
+                Assert.True(drawn());
+            }
+            finally
+            {
+                other.UnpatchSelf();
+                GameScene.LeaveWorld();
+                PlayerLoop.Frame();
+                SystemInfo.graphicsDeviceType = GraphicsDeviceType.Null;
+                headless.SetValue(null, null);
+            }
         }
     }
 }

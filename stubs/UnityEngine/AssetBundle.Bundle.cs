@@ -1,5 +1,5 @@
-// Stand-in for the engine's asset bundle files: AssetBundle.LoadFromFile reads the AssetsTools.NET
-// stand-in's bundle container and gives one Shader per serialized Shader object (its m_ParsedForm.m_Name);
+// Stand-in for the engine's asset bundle files: AssetBundle.LoadFromFile and LoadFromMemory read the
+// AssetsTools.NET stand-in's bundle container and give one Shader per serialized Shader object (its m_ParsedForm.m_Name);
 // Build writes such a bundle of shaders, each with one GL Core program, for the game stand-in's data folder.
 using System;
 using System.Collections.Generic;
@@ -15,13 +15,13 @@ namespace UnityEngine
     {
         private const int ShaderClassId = 48, AssetBundleClassId = 142, GlCore = 15;
 
-        /// <summary>The bundle's shaders, or null (with an error logged) for a missing or unreadable file, as the engine does.</summary>
-        private static AssetBundle Load(string path)
+        /// <summary>The bundle's shaders (from the file, or from binary when given), or null (with an error logged) for a missing or unreadable one, as the engine does.</summary>
+        private static AssetBundle Load(string path, byte[] binary = null)
         {
             AssetsManager manager = new AssetsManager();
             try
             {
-                BundleFileInstance bundle = manager.LoadBundleFile(path);
+                BundleFileInstance bundle = binary == null ? manager.LoadBundleFile(path) : manager.LoadBundleFile(new MemoryStream(binary), path);
                 List<Object> shaders = new List<Object>();
                 for (int i = 0; i < bundle.file.BlockAndDirInfo.DirectoryInfos.Count; i++)
                 {

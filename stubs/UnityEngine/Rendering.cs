@@ -55,7 +55,7 @@ namespace UnityEngine
             RegisterAsset(this);
         }
 
-        public bool isSupported => true;
+        public bool isSupported => SystemInfo.graphicsDeviceType != GraphicsDeviceType.Null;
 
         public int GetPropertyCount() => properties.Count;
 
@@ -366,8 +366,8 @@ namespace UnityEngine
 
         public AssetBundle(IEnumerable<Object> assets) => contents.AddRange(assets);
 
-        /// <summary>The stand-in reads bundles from files only (AssetBundle.Bundle.cs): like the engine with data it cannot read, it returns null.</summary>
-        public static AssetBundle LoadFromMemory(byte[] binary) => null;
+        /// <summary>Reads the bytes as LoadFromFile reads a file (AssetBundle.Bundle.cs).</summary>
+        public static AssetBundle LoadFromMemory(byte[] binary) => Load("", binary);
 
         public static AssetBundle LoadFromFile(string path) => Load(path);
 
