@@ -8,9 +8,6 @@ namespace ServerSync
     public class ConfigSync
     {
         public readonly string Name;
-        public string DisplayName;
-        public string CurrentVersion;
-        public string MinimumRequiredVersion;
         public readonly List<OwnConfigEntryBase> Entries = new List<OwnConfigEntryBase>();
 
         public ConfigSync(string name) => Name = name;

@@ -87,11 +87,10 @@ namespace BetterContinents
         internal static readonly SettingDef<bool> BiomeUpgradeVerbose = Bool("Biome Upgrade Verbose", "The biome upgrade logs every step.", false, e => BiomeUpgrade.Game.UpgradeCore.Verbose = e);
         internal static readonly SettingDef<bool> BiomeUpgradeBuiltin = Bool("Built-in Biome Rules", "The biome upgrade's own rules (the wastes) apply.", true, e => BiomeUpgrade.Game.BuiltinRules.Enabled = e, SettingScope.Synced);
         internal static readonly SettingDef<bool> BiomeUpgradeFit = Bool("Fit location windows to the world radius", "Location placement windows are scaled to the world's radius.", true, e => BiomeUpgrade.Game.LocationFit.Enabled = e);
-        internal static readonly SettingDef<TransferRatePreset> TransferRateSetting = new SettingDef<TransferRatePreset>("Transfer Rate", "How fast the world's settings are sent to players.", SettingScope.Synced, TransferRate.Default, _ => { });
 
         internal static readonly SettingGroup[] Groups =
         {
-            new SettingGroup("Global", DebugMode, Compat1030, ClaimPolesEarly, Directory, UpgradeWorldRadius, TransferRateSetting),
+            new SettingGroup("Global", DebugMode, Compat1030, ClaimPolesEarly, Directory, UpgradeWorldRadius),
             new SettingGroup("Heightmap", SeaLevel, HeightmapAmount, HeightmapBlend, HeightmapAdd, HeightmapMask, HeightmapOverrideAll, HeightmapAlpha, Rivers, MountainsAllowedAtCenter),
             new SettingGroup("Lakes", LakeDepthScale, LakeBuildRange, LakeBuildBudget, LakeSound, LakeOnMap),
             new SettingGroup("Sea", OwnWater, SoftFarSea),
@@ -123,10 +122,7 @@ namespace BetterContinents
     /// <summary>The server-owned settings: which they are, and whether this machine takes them from a server.</summary>
     internal static class BcSync
     {
-        internal static readonly ServerSync.ConfigSync Sync = new ServerSync.ConfigSync("BetterContinents")
-        {
-            DisplayName = "Better Continents", CurrentVersion = "0.12.0", MinimumRequiredVersion = "0.12.0"
-        };
+        internal static readonly ServerSync.ConfigSync Sync = new ServerSync.ConfigSync("BetterContinents");
 
         internal static IReadOnlyList<string> SyncedNames => SettingsSchema.All.Where(SettingsSchema.IsSynced).Select(d => d.Key).ToList();
 
