@@ -82,16 +82,15 @@ namespace BetterContinents
         internal static readonly SettingDef<bool> FixPoles = Bool("Fix Poles On Stretched Worlds", "On a world another mod stretches, the Deep North and Ashlands questions follow the stretched rings.", true, e => PoleFixes.Enabled = e);
         internal static readonly SettingDef<bool> PoleRegions = Bool("Pole Shader Regions", "Where this world's maps make the Deep North and Ashlands, the pole shaders follow them.", true, e => PoleFixes.RegionsEnabled = e);
         internal static readonly SettingDef<bool> PoleShaderSwapOn = Bool("Pole Shader Swap (experimental)", "Give the game's pole-ring shaders patched copies with this world's rings.", false, e => PoleShaderSwap.Enabled = e);
-        internal static readonly SettingDef<bool> PoleShaderOverridesOn = Bool("Allow Pole Shader Overrides", "Other mods may set the pole shaders' ring scale and regions.", true, e => PoleShaderOverrides.Allowed = e, SettingScope.Synced);
+        internal static readonly SettingDef<bool> PoleShaderOverridesOn = Bool("Allow Pole Shader Overrides", "Other mods may set the pole shaders' ring scale and regions.", true, e => { PoleShaderOverrides.Allowed = e; e.SettingChanged += (_, _) => PoleShaderOverrides.Changed(); }, SettingScope.Synced);
         internal static readonly SettingDef<bool> UpgradeWorldRadius = Bool("Upgrade World Radius", "Raise Upgrade World's World radius to reach this whole world.", false, e => BetterContinents.ConfigUpgradeWorldRadius = e);
         internal static readonly SettingDef<bool> BiomeUpgradeVerbose = Bool("Biome Upgrade Verbose", "The biome upgrade logs every step.", false, e => BiomeUpgrade.Game.UpgradeCore.Verbose = e);
         internal static readonly SettingDef<bool> BiomeUpgradeBuiltin = Bool("Built-in Biome Rules", "The biome upgrade's own rules (the wastes) apply.", true, e => BiomeUpgrade.Game.BuiltinRules.Enabled = e, SettingScope.Synced);
         internal static readonly SettingDef<bool> BiomeUpgradeFit = Bool("Fit location windows to the world radius", "Location placement windows are scaled to the world's radius.", true, e => BiomeUpgrade.Game.LocationFit.Enabled = e);
-        internal static readonly SettingDef<TransferRatePreset> TransferRateSetting = new SettingDef<TransferRatePreset>("Transfer Rate", "How fast the world's settings are sent to players.", SettingScope.Synced, TransferRate.Default, _ => { });
 
         internal static readonly SettingGroup[] Groups =
         {
-            new SettingGroup("Global", DebugMode, Compat1030, ClaimPolesEarly, Directory, UpgradeWorldRadius, TransferRateSetting),
+            new SettingGroup("Global", DebugMode, Compat1030, ClaimPolesEarly, Directory, UpgradeWorldRadius),
             new SettingGroup("Heightmap", SeaLevel, HeightmapAmount, HeightmapBlend, HeightmapAdd, HeightmapMask, HeightmapOverrideAll, HeightmapAlpha, Rivers, MountainsAllowedAtCenter),
             new SettingGroup("Lakes", LakeDepthScale, LakeBuildRange, LakeBuildBudget, LakeSound, LakeOnMap),
             new SettingGroup("Sea", OwnWater, SoftFarSea),
@@ -123,10 +122,7 @@ namespace BetterContinents
     /// <summary>The server-owned settings: which they are, and whether this machine takes them from a server.</summary>
     internal static class BcSync
     {
-        internal static readonly ServerSync.ConfigSync Sync = new ServerSync.ConfigSync("BetterContinents")
-        {
-            DisplayName = "Better Continents", CurrentVersion = "0.12.0", MinimumRequiredVersion = "0.12.0"
-        };
+        internal static readonly ServerSync.ConfigSync Sync = new ServerSync.ConfigSync("BetterContinents");
 
         internal static IReadOnlyList<string> SyncedNames => SettingsSchema.All.Where(SettingsSchema.IsSynced).Select(d => d.Key).ToList();
 
