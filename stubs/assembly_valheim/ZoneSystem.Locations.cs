@@ -2,6 +2,7 @@
 // data has them (the start temple, its pin always shown, at the centre; a few others in named biomes),
 // set up with the zone system, placed into zones when a world is made, and kept in the world's .db file
 // (one line per instance: zone x, zone y, location name, position x y z, placed).
+using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -33,14 +34,15 @@ public partial class ZoneSystem
     /// <summary>The world's saved location instances, or for a world without any, every location placed into zones (the start temple at the centre).</summary>
     public void LoadLocations(World world)
     {
-        if (!File.Exists(world.GetDBPath()))
+        string path = world.GetDBPath();
+        if (!File.Exists(path))
         {
             foreach (ZoneLocation location in m_locations)
                 if (location.m_centerFirst) m_locationInstances[new Vector2s(0, 0)] = new LocationInstance { m_location = location, m_position = new Vector3(0f, WorldGenerator.instance.GetHeight(0f, 0f), 0f) };
                 else for (IEnumerator placing = GenerateLocationsTimeSliced(location, Stopwatch.StartNew(), null); placing.MoveNext();) { }
             return;
         }
-        foreach (string[] f in File.ReadAllLines(world.GetDBPath()).Select(l => l.Split(' ')))
+        foreach (string[] f in File.ReadAllLines(path).Select(l => l.Split(' ')))
         {
             ZoneLocation location = m_locations.Find(l => l.m_prefabName == f[2]);
             if (location != null) m_locationInstances[new Vector2s(int.Parse(f[0]), int.Parse(f[1]))] = new LocationInstance { m_location = location, m_position = new Vector3(Float(f[3]), Float(f[4]), Float(f[5])), m_placed = f[6] == "True" };
@@ -48,8 +50,8 @@ public partial class ZoneSystem
     }
 
     public void SaveLocations(World world) =>
-        File.WriteAllLines(world.GetDBPath(), m_locationInstances.Where(kv => kv.Value.m_location != null).Select(kv => string.Join(" ", kv.Key.x, kv.Key.y, kv.Value.m_location.m_prefabName,
-            kv.Value.m_position.x.ToString(CultureInfo.InvariantCulture), kv.Value.m_position.y.ToString(CultureInfo.InvariantCulture), kv.Value.m_position.z.ToString(CultureInfo.InvariantCulture), kv.Value.m_placed)));
+        File.WriteAllLines(world.GetDBPath(), m_locationInstances.Where(kv => kv.Value.m_location != null).Select(kv => FormattableString.Invariant(
+            $"{kv.Key.x} {kv.Key.y} {kv.Value.m_location.m_prefabName} {kv.Value.m_position.x} {kv.Value.m_position.y} {kv.Value.m_position.z} {kv.Value.m_placed}")));
 
     private static float Float(string text) => float.Parse(text, CultureInfo.InvariantCulture);
 }
