@@ -254,7 +254,7 @@ namespace Tests
                     rock.AddComponent<MeshRenderer>().sharedMaterial = new Material(Shader.Find("Custom/StaticRock") ?? new Shader("Custom/StaticRock")) { name = "rock" };
                     List<string> near = Run("bc_poleshader near 20");
                     Assert.Contains(near, l => l.StartsWith("[poleshader] near: Rock [MeshRenderer] material \"rock\"") && l.Contains("shader \"Custom/StaticRock\"") && l.EndsWith("copy: no"));
-                    Assert.Contains(near, l => l.StartsWith("[poleshader] near 20 m of the player at (0, 0): 1 enabled renderer(s); 0 material slot(s) on the copies"));
+                    Assert.Contains(near, l => l.StartsWith("[poleshader] near 20 m of the player at (0, 0): 2 enabled renderer(s); 0 material slot(s) on the copies"));
 
                     GameScene.LeaveWorld();
                     Assert.True(Common.PoleShaderSwap.IsActive);

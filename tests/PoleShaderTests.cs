@@ -57,7 +57,7 @@ namespace Tests
             Api.GetEvent("Changed").AddEventHandler(null, changed);
             // Another test may have taken the game's bundle away.
             GameScene.WriteBundles();
-            Shader game = new Shader("Custom/Heightmap");
+            Shader game = GameScene.TerrainShader;
             try
             {
                 enabled.Value = true;
@@ -114,7 +114,6 @@ namespace Tests
                 PlayerLoop.Frame();
                 AccessTools.Method(BcType("BetterContinents.PoleShaderCache"), "Forget").Invoke(null, null);
                 AccessTools.Method(BcType("BetterContinents.PoleShaderSwap"), "ResetForTest").Invoke(null, null);
-                UnityEngine.Object.Destroy(game);
                 if (Directory.Exists(cache)) Directory.Delete(cache, true);
             }
         }

@@ -1,5 +1,5 @@
 // Stand-in for the game's zone system: 64 m zones generated around the active position (each a copy of
-// the zone prefab with its water volume), the location table (ZoneLocation configurations and the
+// the zone prefab with its ground, drawn with the terrain bundle's Custom/Heightmap, and its water volume), the location table (ZoneLocation configurations and the
 // placed LocationInstances per zone), time-sliced location placement, and clear areas; plus the
 // placed Location objects' list.
 using System;
@@ -56,7 +56,7 @@ public partial class ZoneSystem : MonoBehaviour
         }
     }
 
-    /// <summary>The zone prefab: a root with the zone's water volume (surface renderer and mesh) as child "Water".</summary>
+    /// <summary>The zone prefab: a root with the zone's ground (a Custom/Heightmap material) as child "Terrain" and its water volume (surface renderer and mesh) as child "Water".</summary>
     public void Awake()
     {
         instance = this;
@@ -74,6 +74,10 @@ public partial class ZoneSystem : MonoBehaviour
         MeshRenderer surface = water.AddComponent<MeshRenderer>();
         surface.sharedMaterial = new Material(new Shader("Custom/Water")) { name = "water" };
         water.AddComponent<WaterVolume>().m_waterSurface = surface;
+        GameObject ground = new GameObject("Terrain");
+        ground.transform.SetParent(m_zonePrefab.transform);
+        ground.AddComponent<MeshFilter>().sharedMesh = plane;
+        ground.AddComponent<MeshRenderer>().sharedMaterial = new Material(GameScene.TerrainShader) { name = "Terrain" };
         m_zonePrefab.AddComponent<TerrainComp>();
     }
 
@@ -114,11 +118,12 @@ public partial class ZoneSystem : MonoBehaviour
 
     public bool IsZoneGenerated(Vector2s zoneID) => m_generatedZones.Contains(zoneID);
 
-    /// <summary>Builds the zone once: a copy of the zone prefab at the zone's position (its water starts with it).</summary>
+    /// <summary>Builds the zone once: a copy of the zone prefab at the zone's position (its water starts with it, its ground at the height of its centre).</summary>
     public void GenerateZone(Vector2s zoneID)
     {
         if (m_zones.ContainsKey(zoneID)) return;
         GameObject zone = Instantiate(m_zonePrefab, GetZonePos(zoneID), Quaternion.identity);
+        zone.transform.Find("Terrain").localPosition = new Vector3(0f, WorldGenerator.instance.GetHeight(zone.transform.position.x, zone.transform.position.z), 0f);
         zone.transform.SetParent(transform);
         m_zones[zoneID] = zone;
         m_generatedZones.Add(zoneID);

@@ -78,6 +78,7 @@ internal sealed class SettingDef<T> : SettingDef where T : IComparable
         if (Hidden) value.Hidden();
         // Entry is set here, and the section check and assign below depend on it.
         value.Bind(out Entry);
+        Entry.SettingChanged += (_, _) => OnLiveChange?.Invoke();
         // A mismatch is only logged, and the entry stays bound where it is.
         if (Entry.Definition.Section != Section)
             BetterContinents.LogError("Config: " + Key + " was bound in section '" + Entry.Definition.Section + "', expected '" + Section + "'");
