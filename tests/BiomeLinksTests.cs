@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
-using System.Threading;
 using BepInEx;
 using BepInEx.Bootstrap;
 using BepInEx.Configuration;
@@ -81,7 +80,7 @@ namespace Tests
                 // A transposed return is read whole for every band of one row: long enough to cancel while it is written.
                 GameScene.ConsoleLine("bc_import edited " + export + " orient=transpose");
                 string edited = export + "-edited";
-                for (int i = 0; i < 5000 && !Run("bc_import status").Any(l => l.StartsWith("Editor return: Writing heightmap.png")); i++) Thread.Sleep(1);
+                HostFixture.WaitFor(() => Run("bc_import status").Any(l => l.StartsWith("Editor return: Writing heightmap.png")), "the return to be writing heightmap.png", frames: false);
                 Assert.True(File.Exists(Path.Combine(edited, "heightmap.png.rows.tmp")));
                 Assert.Contains(Run("bc_import edited cancel"), l => l.Contains("cancelling"));
                 RunToEnd("bc_import status");

@@ -17,11 +17,7 @@ namespace Tests
         {
             int before = Console.instance.m_chatBuffer.Count;
             GameScene.ConsoleLine(line);
-            for (int i = 0; i < 3000 && !Console.instance.m_chatBuffer.Skip(before).Any(l => l.StartsWith("RESULT")); i++)
-            {
-                System.Threading.Thread.Sleep(10);
-                PlayerLoop.Frame();
-            }
+            HostFixture.WaitFor(() => Console.instance.m_chatBuffer.Skip(before).Any(l => l.StartsWith("RESULT")), "a RESULT line of '" + line + "'");
             return Console.instance.m_chatBuffer.Skip(before).ToList();
         }
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Threading;
 using UnityEngine;
 using Xunit;
 
@@ -28,11 +27,7 @@ namespace Tests
         {
             int before = Console.instance.m_chatBuffer.Count;
             GameScene.ConsoleLine(line);
-            for (int i = 0; i < 1000 && BetterContinentsStartTests.Run("bc_import status").Any(l => l.StartsWith("Editor return:")); i++)
-            {
-                Thread.Sleep(10);
-                PlayerLoop.Frame();
-            }
+            HostFixture.WaitFor(() => !BetterContinentsStartTests.Run("bc_import status").Any(l => l.StartsWith("Editor return:")), "the editor return of '" + line + "' to end");
             return Console.instance.m_chatBuffer.Skip(before).ToList();
         }
 

@@ -1,7 +1,9 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Threading;
 using Host;
+using UnityEngine;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -13,7 +15,21 @@ namespace Tests
     {
         public static readonly string Root = Path.Combine(Path.GetTempPath(), "host-tests-" + Environment.ProcessId);
 
+        /// <summary>How long a test waits for work done on other threads or over frames: a busy machine takes longer, and that is no failure.</summary>
+        public static readonly TimeSpan Patience = TimeSpan.FromMinutes(3);
+
         public HostFixture() => GameHost.Start(Root);
+
+        /// <summary>Waits until the condition holds, running a frame between looks unless told not to; fails saying what it waited for.</summary>
+        public static void WaitFor(Func<bool> done, string what, bool frames = true)
+        {
+            for (Stopwatch waited = Stopwatch.StartNew(); !done();)
+            {
+                Assert.True(waited.Elapsed < Patience, $"Waited {Patience.TotalMinutes} minutes for {what}.");
+                Thread.Sleep(10);
+                if (frames) PlayerLoop.Frame();
+            }
+        }
 
         /// <summary>Runs the Host program in a fresh process over its own game folder, feeding it console lines; returns what it printed.</summary>
         public static string RunHost(string root, params string[] lines)

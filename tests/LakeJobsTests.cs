@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text.RegularExpressions;
-using System.Threading;
 using BepInEx;
 using BepInEx.Bootstrap;
 using BepInEx.Configuration;
@@ -148,7 +147,7 @@ namespace Tests
                 WorldGenerator.instance.m_hollows.Add((300f, -200f, 40f, 15f));
                 Player.m_localPlayer.transform.position = Camera.main.transform.position = new Vector3(300f, 50f, -200f);
                 Run("bc_lake here");
-                for (int i = 0; i < 1000 && !Run("bc_lake list 1").Any(l => l.Contains("built: 4 of 4 tiles")); i++) { PlayerLoop.Frame(); Thread.Sleep(5); }
+                HostFixture.WaitFor(() => Run("bc_lake list 1").Any(l => l.Contains("built: 4 of 4 tiles")), "the lake's 4 tiles to be built");
                 for (int i = 0; i < 100; i++) PlayerLoop.Frame();
                 Assert.True(GameObject.Find("BCLakeAmbient").GetComponent<AudioSource>().volume > 0f);
                 Assert.True(Patched(typeof(WaterVolume), "DetectWaterDepth", "DetectWaterDepthPostfix"));

@@ -189,13 +189,9 @@ namespace Tests
 
         private static string SeaState()
         {
-            for (int i = 0; i < 500; i++)
-            {
-                string state = Run("bc_water").FirstOrDefault(l => l.StartsWith("Water: the sea field: on"));
-                if (state != null) return state;
-                System.Threading.Thread.Sleep(10);
-            }
-            return "not built";
+            string state = null;
+            HostFixture.WaitFor(() => (state = Run("bc_water").FirstOrDefault(l => l.StartsWith("Water: the sea field: on"))) != null, "the sea field to be built", frames: false);
+            return state;
         }
 
         [Fact]
@@ -290,11 +286,7 @@ namespace Tests
                 {
                     Assert.Equal(true, api.GetMethod("SetRingScale").Invoke(null, new object[] { "other.mod", scale }));
                     List<string> state = null;
-                    for (int i = 0; i < 300 && !(state = Run("bc_poleshader")).Any(l => l.Contains("state: no shaders for a stretch of " + scale)); i++)
-                    {
-                        System.Threading.Thread.Sleep(10);
-                        PlayerLoop.Frame();
-                    }
+                    HostFixture.WaitFor(() => (state = Run("bc_poleshader")).Any(l => l.Contains("state: no shaders for a stretch of " + scale)), "bc_poleshader to have no shaders for a stretch of " + scale);
                     Assert.Contains(state, l => l.Contains("state: no shaders for a stretch of " + scale + "; 0 material(s) held."));
                     Assert.Contains(state, l => l == "[poleshader] ring scale wanted: " + scale + " (the game's own rings: no copies).");
                     string marker = Assert.Single(Directory.GetFiles(cache, "b7b69eaf-*_pole" + scale + ".failed"));

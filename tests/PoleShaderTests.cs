@@ -24,15 +24,7 @@ namespace Tests
         private static string Mode => (string)Api.GetProperty("Mode").GetValue(null);
 
         /// <summary>Runs frames until the swap's mode is the one asked for.</summary>
-        private static void UntilMode(string mode)
-        {
-            for (int i = 0; i < 500 && Mode != mode; i++)
-            {
-                System.Threading.Thread.Sleep(10);
-                PlayerLoop.Frame();
-            }
-            Assert.Equal(mode, Mode);
-        }
+        private static void UntilMode(string mode) => HostFixture.WaitFor(() => Mode == mode, "the swap's mode " + mode);
 
         /// <summary>The GL Core program text of the first shader of a bundle file, its blob's LZ4 block decoded.</summary>
         private static string Program(string file)
@@ -160,13 +152,7 @@ namespace Tests
                     AccessTools.Field(settings.GetType(), field).SetValue(settings, value);
                 GameScene.SaveWorld();
                 GameScene.LoadWorld("BcOwnSea");
-                Func<bool> drawn = () => WaterVolume.Instances.Any(v => v.m_waterSurface.sharedMaterial.shader.name == "BetterContinents/Water");
-                for (int i = 0; i < 1000 && !drawn(); i++)
-                {
-                    System.Threading.Thread.Sleep(10);
-                    PlayerLoop.Frame();
-                }
-                Assert.True(drawn());
+                HostFixture.WaitFor(() => WaterVolume.Instances.Any(v => v.m_waterSurface.sharedMaterial.shader.name == "BetterContinents/Water"), "a water surface drawn with BetterContinents/Water");
             }
             finally
             {

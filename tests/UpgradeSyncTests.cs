@@ -39,11 +39,7 @@ namespace Tests
         {
             int before = Console.instance.m_chatBuffer.Count;
             GameScene.ConsoleLine(line);
-            for (int i = 0; i < 3000 && !Console.instance.m_chatBuffer.Skip(before).Any(l => l.Contains(until)); i++)
-            {
-                System.Threading.Thread.Sleep(10);
-                PlayerLoop.Frame();
-            }
+            HostFixture.WaitFor(() => Console.instance.m_chatBuffer.Skip(before).Any(l => l.Contains(until)), "a line with '" + until + "' after '" + line + "'");
             return Console.instance.m_chatBuffer.Skip(before).ToList();
         }
 
