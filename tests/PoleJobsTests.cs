@@ -198,6 +198,7 @@ namespace Tests
         public void SeaPatchesAnswerFromTheFieldWhileItDiffersFromTheGame()
         {
             Harmony other = new Harmony("other.mod.rings");
+            HostFixture.Quiet();   // the sea field's workers (a cancelled build's too) run IsDeepnorth: it is patched only while none runs
             other.Patch(AccessTools.Method(typeof(WorldGenerator), nameof(WorldGenerator.IsDeepnorth)), prefix: new HarmonyMethod(typeof(PoleJobsTests), nameof(NearerDeepNorth)));
             Vector3 calm = new Vector3(30f, 0f, 6000f);
             Vector4 wind = new Vector4(1f, 0f, 0f, 0.5f);
@@ -215,7 +216,7 @@ namespace Tests
                 Assert.Equal(0.0, WorldGenerator.DeepNorthWaveFade(calm.x, calm.z));
                 Assert.NotEqual(fieldWave, WaterVolume.CalcWave(calm, 1f, wind, 1f, 1f, 0f));
             }
-            finally { other.UnpatchSelf(); GameScene.LeaveWorld(); }
+            finally { HostFixture.Quiet(); other.UnpatchSelf(); GameScene.LeaveWorld(); }
         }
 
         [Fact]

@@ -140,6 +140,7 @@ namespace Tests
         {
             System.Reflection.FieldInfo headless = AccessTools.Field(BcType("BetterContinents.SeaDraw"), "headless");   // worked out once a process
             Harmony other = new Harmony("other.mod.sea");
+            HostFixture.Quiet();   // the sea field's workers (a cancelled build's too) run IsDeepnorth: it is patched only while none runs
             other.Patch(AccessTools.Method(typeof(WorldGenerator), nameof(WorldGenerator.IsDeepnorth)), prefix: new HarmonyMethod(typeof(PoleShaderTests), nameof(NearerDeepNorth)));
             SystemInfo.graphicsDeviceType = GraphicsDeviceType.Vulkan;
             headless.SetValue(null, null);
@@ -156,6 +157,7 @@ namespace Tests
             }
             finally
             {
+                HostFixture.Quiet();
                 other.UnpatchSelf();
                 GameScene.LeaveWorld();
                 PlayerLoop.Frame();
