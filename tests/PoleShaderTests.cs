@@ -24,15 +24,7 @@ namespace Tests
         private static string Mode => (string)Api.GetProperty("Mode").GetValue(null);
 
         /// <summary>Runs frames until the swap's mode is the one asked for.</summary>
-        private static void UntilMode(string mode)
-        {
-            for (int i = 0; i < 500 && Mode != mode; i++)
-            {
-                System.Threading.Thread.Sleep(10);
-                PlayerLoop.Frame();
-            }
-            Assert.Equal(mode, Mode);
-        }
+        private static void UntilMode(string mode) => HostFixture.WaitFor(() => Mode == mode, "the swap's mode " + mode);
 
         /// <summary>The GL Core program text of the first shader of a bundle file, its blob's LZ4 block decoded.</summary>
         private static string Program(string file)
@@ -147,6 +139,7 @@ namespace Tests
         {
             System.Reflection.FieldInfo headless = AccessTools.Field(BcType("BetterContinents.SeaDraw"), "headless");   // worked out once a process
             Harmony other = new Harmony("other.mod.sea");
+            HostFixture.Quiet();   // the sea field's workers (a cancelled build's too) run IsDeepnorth: it is patched only while none runs
             other.Patch(AccessTools.Method(typeof(WorldGenerator), nameof(WorldGenerator.IsDeepnorth)), prefix: new HarmonyMethod(typeof(PoleShaderTests), nameof(NearerDeepNorth)));
             SystemInfo.graphicsDeviceType = GraphicsDeviceType.Vulkan;
             headless.SetValue(null, null);
@@ -159,16 +152,11 @@ namespace Tests
                     AccessTools.Field(settings.GetType(), field).SetValue(settings, value);
                 GameScene.SaveWorld();
                 GameScene.LoadWorld("BcOwnSea");
-                Func<bool> drawn = () => WaterVolume.Instances.Any(v => v.m_waterSurface.sharedMaterial.shader.name == "BetterContinents/Water");
-                for (int i = 0; i < 1000 && !drawn(); i++)
-                {
-                    System.Threading.Thread.Sleep(10);
-                    PlayerLoop.Frame();
-                }
-                Assert.True(drawn());
+                HostFixture.WaitFor(() => WaterVolume.Instances.Any(v => v.m_waterSurface.sharedMaterial.shader.name == "BetterContinents/Water"), "a water surface drawn with BetterContinents/Water");
             }
             finally
             {
+                HostFixture.Quiet();
                 other.UnpatchSelf();
                 GameScene.LeaveWorld();
                 PlayerLoop.Frame();
