@@ -1,7 +1,7 @@
 // Stand-in for the game's zone system: 64 m zones generated around the active position (each a copy of
-// the zone prefab with its ground, drawn with the terrain bundle's Custom/Heightmap, and its water volume), the location table (ZoneLocation configurations and the
-// placed LocationInstances per zone), time-sliced location placement, and clear areas; plus the
-// placed Location objects' list.
+// the zone prefab with its ground, drawn with the terrain bundle's Custom/Heightmap, and its water
+// volume), the location table (ZoneLocation configurations and the placed LocationInstances per zone),
+// time-sliced location placement, and clear areas; plus the placed Location objects' list.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -122,8 +122,9 @@ public partial class ZoneSystem : MonoBehaviour
     public void GenerateZone(Vector2s zoneID)
     {
         if (m_zones.ContainsKey(zoneID)) return;
-        GameObject zone = Instantiate(m_zonePrefab, GetZonePos(zoneID), Quaternion.identity);
-        zone.transform.Find("Terrain").localPosition = new Vector3(0f, WorldGenerator.instance.GetHeight(zone.transform.position.x, zone.transform.position.z), 0f);
+        Vector3 pos = GetZonePos(zoneID);
+        GameObject zone = Instantiate(m_zonePrefab, pos, Quaternion.identity);
+        zone.transform.Find("Terrain").localPosition = new Vector3(0f, WorldGenerator.instance.GetHeight(pos.x, pos.z), 0f);
         zone.transform.SetParent(transform);
         m_zones[zoneID] = zone;
         m_generatedZones.Add(zoneID);
