@@ -57,7 +57,7 @@ namespace On.Steamworks {
         public delegate bool hook_SteamAPI_SteamNetworkingIdentity_SetGenericString(orig_SteamAPI_SteamNetworkingIdentity_SetGenericString orig, ref global::Steamworks.SteamNetworkingIdentity self, global::Steamworks.InteropHelp.UTF8StringHandle pszString);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate nint hook_SteamAPI_SteamNetworkingIdentity_SetIPAddr(orig_SteamAPI_SteamNetworkingIdentity_SetIPAddr orig, ref global::Steamworks.SteamNetworkingIdentity self, ref global::Steamworks.SteamNetworkingIPAddr addr);
+        public delegate void hook_SteamAPI_SteamNetworkingIdentity_SetIPAddr(orig_SteamAPI_SteamNetworkingIdentity_SetIPAddr orig, ref global::Steamworks.SteamNetworkingIdentity self, ref global::Steamworks.SteamNetworkingIPAddr addr);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_SteamAPI_SteamNetworkingIdentity_SetLocalHost(orig_SteamAPI_SteamNetworkingIdentity_SetLocalHost orig, ref global::Steamworks.SteamNetworkingIdentity self);
