@@ -148,6 +148,10 @@ namespace Tests
                 Player.m_localPlayer.transform.position = Camera.main.transform.position = new Vector3(300f, 50f, -200f);
                 Run("bc_lake here");
                 HostFixture.WaitFor(() => Run("bc_lake list 1").Any(l => l.Contains("built: 4 of 4 tiles")), "the lake's 4 tiles to be built");
+                // Each tile shows only its cut surface: the uncut one that came with its copy of the zone's water is off.
+                MeshRenderer[] copied = UnityEngine.Object.FindObjectsOfType<MeshRenderer>().Where(r => r.name.EndsWith("_volume")).ToArray();
+                Assert.Equal(4, copied.Length);
+                Assert.DoesNotContain(copied, r => r.enabled);
                 for (int i = 0; i < 100; i++) PlayerLoop.Frame();
                 Assert.True(GameObject.Find("BCLakeAmbient").GetComponent<AudioSource>().volume > 0f);
                 Assert.True(Patched(typeof(WaterVolume), "DetectWaterDepth", "DetectWaterDepthPostfix"));

@@ -75,6 +75,10 @@ internal static class LakeBuild
             c.enabled = false;
 
         var wv = volume.GetComponent<WaterVolume>();
+        // The copy's own surface renderer, when it came along in the copy, keeps the uncut mesh.
+        //  Turn it off; the zone's own renderer outside the copy is left alone.
+        if (wv.m_waterSurface != null && wv.m_waterSurface != surfaceRenderer)
+            wv.m_waterSurface.enabled = false;
 
         GameObject surface = UnityEngine.Object.Instantiate(surfaceRenderer.transform.gameObject, holder.transform);
         surface.name = name + "_surface";
