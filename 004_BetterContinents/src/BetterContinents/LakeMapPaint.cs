@@ -49,7 +49,7 @@ namespace BetterContinents
 
                     float h = get(r * size + c);
 
-                    if (h < seedHeight)
+                    if (h < seedHeight && !(h < sea))
                     {
                         seedHeight = h;
                         seedCol = c;
@@ -66,7 +66,7 @@ namespace BetterContinents
                     {
                         float h = get(r * size + c);
 
-                        if (h < seedHeight)
+                        if (h < seedHeight && !(h < sea))
                         {
                             seedHeight = h;
                             seedCol = c;
