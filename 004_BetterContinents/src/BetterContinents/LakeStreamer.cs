@@ -344,7 +344,7 @@ namespace BetterContinents
             // one has completed, whether it ran, faulted or was cancelled. A failed lake does not
             // hold back the lakes after it. The token is passed so that a lake cancelled before
             // its turn never runs its flood.
-            Task<LakeShape> task = chain.ContinueWith(_ => LakeFlood.Compute(height, lake, token, false), token, TaskContinuationOptions.None, TaskScheduler.Default);
+            Task<LakeShape> task = chain.ContinueWith(_ => LakeFlood.Compute(height, lake, token, false), token, TaskContinuationOptions.LazyCancellation, TaskScheduler.Default);
             rt.Task = task;
             chain = task;
         }
