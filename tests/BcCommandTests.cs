@@ -54,6 +54,11 @@ namespace Tests
                 Assert.True(!zs.m_zones.TryGetValue(centre, out GameObject after) || after != before);
                 Assert.True(zs.IsZoneGenerated(far));
                 Assert.Contains(Run("bc regen biome=Nowhere"), l => l.StartsWith("bc regen: 'Nowhere' is not a biome."));
+                Assert.Contains(Run("bc regen dry chance=1%"), l => l.Contains("zones (1% of them)"));
+                // Zone 17,17: its corner nearest the centre lies in the Meadows, none of its quarters does.
+                Assert.Equal(Heightmap.Biome.Meadows, WorldGenerator.instance.GetBiome(new Vector3(1056f, 0f, 1056f)));
+                zs.GenerateZone(new Vector2s(17, 17));
+                Assert.Contains(Run("bc regen dry biome=Meadows zone=17,17"), l => l.StartsWith("bc regen dry: 0 zones"));
             });
         }
 

@@ -72,12 +72,12 @@ namespace BetterContinents
         {
             float fx = (float)x;
             float fz = (float)z;
-            // The 32 offsets are half of ZoneSize. They must change if ZoneSize changes, or the
-            // samples will land outside the zone.
-            return (BiomeAt(fx + 32f, fz + 32f) & Biomes) != 0 ||
-                (BiomeAt(fx - 32f, fz + 32f) & Biomes) != 0 ||
-                (BiomeAt(fx + 32f, fz - 32f) & Biomes) != 0 ||
-                (BiomeAt(fx - 32f, fz - 32f) & Biomes) != 0;
+            // The 16 offsets are a quarter of ZoneSize. They must change if ZoneSize changes, or the
+            // samples will miss the quarter centres.
+            return (BiomeAt(fx + 16f, fz + 16f) & Biomes) != 0 ||
+                (BiomeAt(fx - 16f, fz + 16f) & Biomes) != 0 ||
+                (BiomeAt(fx + 16f, fz - 16f) & Biomes) != 0 ||
+                (BiomeAt(fx - 16f, fz - 16f) & Biomes) != 0;
         }
 
         public string Describe()
@@ -203,9 +203,10 @@ namespace BetterContinents
                     if (double.TryParse(value.TrimEnd('%'), NumberStyles.Float, CultureInfo.InvariantCulture, out var c) &&
                         !double.IsNaN(c) && c >= 0d && c <= 100d)
                     {
-                        // Values up to 1 are fractions and values above 1 are percents. For
-                        // example, 30 becomes 0.3, 0.3 stays 0.3, and 1 means every zone.
-                        Chance = c > 1d ? c / 100d : c;
+                        // Values up to 1 are fractions and values above 1 or with a percent sign
+                        // are percents. For example, 30 becomes 0.3, 0.3 stays 0.3, 1% becomes
+                        // 0.01, and 1 means every zone.
+                        Chance = c > 1d || value.EndsWith("%") ? c / 100d : c;
                         return true;
                     }
                     error = "bc regen: chance= takes a number from 0 to 1, or a percentage up to 100 ('" + value + "').";
