@@ -246,8 +246,8 @@ namespace BiomeUpgrade.Game
                     sector.Center = new Vector2(AltBiomeWorldData.MapSpaceToWorldSpace(sector.Center.x / sector.EdgeCount), AltBiomeWorldData.MapSpaceToWorldSpace(sector.Center.y / sector.EdgeCount));
                     sector.Min = new Vector2(AltBiomeWorldData.MapSpaceToWorldSpace(sector.Min.x), AltBiomeWorldData.MapSpaceToWorldSpace(sector.Min.y));
                     sector.Max = new Vector2(AltBiomeWorldData.MapSpaceToWorldSpace(sector.Max.x), AltBiomeWorldData.MapSpaceToWorldSpace(sector.Max.y));
-                    sector.MinZone = ZoneSystem.GetZone(new Vector3(sector.Min.x, sector.Min.y));
-                    sector.MaxZone = ZoneSystem.GetZone(new Vector3(sector.Max.x, sector.Max.y));
+                    sector.MinZone = ZoneSystem.GetZone(new Vector3(sector.Min.x, 0f, sector.Min.y));
+                    sector.MaxZone = ZoneSystem.GetZone(new Vector3(sector.Max.x, 0f, sector.Max.y));
                     // A midpoint of the extremes rather than a mean over cells: min 30 and max 90
                     // give 60.
                     sector.HeightAvg = (sector.HeightMin + sector.HeightMax) / 2f;
