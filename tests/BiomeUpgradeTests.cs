@@ -29,6 +29,15 @@ namespace Tests
             AccessTools.Field(BetterContinentsStartTests.BcType("BiomeUpgrade.Game.ModBridge"), "_mainThread").SetValue(null, 0);
             try
             {
+                // Zones of the new region generated while the confirm plans stop it.
+                GameScene.LoadWorld("BuAbort");
+                int before = Console.instance.m_chatBuffer.Count;
+                GameScene.ConsoleLine("biomeupgrade confirm a");
+                for (int z = -31; z <= 33; z++) ZoneSystem.instance.GenerateZone(new Vector2s(141, z));   // x 9024, the wedge's rim
+                HostFixture.WaitFor(() => Console.instance.m_chatBuffer.Skip(before).Any(l => l.StartsWith("RESULT") || l.Contains("confirm ABORTED")), "the confirm's answer");
+                Assert.Contains(Console.instance.m_chatBuffer.Skip(before), l => l.Contains("zone(s) touching the new region were generated while planning"));
+                GameScene.LeaveWorld();
+
                 GameScene.LoadWorld("BuWorld");
                 Assert.Contains(RunJob("biomeupgrade plan"), l => l.StartsWith("RESULT dry run complete"));
                 Assert.Contains(BetterContinentsStartTests.Run("biomeupgrade nonsense"), l => l.Contains("confirm a|b"));

@@ -223,7 +223,11 @@ namespace BiomeUpgrade.Game
             foreach (Vector2s z in zs.m_generatedZones) { ZoneId id = new ZoneId(z.x, z.y); if (!pr.Snapshot.Contains(id)) created.Add(id); }
             // Only new zones that touch the region abort the run. New zones elsewhere leave the
             // plan valid.
-            List<ZoneId> onRegion = created.Where(z => UpgradePlanner.TouchesRegion(z, pr.Inside)).ToList();
+            // Preview is set again for the region test, so it sees the new biome as planning did.
+            List<ZoneId> onRegion;
+            Runtime.Preview = true;
+            try { onRegion = created.Where(z => UpgradePlanner.TouchesRegion(z, pr.Inside)).ToList(); }
+            finally { Runtime.Preview = false; }
             if (onRegion.Count > 0)
             { Say.To(caller, "biomeupgrade confirm ABORTED: " + onRegion.Count + " zone(s) touching the new region were generated while planning (players are exploring). Nothing was written; run confirm again."); return; }
 
