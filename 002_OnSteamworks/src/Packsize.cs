@@ -27,11 +27,11 @@ namespace On.Steamworks
                 // Binding flags and the empty type array must describe the same method in add and
                 // remove. Otherwise removal targets a different method and the hook stays
                 // attached.
-                HookEndpointManager.Add<hook_Test>((MethodBase)typeof(global::Steamworks.Packsize).GetMethod("Test", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), value);
+                HookEndpointManager.Add<hook_Test>(typeof(global::Steamworks.Packsize).GetMethod("Test", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Remove<hook_Test>((MethodBase)typeof(global::Steamworks.Packsize).GetMethod("Test", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), value);
+                HookEndpointManager.Remove<hook_Test>(typeof(global::Steamworks.Packsize).GetMethod("Test", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), value);
             }
         }
     }
@@ -46,11 +46,11 @@ namespace IL.Steamworks
             {
                 // The manipulator edits the compiled body of Test itself, so it applies beneath
                 // any wrapper hooks added through the On event.
-                HookEndpointManager.Modify<On.Steamworks.Packsize.hook_Test>((MethodBase)typeof(global::Steamworks.Packsize).GetMethod("Test", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), value);
+                HookEndpointManager.Modify<On.Steamworks.Packsize.hook_Test>(typeof(global::Steamworks.Packsize).GetMethod("Test", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Steamworks.Packsize.hook_Test>((MethodBase)typeof(global::Steamworks.Packsize).GetMethod("Test", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), value);
+                HookEndpointManager.Unmodify<On.Steamworks.Packsize.hook_Test>(typeof(global::Steamworks.Packsize).GetMethod("Test", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), value);
             }
         }
     }

@@ -37,14 +37,14 @@ public static class SteamHTMLSurface
 			// GetMethod takes static, public and non-public members together, and the empty Type
 			// array picks the parameterless overload. If the lookup matches nothing, MethodBase is
 			// null and the hook has nowhere to attach.
-			HookEndpointManager.Add<hook_Init>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("Init", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null)), (Delegate)(object)value);
+			HookEndpointManager.Add<hook_Init>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("Init", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)(object)value);
 		}
 		remove
 		{
 			// Removal resolves the method again with the same flags and types. It detaches only
 			// the delegate instance that was added, so a subscriber must keep the exact delegate
 			// it passed to add.
-			HookEndpointManager.Remove<hook_Init>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("Init", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null)), (Delegate)(object)value);
+			HookEndpointManager.Remove<hook_Init>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("Init", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)(object)value);
 		}
 	}
 
@@ -58,11 +58,11 @@ public static class SteamHTMLSurface
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_Shutdown>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("Shutdown", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null)), (Delegate)(object)value);
+			HookEndpointManager.Add<hook_Shutdown>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("Shutdown", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)(object)value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_Shutdown>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("Shutdown", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null)), (Delegate)(object)value);
+			HookEndpointManager.Remove<hook_Shutdown>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("Shutdown", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)(object)value);
 		}
 	}
 
@@ -87,19 +87,19 @@ public static class SteamHTMLSurface
 			// The Type array lists two strings in declared order. It must stay in step with the
 			// parameters of orig_CreateBrowser, or the lookup targets a different overload or
 			// none.
-			HookEndpointManager.Add<hook_CreateBrowser>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("CreateBrowser", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
+			HookEndpointManager.Add<hook_CreateBrowser>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("CreateBrowser", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
 			{
 				typeof(string),
 				typeof(string)
-			}, null)), (Delegate)(object)value);
+			}, null), (Delegate)(object)value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_CreateBrowser>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("CreateBrowser", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
+			HookEndpointManager.Remove<hook_CreateBrowser>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("CreateBrowser", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
 			{
 				typeof(string),
 				typeof(string)
-			}, null)), (Delegate)(object)value);
+			}, null), (Delegate)(object)value);
 		}
 	}
 
@@ -119,11 +119,11 @@ public static class SteamHTMLSurface
 		{
 			// A single-entry array selects the overload that takes only the browser handle. The
 			// handle-only events below use the same pattern.
-			HookEndpointManager.Add<hook_RemoveBrowser>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("RemoveBrowser", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null)), (Delegate)(object)value);
+			HookEndpointManager.Add<hook_RemoveBrowser>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("RemoveBrowser", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null), (Delegate)(object)value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_RemoveBrowser>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("RemoveBrowser", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null)), (Delegate)(object)value);
+			HookEndpointManager.Remove<hook_RemoveBrowser>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("RemoveBrowser", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null), (Delegate)(object)value);
 		}
 	}
 
@@ -141,21 +141,21 @@ public static class SteamHTMLSurface
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_LoadURL>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("LoadURL", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[3]
+			HookEndpointManager.Add<hook_LoadURL>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("LoadURL", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[3]
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(string),
 				typeof(string)
-			}, null)), (Delegate)(object)value);
+			}, null), (Delegate)(object)value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_LoadURL>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("LoadURL", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[3]
+			HookEndpointManager.Remove<hook_LoadURL>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("LoadURL", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[3]
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(string),
 				typeof(string)
-			}, null)), (Delegate)(object)value);
+			}, null), (Delegate)(object)value);
 		}
 	}
 
@@ -173,21 +173,21 @@ public static class SteamHTMLSurface
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_SetSize>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("SetSize", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[3]
+			HookEndpointManager.Add<hook_SetSize>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("SetSize", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[3]
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(uint),
 				typeof(uint)
-			}, null)), (Delegate)(object)value);
+			}, null), (Delegate)(object)value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_SetSize>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("SetSize", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[3]
+			HookEndpointManager.Remove<hook_SetSize>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("SetSize", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[3]
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(uint),
 				typeof(uint)
-			}, null)), (Delegate)(object)value);
+			}, null), (Delegate)(object)value);
 		}
 	}
 
@@ -201,11 +201,11 @@ public static class SteamHTMLSurface
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_StopLoad>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("StopLoad", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null)), (Delegate)(object)value);
+			HookEndpointManager.Add<hook_StopLoad>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("StopLoad", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null), (Delegate)(object)value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_StopLoad>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("StopLoad", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null)), (Delegate)(object)value);
+			HookEndpointManager.Remove<hook_StopLoad>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("StopLoad", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null), (Delegate)(object)value);
 		}
 	}
 
@@ -219,11 +219,11 @@ public static class SteamHTMLSurface
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_Reload>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("Reload", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null)), (Delegate)(object)value);
+			HookEndpointManager.Add<hook_Reload>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("Reload", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null), (Delegate)(object)value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_Reload>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("Reload", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null)), (Delegate)(object)value);
+			HookEndpointManager.Remove<hook_Reload>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("Reload", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null), (Delegate)(object)value);
 		}
 	}
 
@@ -237,11 +237,11 @@ public static class SteamHTMLSurface
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_GoBack>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("GoBack", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null)), (Delegate)(object)value);
+			HookEndpointManager.Add<hook_GoBack>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("GoBack", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null), (Delegate)(object)value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_GoBack>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("GoBack", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null)), (Delegate)(object)value);
+			HookEndpointManager.Remove<hook_GoBack>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("GoBack", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null), (Delegate)(object)value);
 		}
 	}
 
@@ -255,11 +255,11 @@ public static class SteamHTMLSurface
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_GoForward>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("GoForward", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null)), (Delegate)(object)value);
+			HookEndpointManager.Add<hook_GoForward>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("GoForward", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null), (Delegate)(object)value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_GoForward>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("GoForward", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null)), (Delegate)(object)value);
+			HookEndpointManager.Remove<hook_GoForward>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("GoForward", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null), (Delegate)(object)value);
 		}
 	}
 
@@ -277,21 +277,21 @@ public static class SteamHTMLSurface
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_AddHeader>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("AddHeader", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[3]
+			HookEndpointManager.Add<hook_AddHeader>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("AddHeader", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[3]
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(string),
 				typeof(string)
-			}, null)), (Delegate)(object)value);
+			}, null), (Delegate)(object)value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_AddHeader>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("AddHeader", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[3]
+			HookEndpointManager.Remove<hook_AddHeader>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("AddHeader", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[3]
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(string),
 				typeof(string)
-			}, null)), (Delegate)(object)value);
+			}, null), (Delegate)(object)value);
 		}
 	}
 
@@ -309,19 +309,19 @@ public static class SteamHTMLSurface
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_ExecuteJavascript>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("ExecuteJavascript", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
+			HookEndpointManager.Add<hook_ExecuteJavascript>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("ExecuteJavascript", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(string)
-			}, null)), (Delegate)(object)value);
+			}, null), (Delegate)(object)value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_ExecuteJavascript>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("ExecuteJavascript", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
+			HookEndpointManager.Remove<hook_ExecuteJavascript>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("ExecuteJavascript", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(string)
-			}, null)), (Delegate)(object)value);
+			}, null), (Delegate)(object)value);
 		}
 	}
 
@@ -339,19 +339,19 @@ public static class SteamHTMLSurface
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_MouseUp>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("MouseUp", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
+			HookEndpointManager.Add<hook_MouseUp>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("MouseUp", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(global::Steamworks.EHTMLMouseButton)
-			}, null)), (Delegate)(object)value);
+			}, null), (Delegate)(object)value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_MouseUp>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("MouseUp", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
+			HookEndpointManager.Remove<hook_MouseUp>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("MouseUp", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(global::Steamworks.EHTMLMouseButton)
-			}, null)), (Delegate)(object)value);
+			}, null), (Delegate)(object)value);
 		}
 	}
 
@@ -365,19 +365,19 @@ public static class SteamHTMLSurface
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_MouseDown>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("MouseDown", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
+			HookEndpointManager.Add<hook_MouseDown>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("MouseDown", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(global::Steamworks.EHTMLMouseButton)
-			}, null)), (Delegate)(object)value);
+			}, null), (Delegate)(object)value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_MouseDown>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("MouseDown", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
+			HookEndpointManager.Remove<hook_MouseDown>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("MouseDown", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(global::Steamworks.EHTMLMouseButton)
-			}, null)), (Delegate)(object)value);
+			}, null), (Delegate)(object)value);
 		}
 	}
 
@@ -391,19 +391,19 @@ public static class SteamHTMLSurface
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_MouseDoubleClick>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("MouseDoubleClick", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
+			HookEndpointManager.Add<hook_MouseDoubleClick>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("MouseDoubleClick", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(global::Steamworks.EHTMLMouseButton)
-			}, null)), (Delegate)(object)value);
+			}, null), (Delegate)(object)value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_MouseDoubleClick>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("MouseDoubleClick", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
+			HookEndpointManager.Remove<hook_MouseDoubleClick>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("MouseDoubleClick", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(global::Steamworks.EHTMLMouseButton)
-			}, null)), (Delegate)(object)value);
+			}, null), (Delegate)(object)value);
 		}
 	}
 
@@ -421,21 +421,21 @@ public static class SteamHTMLSurface
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_MouseMove>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("MouseMove", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[3]
+			HookEndpointManager.Add<hook_MouseMove>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("MouseMove", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[3]
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(int),
 				typeof(int)
-			}, null)), (Delegate)(object)value);
+			}, null), (Delegate)(object)value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_MouseMove>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("MouseMove", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[3]
+			HookEndpointManager.Remove<hook_MouseMove>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("MouseMove", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[3]
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(int),
 				typeof(int)
-			}, null)), (Delegate)(object)value);
+			}, null), (Delegate)(object)value);
 		}
 	}
 
@@ -453,19 +453,19 @@ public static class SteamHTMLSurface
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_MouseWheel>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("MouseWheel", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
+			HookEndpointManager.Add<hook_MouseWheel>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("MouseWheel", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(int)
-			}, null)), (Delegate)(object)value);
+			}, null), (Delegate)(object)value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_MouseWheel>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("MouseWheel", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
+			HookEndpointManager.Remove<hook_MouseWheel>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("MouseWheel", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(int)
-			}, null)), (Delegate)(object)value);
+			}, null), (Delegate)(object)value);
 		}
 	}
 
@@ -485,23 +485,23 @@ public static class SteamHTMLSurface
 		{
 			// The Type array is four entries long to carry that extra bool. Using the three-entry
 			// array from KeyUp here would miss this method.
-			HookEndpointManager.Add<hook_KeyDown>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("KeyDown", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[4]
+			HookEndpointManager.Add<hook_KeyDown>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("KeyDown", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[4]
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(uint),
 				typeof(global::Steamworks.EHTMLKeyModifiers),
 				typeof(bool)
-			}, null)), (Delegate)(object)value);
+			}, null), (Delegate)(object)value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_KeyDown>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("KeyDown", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[4]
+			HookEndpointManager.Remove<hook_KeyDown>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("KeyDown", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[4]
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(uint),
 				typeof(global::Steamworks.EHTMLKeyModifiers),
 				typeof(bool)
-			}, null)), (Delegate)(object)value);
+			}, null), (Delegate)(object)value);
 		}
 	}
 
@@ -515,21 +515,21 @@ public static class SteamHTMLSurface
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_KeyUp>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("KeyUp", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[3]
+			HookEndpointManager.Add<hook_KeyUp>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("KeyUp", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[3]
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(uint),
 				typeof(global::Steamworks.EHTMLKeyModifiers)
-			}, null)), (Delegate)(object)value);
+			}, null), (Delegate)(object)value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_KeyUp>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("KeyUp", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[3]
+			HookEndpointManager.Remove<hook_KeyUp>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("KeyUp", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[3]
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(uint),
 				typeof(global::Steamworks.EHTMLKeyModifiers)
-			}, null)), (Delegate)(object)value);
+			}, null), (Delegate)(object)value);
 		}
 	}
 
@@ -547,21 +547,21 @@ public static class SteamHTMLSurface
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_KeyChar>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("KeyChar", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[3]
+			HookEndpointManager.Add<hook_KeyChar>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("KeyChar", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[3]
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(uint),
 				typeof(global::Steamworks.EHTMLKeyModifiers)
-			}, null)), (Delegate)(object)value);
+			}, null), (Delegate)(object)value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_KeyChar>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("KeyChar", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[3]
+			HookEndpointManager.Remove<hook_KeyChar>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("KeyChar", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[3]
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(uint),
 				typeof(global::Steamworks.EHTMLKeyModifiers)
-			}, null)), (Delegate)(object)value);
+			}, null), (Delegate)(object)value);
 		}
 	}
 
@@ -579,19 +579,19 @@ public static class SteamHTMLSurface
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_SetHorizontalScroll>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("SetHorizontalScroll", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
+			HookEndpointManager.Add<hook_SetHorizontalScroll>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("SetHorizontalScroll", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(uint)
-			}, null)), (Delegate)(object)value);
+			}, null), (Delegate)(object)value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_SetHorizontalScroll>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("SetHorizontalScroll", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
+			HookEndpointManager.Remove<hook_SetHorizontalScroll>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("SetHorizontalScroll", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(uint)
-			}, null)), (Delegate)(object)value);
+			}, null), (Delegate)(object)value);
 		}
 	}
 
@@ -605,19 +605,19 @@ public static class SteamHTMLSurface
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_SetVerticalScroll>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("SetVerticalScroll", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
+			HookEndpointManager.Add<hook_SetVerticalScroll>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("SetVerticalScroll", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(uint)
-			}, null)), (Delegate)(object)value);
+			}, null), (Delegate)(object)value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_SetVerticalScroll>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("SetVerticalScroll", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
+			HookEndpointManager.Remove<hook_SetVerticalScroll>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("SetVerticalScroll", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(uint)
-			}, null)), (Delegate)(object)value);
+			}, null), (Delegate)(object)value);
 		}
 	}
 
@@ -635,19 +635,19 @@ public static class SteamHTMLSurface
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_SetKeyFocus>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("SetKeyFocus", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
+			HookEndpointManager.Add<hook_SetKeyFocus>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("SetKeyFocus", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(bool)
-			}, null)), (Delegate)(object)value);
+			}, null), (Delegate)(object)value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_SetKeyFocus>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("SetKeyFocus", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
+			HookEndpointManager.Remove<hook_SetKeyFocus>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("SetKeyFocus", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(bool)
-			}, null)), (Delegate)(object)value);
+			}, null), (Delegate)(object)value);
 		}
 	}
 
@@ -661,11 +661,11 @@ public static class SteamHTMLSurface
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_ViewSource>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("ViewSource", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null)), (Delegate)(object)value);
+			HookEndpointManager.Add<hook_ViewSource>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("ViewSource", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null), (Delegate)(object)value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_ViewSource>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("ViewSource", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null)), (Delegate)(object)value);
+			HookEndpointManager.Remove<hook_ViewSource>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("ViewSource", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null), (Delegate)(object)value);
 		}
 	}
 
@@ -683,11 +683,11 @@ public static class SteamHTMLSurface
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_CopyToClipboard>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("CopyToClipboard", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null)), (Delegate)(object)value);
+			HookEndpointManager.Add<hook_CopyToClipboard>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("CopyToClipboard", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null), (Delegate)(object)value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_CopyToClipboard>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("CopyToClipboard", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null)), (Delegate)(object)value);
+			HookEndpointManager.Remove<hook_CopyToClipboard>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("CopyToClipboard", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null), (Delegate)(object)value);
 		}
 	}
 
@@ -701,11 +701,11 @@ public static class SteamHTMLSurface
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_PasteFromClipboard>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("PasteFromClipboard", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null)), (Delegate)(object)value);
+			HookEndpointManager.Add<hook_PasteFromClipboard>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("PasteFromClipboard", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null), (Delegate)(object)value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_PasteFromClipboard>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("PasteFromClipboard", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null)), (Delegate)(object)value);
+			HookEndpointManager.Remove<hook_PasteFromClipboard>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("PasteFromClipboard", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null), (Delegate)(object)value);
 		}
 	}
 
@@ -725,23 +725,23 @@ public static class SteamHTMLSurface
 		{
 			// The two bool entries make this array differ from ExecuteJavascript's only in its
 			// tail, so the count of four matters.
-			HookEndpointManager.Add<hook_Find>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("Find", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[4]
+			HookEndpointManager.Add<hook_Find>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("Find", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[4]
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(string),
 				typeof(bool),
 				typeof(bool)
-			}, null)), (Delegate)(object)value);
+			}, null), (Delegate)(object)value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_Find>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("Find", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[4]
+			HookEndpointManager.Remove<hook_Find>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("Find", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[4]
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(string),
 				typeof(bool),
 				typeof(bool)
-			}, null)), (Delegate)(object)value);
+			}, null), (Delegate)(object)value);
 		}
 	}
 
@@ -755,11 +755,11 @@ public static class SteamHTMLSurface
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_StopFind>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("StopFind", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null)), (Delegate)(object)value);
+			HookEndpointManager.Add<hook_StopFind>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("StopFind", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null), (Delegate)(object)value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_StopFind>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("StopFind", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null)), (Delegate)(object)value);
+			HookEndpointManager.Remove<hook_StopFind>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("StopFind", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null), (Delegate)(object)value);
 		}
 	}
 
@@ -776,21 +776,21 @@ public static class SteamHTMLSurface
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_GetLinkAtPosition>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("GetLinkAtPosition", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[3]
+			HookEndpointManager.Add<hook_GetLinkAtPosition>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("GetLinkAtPosition", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[3]
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(int),
 				typeof(int)
-			}, null)), (Delegate)(object)value);
+			}, null), (Delegate)(object)value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_GetLinkAtPosition>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("GetLinkAtPosition", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[3]
+			HookEndpointManager.Remove<hook_GetLinkAtPosition>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("GetLinkAtPosition", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[3]
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(int),
 				typeof(int)
-			}, null)), (Delegate)(object)value);
+			}, null), (Delegate)(object)value);
 		}
 	}
 
@@ -810,7 +810,7 @@ public static class SteamHTMLSurface
 		{
 			// Four strings come before the uint and two bools, in that order. The lookup matches
 			// by position, so reordering them breaks the match.
-			HookEndpointManager.Add<hook_SetCookie>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("SetCookie", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[7]
+			HookEndpointManager.Add<hook_SetCookie>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("SetCookie", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[7]
 			{
 				typeof(string),
 				typeof(string),
@@ -819,11 +819,11 @@ public static class SteamHTMLSurface
 				typeof(uint),
 				typeof(bool),
 				typeof(bool)
-			}, null)), (Delegate)(object)value);
+			}, null), (Delegate)(object)value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_SetCookie>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("SetCookie", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[7]
+			HookEndpointManager.Remove<hook_SetCookie>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("SetCookie", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[7]
 			{
 				typeof(string),
 				typeof(string),
@@ -832,7 +832,7 @@ public static class SteamHTMLSurface
 				typeof(uint),
 				typeof(bool),
 				typeof(bool)
-			}, null)), (Delegate)(object)value);
+			}, null), (Delegate)(object)value);
 		}
 	}
 
@@ -854,23 +854,23 @@ public static class SteamHTMLSurface
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_SetPageScaleFactor>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("SetPageScaleFactor", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[4]
+			HookEndpointManager.Add<hook_SetPageScaleFactor>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("SetPageScaleFactor", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[4]
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(float),
 				typeof(int),
 				typeof(int)
-			}, null)), (Delegate)(object)value);
+			}, null), (Delegate)(object)value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_SetPageScaleFactor>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("SetPageScaleFactor", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[4]
+			HookEndpointManager.Remove<hook_SetPageScaleFactor>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("SetPageScaleFactor", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[4]
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(float),
 				typeof(int),
 				typeof(int)
-			}, null)), (Delegate)(object)value);
+			}, null), (Delegate)(object)value);
 		}
 	}
 
@@ -887,19 +887,19 @@ public static class SteamHTMLSurface
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_SetBackgroundMode>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("SetBackgroundMode", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
+			HookEndpointManager.Add<hook_SetBackgroundMode>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("SetBackgroundMode", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(bool)
-			}, null)), (Delegate)(object)value);
+			}, null), (Delegate)(object)value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_SetBackgroundMode>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("SetBackgroundMode", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
+			HookEndpointManager.Remove<hook_SetBackgroundMode>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("SetBackgroundMode", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(bool)
-			}, null)), (Delegate)(object)value);
+			}, null), (Delegate)(object)value);
 		}
 	}
 
@@ -916,19 +916,19 @@ public static class SteamHTMLSurface
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_SetDPIScalingFactor>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("SetDPIScalingFactor", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
+			HookEndpointManager.Add<hook_SetDPIScalingFactor>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("SetDPIScalingFactor", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(float)
-			}, null)), (Delegate)(object)value);
+			}, null), (Delegate)(object)value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_SetDPIScalingFactor>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("SetDPIScalingFactor", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
+			HookEndpointManager.Remove<hook_SetDPIScalingFactor>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("SetDPIScalingFactor", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(float)
-			}, null)), (Delegate)(object)value);
+			}, null), (Delegate)(object)value);
 		}
 	}
 
@@ -942,11 +942,11 @@ public static class SteamHTMLSurface
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_OpenDeveloperTools>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("OpenDeveloperTools", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null)), (Delegate)(object)value);
+			HookEndpointManager.Add<hook_OpenDeveloperTools>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("OpenDeveloperTools", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null), (Delegate)(object)value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_OpenDeveloperTools>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("OpenDeveloperTools", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null)), (Delegate)(object)value);
+			HookEndpointManager.Remove<hook_OpenDeveloperTools>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("OpenDeveloperTools", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null), (Delegate)(object)value);
 		}
 	}
 
@@ -964,19 +964,19 @@ public static class SteamHTMLSurface
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_AllowStartRequest>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("AllowStartRequest", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
+			HookEndpointManager.Add<hook_AllowStartRequest>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("AllowStartRequest", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(bool)
-			}, null)), (Delegate)(object)value);
+			}, null), (Delegate)(object)value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_AllowStartRequest>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("AllowStartRequest", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
+			HookEndpointManager.Remove<hook_AllowStartRequest>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("AllowStartRequest", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(bool)
-			}, null)), (Delegate)(object)value);
+			}, null), (Delegate)(object)value);
 		}
 	}
 
@@ -994,19 +994,19 @@ public static class SteamHTMLSurface
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_JSDialogResponse>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("JSDialogResponse", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
+			HookEndpointManager.Add<hook_JSDialogResponse>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("JSDialogResponse", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(bool)
-			}, null)), (Delegate)(object)value);
+			}, null), (Delegate)(object)value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_JSDialogResponse>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("JSDialogResponse", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
+			HookEndpointManager.Remove<hook_JSDialogResponse>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("JSDialogResponse", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(bool)
-			}, null)), (Delegate)(object)value);
+			}, null), (Delegate)(object)value);
 		}
 	}
 
@@ -1027,19 +1027,19 @@ public static class SteamHTMLSurface
 		{
 			// The parameter type here is IntPtr, not string. An overload taking strings would not
 			// match this lookup.
-			HookEndpointManager.Add<hook_FileLoadDialogResponse>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("FileLoadDialogResponse", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
+			HookEndpointManager.Add<hook_FileLoadDialogResponse>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("FileLoadDialogResponse", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(IntPtr)
-			}, null)), (Delegate)(object)value);
+			}, null), (Delegate)(object)value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_FileLoadDialogResponse>(((MethodBase)typeof(global::Steamworks.SteamHTMLSurface).GetMethod("FileLoadDialogResponse", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
+			HookEndpointManager.Remove<hook_FileLoadDialogResponse>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("FileLoadDialogResponse", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[2]
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(IntPtr)
-			}, null)), (Delegate)(object)value);
+			}, null), (Delegate)(object)value);
 		}
 	}
 }

@@ -27,11 +27,11 @@ namespace On.Steamworks {
             // GetMethod returns null, and that null goes to HookEndpointManager as the target. The
             // lookup includes NonPublic, so it also matches a non-public static method with the
             // same signature.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BActivationSuccess>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("BActivationSuccess", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(bool)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BActivationSuccess>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("BActivationSuccess", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(bool)}, null), value);
             // Remove must look up the same MethodBase and receive the same delegate instance that
             // was passed to add. A new lambda, or a different method group conversion, does not
             // detach a handler that is already registered.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BActivationSuccess>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("BActivationSuccess", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(bool)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BActivationSuccess>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("BActivationSuccess", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(bool)}, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -45,8 +45,8 @@ namespace On.Steamworks {
         public static event hook_BIsCurrentMusicRemote BIsCurrentMusicRemote {
             // An empty Type array selects the parameterless overload only. A null array here would
             // mean something different to GetMethod.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BIsCurrentMusicRemote>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("BIsCurrentMusicRemote", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BIsCurrentMusicRemote>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("BIsCurrentMusicRemote", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BIsCurrentMusicRemote>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("BIsCurrentMusicRemote", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BIsCurrentMusicRemote>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("BIsCurrentMusicRemote", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -54,8 +54,8 @@ namespace On.Steamworks {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_CurrentEntryDidChange(orig_CurrentEntryDidChange orig);
         public static event hook_CurrentEntryDidChange CurrentEntryDidChange {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CurrentEntryDidChange>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("CurrentEntryDidChange", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CurrentEntryDidChange>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("CurrentEntryDidChange", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CurrentEntryDidChange>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("CurrentEntryDidChange", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CurrentEntryDidChange>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("CurrentEntryDidChange", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
         }
 
         /// <summary>
@@ -66,8 +66,8 @@ namespace On.Steamworks {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_CurrentEntryIsAvailable(orig_CurrentEntryIsAvailable orig, bool bAvailable);
         public static event hook_CurrentEntryIsAvailable CurrentEntryIsAvailable {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CurrentEntryIsAvailable>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("CurrentEntryIsAvailable", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(bool)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CurrentEntryIsAvailable>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("CurrentEntryIsAvailable", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(bool)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CurrentEntryIsAvailable>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("CurrentEntryIsAvailable", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(bool)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CurrentEntryIsAvailable>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("CurrentEntryIsAvailable", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(bool)}, null), value);
         }
 
         /// <summary>
@@ -79,8 +79,8 @@ namespace On.Steamworks {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_CurrentEntryWillChange(orig_CurrentEntryWillChange orig);
         public static event hook_CurrentEntryWillChange CurrentEntryWillChange {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CurrentEntryWillChange>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("CurrentEntryWillChange", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CurrentEntryWillChange>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("CurrentEntryWillChange", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CurrentEntryWillChange>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("CurrentEntryWillChange", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CurrentEntryWillChange>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("CurrentEntryWillChange", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
         }
 
         /// <summary>
@@ -92,8 +92,8 @@ namespace On.Steamworks {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_DeregisterSteamMusicRemote(orig_DeregisterSteamMusicRemote orig);
         public static event hook_DeregisterSteamMusicRemote DeregisterSteamMusicRemote {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DeregisterSteamMusicRemote>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("DeregisterSteamMusicRemote", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DeregisterSteamMusicRemote>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("DeregisterSteamMusicRemote", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DeregisterSteamMusicRemote>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("DeregisterSteamMusicRemote", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DeregisterSteamMusicRemote>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("DeregisterSteamMusicRemote", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
         }
 
         /// <summary>
@@ -105,8 +105,8 @@ namespace On.Steamworks {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_EnableLooped(orig_EnableLooped orig, bool bValue);
         public static event hook_EnableLooped EnableLooped {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EnableLooped>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("EnableLooped", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(bool)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EnableLooped>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("EnableLooped", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(bool)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EnableLooped>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("EnableLooped", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(bool)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EnableLooped>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("EnableLooped", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(bool)}, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -114,8 +114,8 @@ namespace On.Steamworks {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_EnablePlayNext(orig_EnablePlayNext orig, bool bValue);
         public static event hook_EnablePlayNext EnablePlayNext {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EnablePlayNext>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("EnablePlayNext", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(bool)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EnablePlayNext>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("EnablePlayNext", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(bool)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EnablePlayNext>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("EnablePlayNext", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(bool)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EnablePlayNext>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("EnablePlayNext", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(bool)}, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -123,8 +123,8 @@ namespace On.Steamworks {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_EnablePlayPrevious(orig_EnablePlayPrevious orig, bool bValue);
         public static event hook_EnablePlayPrevious EnablePlayPrevious {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EnablePlayPrevious>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("EnablePlayPrevious", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(bool)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EnablePlayPrevious>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("EnablePlayPrevious", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(bool)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EnablePlayPrevious>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("EnablePlayPrevious", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(bool)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EnablePlayPrevious>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("EnablePlayPrevious", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(bool)}, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -132,8 +132,8 @@ namespace On.Steamworks {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_EnablePlaylists(orig_EnablePlaylists orig, bool bValue);
         public static event hook_EnablePlaylists EnablePlaylists {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EnablePlaylists>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("EnablePlaylists", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(bool)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EnablePlaylists>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("EnablePlaylists", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(bool)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EnablePlaylists>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("EnablePlaylists", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(bool)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EnablePlaylists>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("EnablePlaylists", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(bool)}, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -141,8 +141,8 @@ namespace On.Steamworks {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_EnableQueue(orig_EnableQueue orig, bool bValue);
         public static event hook_EnableQueue EnableQueue {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EnableQueue>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("EnableQueue", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(bool)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EnableQueue>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("EnableQueue", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(bool)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EnableQueue>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("EnableQueue", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(bool)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EnableQueue>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("EnableQueue", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(bool)}, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -150,8 +150,8 @@ namespace On.Steamworks {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_EnableShuffled(orig_EnableShuffled orig, bool bValue);
         public static event hook_EnableShuffled EnableShuffled {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EnableShuffled>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("EnableShuffled", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(bool)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EnableShuffled>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("EnableShuffled", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(bool)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EnableShuffled>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("EnableShuffled", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(bool)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EnableShuffled>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("EnableShuffled", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(bool)}, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -159,8 +159,8 @@ namespace On.Steamworks {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_PlaylistDidChange(orig_PlaylistDidChange orig);
         public static event hook_PlaylistDidChange PlaylistDidChange {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_PlaylistDidChange>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("PlaylistDidChange", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_PlaylistDidChange>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("PlaylistDidChange", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_PlaylistDidChange>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("PlaylistDidChange", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_PlaylistDidChange>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("PlaylistDidChange", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -168,8 +168,8 @@ namespace On.Steamworks {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_PlaylistWillChange(orig_PlaylistWillChange orig);
         public static event hook_PlaylistWillChange PlaylistWillChange {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_PlaylistWillChange>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("PlaylistWillChange", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_PlaylistWillChange>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("PlaylistWillChange", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_PlaylistWillChange>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("PlaylistWillChange", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_PlaylistWillChange>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("PlaylistWillChange", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -177,8 +177,8 @@ namespace On.Steamworks {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_QueueDidChange(orig_QueueDidChange orig);
         public static event hook_QueueDidChange QueueDidChange {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_QueueDidChange>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("QueueDidChange", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_QueueDidChange>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("QueueDidChange", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_QueueDidChange>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("QueueDidChange", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_QueueDidChange>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("QueueDidChange", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -186,8 +186,8 @@ namespace On.Steamworks {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_QueueWillChange(orig_QueueWillChange orig);
         public static event hook_QueueWillChange QueueWillChange {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_QueueWillChange>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("QueueWillChange", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_QueueWillChange>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("QueueWillChange", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_QueueWillChange>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("QueueWillChange", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_QueueWillChange>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("QueueWillChange", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
         }
 
         /// <summary>
@@ -201,8 +201,8 @@ namespace On.Steamworks {
         public static event hook_RegisterSteamMusicRemote RegisterSteamMusicRemote {
             // The parameter list is typeof(string) alone. Any overload that takes a different type
             // is not matched here.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RegisterSteamMusicRemote>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("RegisterSteamMusicRemote", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(string)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RegisterSteamMusicRemote>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("RegisterSteamMusicRemote", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(string)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RegisterSteamMusicRemote>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("RegisterSteamMusicRemote", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(string)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RegisterSteamMusicRemote>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("RegisterSteamMusicRemote", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(string)}, null), value);
         }
 
         /// <summary>
@@ -214,8 +214,8 @@ namespace On.Steamworks {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_ResetPlaylistEntries(orig_ResetPlaylistEntries orig);
         public static event hook_ResetPlaylistEntries ResetPlaylistEntries {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ResetPlaylistEntries>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("ResetPlaylistEntries", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ResetPlaylistEntries>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("ResetPlaylistEntries", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ResetPlaylistEntries>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("ResetPlaylistEntries", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ResetPlaylistEntries>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("ResetPlaylistEntries", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
         }
 
         /// <summary>
@@ -227,8 +227,8 @@ namespace On.Steamworks {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_ResetQueueEntries(orig_ResetQueueEntries orig);
         public static event hook_ResetQueueEntries ResetQueueEntries {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ResetQueueEntries>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("ResetQueueEntries", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ResetQueueEntries>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("ResetQueueEntries", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ResetQueueEntries>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("ResetQueueEntries", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ResetQueueEntries>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("ResetQueueEntries", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[] { }, null), value);
         }
 
         /// <summary>
@@ -240,8 +240,8 @@ namespace On.Steamworks {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_SetCurrentPlaylistEntry(orig_SetCurrentPlaylistEntry orig, int nID);
         public static event hook_SetCurrentPlaylistEntry SetCurrentPlaylistEntry {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetCurrentPlaylistEntry>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("SetCurrentPlaylistEntry", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(int)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetCurrentPlaylistEntry>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("SetCurrentPlaylistEntry", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(int)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetCurrentPlaylistEntry>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("SetCurrentPlaylistEntry", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(int)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetCurrentPlaylistEntry>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("SetCurrentPlaylistEntry", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(int)}, null), value);
         }
 
         /// <summary>
@@ -253,8 +253,8 @@ namespace On.Steamworks {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_SetCurrentQueueEntry(orig_SetCurrentQueueEntry orig, int nID);
         public static event hook_SetCurrentQueueEntry SetCurrentQueueEntry {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetCurrentQueueEntry>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("SetCurrentQueueEntry", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(int)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetCurrentQueueEntry>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("SetCurrentQueueEntry", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(int)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetCurrentQueueEntry>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("SetCurrentQueueEntry", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(int)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetCurrentQueueEntry>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("SetCurrentQueueEntry", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(int)}, null), value);
         }
 
         /// <summary>
@@ -266,8 +266,8 @@ namespace On.Steamworks {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_SetDisplayName(orig_SetDisplayName orig, string pchDisplayName);
         public static event hook_SetDisplayName SetDisplayName {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetDisplayName>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("SetDisplayName", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(string)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetDisplayName>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("SetDisplayName", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(string)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetDisplayName>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("SetDisplayName", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(string)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetDisplayName>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("SetDisplayName", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(string)}, null), value);
         }
 
         /// <summary>
@@ -282,8 +282,8 @@ namespace On.Steamworks {
         public static event hook_SetPNGIcon_64x64 SetPNGIcon_64x64 {
             // The signature array lists byte[] and uint in that order. Changing the order or the
             // types makes the lookup find nothing.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetPNGIcon_64x64>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("SetPNGIcon_64x64", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(byte[]),typeof(uint)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetPNGIcon_64x64>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("SetPNGIcon_64x64", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(byte[]),typeof(uint)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetPNGIcon_64x64>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("SetPNGIcon_64x64", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(byte[]),typeof(uint)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetPNGIcon_64x64>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("SetPNGIcon_64x64", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(byte[]),typeof(uint)}, null), value);
         }
 
         /// <summary>
@@ -298,8 +298,8 @@ namespace On.Steamworks {
             // The lookup uses three parameters: int, int, string. Because nID and nPosition are
             // both int, the lookup cannot catch the two arguments being swapped when a handler
             // calls orig.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetPlaylistEntry>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("SetPlaylistEntry", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(int),typeof(int),typeof(string)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetPlaylistEntry>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("SetPlaylistEntry", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(int),typeof(int),typeof(string)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetPlaylistEntry>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("SetPlaylistEntry", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(int),typeof(int),typeof(string)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetPlaylistEntry>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("SetPlaylistEntry", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(int),typeof(int),typeof(string)}, null), value);
         }
 
         /// <summary>
@@ -311,8 +311,8 @@ namespace On.Steamworks {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_SetQueueEntry(orig_SetQueueEntry orig, int nID, int nPosition, string pchEntryText);
         public static event hook_SetQueueEntry SetQueueEntry {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetQueueEntry>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("SetQueueEntry", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(int),typeof(int),typeof(string)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetQueueEntry>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("SetQueueEntry", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(int),typeof(int),typeof(string)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetQueueEntry>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("SetQueueEntry", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(int),typeof(int),typeof(string)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetQueueEntry>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("SetQueueEntry", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(int),typeof(int),typeof(string)}, null), value);
         }
 
         /// <summary>
@@ -324,8 +324,8 @@ namespace On.Steamworks {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_UpdateCurrentEntryCoverArt(orig_UpdateCurrentEntryCoverArt orig, byte[] pvBuffer, uint cbBufferLength);
         public static event hook_UpdateCurrentEntryCoverArt UpdateCurrentEntryCoverArt {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdateCurrentEntryCoverArt>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("UpdateCurrentEntryCoverArt", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(byte[]),typeof(uint)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateCurrentEntryCoverArt>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("UpdateCurrentEntryCoverArt", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(byte[]),typeof(uint)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdateCurrentEntryCoverArt>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("UpdateCurrentEntryCoverArt", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(byte[]),typeof(uint)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateCurrentEntryCoverArt>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("UpdateCurrentEntryCoverArt", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(byte[]),typeof(uint)}, null), value);
         }
 
         /// <summary>
@@ -337,8 +337,8 @@ namespace On.Steamworks {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_UpdateCurrentEntryElapsedSeconds(orig_UpdateCurrentEntryElapsedSeconds orig, int nValue);
         public static event hook_UpdateCurrentEntryElapsedSeconds UpdateCurrentEntryElapsedSeconds {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdateCurrentEntryElapsedSeconds>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("UpdateCurrentEntryElapsedSeconds", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(int)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateCurrentEntryElapsedSeconds>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("UpdateCurrentEntryElapsedSeconds", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(int)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdateCurrentEntryElapsedSeconds>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("UpdateCurrentEntryElapsedSeconds", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(int)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateCurrentEntryElapsedSeconds>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("UpdateCurrentEntryElapsedSeconds", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(int)}, null), value);
         }
 
         /// <summary>
@@ -349,8 +349,8 @@ namespace On.Steamworks {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_UpdateCurrentEntryText(orig_UpdateCurrentEntryText orig, string pchText);
         public static event hook_UpdateCurrentEntryText UpdateCurrentEntryText {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdateCurrentEntryText>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("UpdateCurrentEntryText", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(string)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateCurrentEntryText>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("UpdateCurrentEntryText", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(string)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdateCurrentEntryText>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("UpdateCurrentEntryText", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(string)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateCurrentEntryText>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("UpdateCurrentEntryText", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(string)}, null), value);
         }
 
         /// <summary>
@@ -363,8 +363,8 @@ namespace On.Steamworks {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_UpdateLooped(orig_UpdateLooped orig, bool bValue);
         public static event hook_UpdateLooped UpdateLooped {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdateLooped>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("UpdateLooped", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(bool)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateLooped>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("UpdateLooped", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(bool)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdateLooped>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("UpdateLooped", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(bool)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateLooped>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("UpdateLooped", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(bool)}, null), value);
         }
 
         /// <summary>
@@ -378,8 +378,8 @@ namespace On.Steamworks {
         public static event hook_UpdatePlaybackStatus UpdatePlaybackStatus {
             // The enum type in the lookup array must be the SDK's own AudioPlayback_Status. A
             // look-alike enum from another assembly would not match.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdatePlaybackStatus>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("UpdatePlaybackStatus", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(global::Steamworks.AudioPlayback_Status)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdatePlaybackStatus>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("UpdatePlaybackStatus", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(global::Steamworks.AudioPlayback_Status)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdatePlaybackStatus>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("UpdatePlaybackStatus", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(global::Steamworks.AudioPlayback_Status)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdatePlaybackStatus>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("UpdatePlaybackStatus", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(global::Steamworks.AudioPlayback_Status)}, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -387,8 +387,8 @@ namespace On.Steamworks {
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_UpdateShuffled(orig_UpdateShuffled orig, bool bValue);
         public static event hook_UpdateShuffled UpdateShuffled {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdateShuffled>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("UpdateShuffled", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(bool)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateShuffled>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("UpdateShuffled", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(bool)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdateShuffled>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("UpdateShuffled", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(bool)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateShuffled>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("UpdateShuffled", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(bool)}, null), value);
         }
 
         /// <summary>
@@ -402,8 +402,8 @@ namespace On.Steamworks {
         public static event hook_UpdateVolume UpdateVolume {
             // typeof(float) must match the SDK parameter exactly. Neither double nor int will
             // match, because GetMethod does not widen types when it matches a signature.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdateVolume>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("UpdateVolume", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(float)}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateVolume>((global::System.Reflection.MethodBase)typeof(global::Steamworks.SteamMusicRemote).GetMethod("UpdateVolume", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(float)}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UpdateVolume>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("UpdateVolume", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(float)}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UpdateVolume>(typeof(global::Steamworks.SteamMusicRemote).GetMethod("UpdateVolume", global::System.Reflection.BindingFlags.Static | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Public, null, new global::System.Type[]{typeof(float)}, null), value);
         }
     }
 }

@@ -112,7 +112,7 @@ namespace On.Steamworks
                 // is dropped and several overloads share the name, GetMethod can no longer tell
                 // them apart. Public and NonPublic are both set so the lookup finds the method
                 // whatever its visibility. Instance excludes static methods of the same name.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Clear>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("Clear", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Clear>(typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("Clear", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
             remove
             {
@@ -120,18 +120,18 @@ namespace On.Steamworks
                 // add accessor. The two lookups must stay identical, or removal targets a
                 // different method than the one that was hooked. Pass the same delegate instance
                 // that was added, or nothing is detached.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Clear>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("Clear", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Clear>(typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("Clear", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
         }
         public static event hook_IsInvalid IsInvalid
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_IsInvalid>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("IsInvalid", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_IsInvalid>(typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("IsInvalid", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_IsInvalid>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("IsInvalid", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_IsInvalid>(typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("IsInvalid", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
         }
         public static event hook_SetSteamID SetSteamID
@@ -140,22 +140,22 @@ namespace On.Steamworks
             {
                 // The CSteamID parameter type must match the original method exactly. This lookup
                 // is by signature, not by name alone.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetSteamID>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("SetSteamID", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Steamworks.CSteamID) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetSteamID>(typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("SetSteamID", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Steamworks.CSteamID) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetSteamID>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("SetSteamID", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Steamworks.CSteamID) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetSteamID>(typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("SetSteamID", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Steamworks.CSteamID) }, null), value);
             }
         }
         public static event hook_GetSteamID GetSteamID
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetSteamID>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("GetSteamID", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetSteamID>(typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("GetSteamID", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetSteamID>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("GetSteamID", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetSteamID>(typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("GetSteamID", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
         }
         public static event hook_SetSteamID64 SetSteamID64
@@ -164,22 +164,22 @@ namespace On.Steamworks
             {
                 // This overload takes a raw ulong account id. The CSteamID overload above is
                 // hooked separately, so a handler on one does not intercept calls to the other.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetSteamID64>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("SetSteamID64", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(ulong) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetSteamID64>(typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("SetSteamID64", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(ulong) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetSteamID64>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("SetSteamID64", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(ulong) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetSteamID64>(typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("SetSteamID64", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(ulong) }, null), value);
             }
         }
         public static event hook_GetSteamID64 GetSteamID64
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetSteamID64>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("GetSteamID64", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetSteamID64>(typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("GetSteamID64", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetSteamID64>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("GetSteamID64", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetSteamID64>(typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("GetSteamID64", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
         }
         public static event hook_SetIPAddr SetIPAddr
@@ -187,22 +187,22 @@ namespace On.Steamworks
             add
             {
                 // The address struct is passed by value, so a hook receives a copy of it.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetIPAddr>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("SetIPAddr", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Steamworks.SteamNetworkingIPAddr) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetIPAddr>(typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("SetIPAddr", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Steamworks.SteamNetworkingIPAddr) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetIPAddr>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("SetIPAddr", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Steamworks.SteamNetworkingIPAddr) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetIPAddr>(typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("SetIPAddr", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Steamworks.SteamNetworkingIPAddr) }, null), value);
             }
         }
         public static event hook_GetIPAddr GetIPAddr
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetIPAddr>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("GetIPAddr", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetIPAddr>(typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("GetIPAddr", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetIPAddr>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("GetIPAddr", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetIPAddr>(typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("GetIPAddr", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
         }
         public static event hook_SetLocalHost SetLocalHost
@@ -210,44 +210,44 @@ namespace On.Steamworks
             add
             {
                 // SetLocalHost takes no arguments, so the empty type array is what selects it.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetLocalHost>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("SetLocalHost", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetLocalHost>(typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("SetLocalHost", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetLocalHost>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("SetLocalHost", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetLocalHost>(typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("SetLocalHost", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
         }
         public static event hook_IsLocalHost IsLocalHost
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_IsLocalHost>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("IsLocalHost", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_IsLocalHost>(typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("IsLocalHost", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_IsLocalHost>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("IsLocalHost", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_IsLocalHost>(typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("IsLocalHost", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
         }
         public static event hook_SetGenericString SetGenericString
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetGenericString>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("SetGenericString", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(string) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetGenericString>(typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("SetGenericString", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(string) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetGenericString>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("SetGenericString", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(string) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetGenericString>(typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("SetGenericString", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(string) }, null), value);
             }
         }
         public static event hook_GetGenericString GetGenericString
         {
             add
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetGenericString>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("GetGenericString", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetGenericString>(typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("GetGenericString", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetGenericString>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("GetGenericString", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetGenericString>(typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("GetGenericString", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] {  }, null), value);
             }
         }
         public static event hook_SetGenericBytes SetGenericBytes
@@ -256,11 +256,11 @@ namespace On.Steamworks
             {
                 // Both parameter types are listed in declaration order. The lookup fails to match
                 // if the order or the uint type differs from the original method.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetGenericBytes>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("SetGenericBytes", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(byte[]), typeof(uint) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_SetGenericBytes>(typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("SetGenericBytes", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(byte[]), typeof(uint) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetGenericBytes>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("SetGenericBytes", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(byte[]), typeof(uint) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_SetGenericBytes>(typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("SetGenericBytes", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(byte[]), typeof(uint) }, null), value);
             }
         }
         public static event hook_GetGenericBytes GetGenericBytes
@@ -270,11 +270,11 @@ namespace On.Steamworks
                 // The parameter list uses typeof(int).MakeByRefType() because the target takes an
                 // out int. Reflection matches out parameters only by their by-ref type, so a plain
                 // typeof(int) would find no method.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetGenericBytes>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("GetGenericBytes", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int).MakeByRefType() }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetGenericBytes>(typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("GetGenericBytes", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int).MakeByRefType() }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetGenericBytes>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("GetGenericBytes", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int).MakeByRefType() }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetGenericBytes>(typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("GetGenericBytes", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(int).MakeByRefType() }, null), value);
             }
         }
         /// <summary>
@@ -287,11 +287,11 @@ namespace On.Steamworks
             {
                 // The single SteamNetworkingIdentity parameter picks this typed Equals. It
                 // excludes Equals(object), which has a different parameter type.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Equals>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("Equals", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Steamworks.SteamNetworkingIdentity) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_Equals>(typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("Equals", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Steamworks.SteamNetworkingIdentity) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Equals>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("Equals", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Steamworks.SteamNetworkingIdentity) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_Equals>(typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("Equals", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(global::Steamworks.SteamNetworkingIdentity) }, null), value);
             }
         }
         public static event hook_ToString ToString
@@ -301,11 +301,11 @@ namespace On.Steamworks
                 // typeof(string).MakeByRefType() selects the ToString(out string) overload. An
                 // empty type array here would instead select the parameterless ToString the struct
                 // inherits from object, and the detour would attach to the wrong method.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ToString>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("ToString", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(string).MakeByRefType() }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ToString>(typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("ToString", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(string).MakeByRefType() }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ToString>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("ToString", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(string).MakeByRefType() }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ToString>(typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("ToString", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(string).MakeByRefType() }, null), value);
             }
         }
         public static event hook_ParseString ParseString
@@ -314,11 +314,11 @@ namespace On.Steamworks
             {
                 // ParseString and SetGenericString share the parameter list (string). They are
                 // still distinguished by name, so each event attaches only to its own method.
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ParseString>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("ParseString", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(string) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_ParseString>(typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("ParseString", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(string) }, null), value);
             }
             remove
             {
-                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ParseString>((System.Reflection.MethodBase)typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("ParseString", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(string) }, null), value);
+                MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_ParseString>(typeof(global::Steamworks.SteamNetworkingIdentity).GetMethod("ParseString", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new System.Type[] { typeof(string) }, null), value);
             }
         }
     }

@@ -39,12 +39,12 @@ namespace On.Steamworks {
             // NonPublic and Static flags, so both public and non-public static overloads are
             // candidates but instance methods are never considered. Adding the handler attaches it
             // to that resolved method through the HookEndpointManager.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AdvertiseGame>((global::System.Reflection.MethodBase) typeof(global::Steamworks.SteamUser).GetMethod("AdvertiseGame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(global::Steamworks.CSteamID), typeof(uint), typeof(ushort) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AdvertiseGame>(typeof(global::Steamworks.SteamUser).GetMethod("AdvertiseGame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(global::Steamworks.CSteamID), typeof(uint), typeof(ushort) }, null), value);
             // Removal resolves the target with the same lookup as add, so both accessors must be
             // kept in step. Detaching only affects the handler equal to the one attached, so a
             // lambda subscribed inline cannot be removed later unless the same delegate instance
             // is kept and passed here.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AdvertiseGame>((global::System.Reflection.MethodBase) typeof(global::Steamworks.SteamUser).GetMethod("AdvertiseGame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(global::Steamworks.CSteamID), typeof(uint), typeof(ushort) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AdvertiseGame>(typeof(global::Steamworks.SteamUser).GetMethod("AdvertiseGame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(global::Steamworks.CSteamID), typeof(uint), typeof(ushort) }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -57,8 +57,8 @@ namespace On.Steamworks {
         public static event hook_BIsBehindNAT BIsBehindNAT {
             // An empty Type array selects the parameterless overload only; passing null instead
             // would not be an equivalent lookup.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BIsBehindNAT>((global::System.Reflection.MethodBase) typeof(global::Steamworks.SteamUser).GetMethod("BIsBehindNAT", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BIsBehindNAT>((global::System.Reflection.MethodBase) typeof(global::Steamworks.SteamUser).GetMethod("BIsBehindNAT", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BIsBehindNAT>(typeof(global::Steamworks.SteamUser).GetMethod("BIsBehindNAT", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BIsBehindNAT>(typeof(global::Steamworks.SteamUser).GetMethod("BIsBehindNAT", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -69,8 +69,8 @@ namespace On.Steamworks {
             orig_BIsPhoneIdentifying orig
         );
         public static event hook_BIsPhoneIdentifying BIsPhoneIdentifying {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BIsPhoneIdentifying>((global::System.Reflection.MethodBase) typeof(global::Steamworks.SteamUser).GetMethod("BIsPhoneIdentifying", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BIsPhoneIdentifying>((global::System.Reflection.MethodBase) typeof(global::Steamworks.SteamUser).GetMethod("BIsPhoneIdentifying", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BIsPhoneIdentifying>(typeof(global::Steamworks.SteamUser).GetMethod("BIsPhoneIdentifying", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BIsPhoneIdentifying>(typeof(global::Steamworks.SteamUser).GetMethod("BIsPhoneIdentifying", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -81,8 +81,8 @@ namespace On.Steamworks {
             orig_BIsPhoneRequiringVerification orig
         );
         public static event hook_BIsPhoneRequiringVerification BIsPhoneRequiringVerification {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BIsPhoneRequiringVerification>((global::System.Reflection.MethodBase) typeof(global::Steamworks.SteamUser).GetMethod("BIsPhoneRequiringVerification", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BIsPhoneRequiringVerification>((global::System.Reflection.MethodBase) typeof(global::Steamworks.SteamUser).GetMethod("BIsPhoneRequiringVerification", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BIsPhoneRequiringVerification>(typeof(global::Steamworks.SteamUser).GetMethod("BIsPhoneRequiringVerification", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BIsPhoneRequiringVerification>(typeof(global::Steamworks.SteamUser).GetMethod("BIsPhoneRequiringVerification", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -93,8 +93,8 @@ namespace On.Steamworks {
             orig_BIsPhoneVerified orig
         );
         public static event hook_BIsPhoneVerified BIsPhoneVerified {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BIsPhoneVerified>((global::System.Reflection.MethodBase) typeof(global::Steamworks.SteamUser).GetMethod("BIsPhoneVerified", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BIsPhoneVerified>((global::System.Reflection.MethodBase) typeof(global::Steamworks.SteamUser).GetMethod("BIsPhoneVerified", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BIsPhoneVerified>(typeof(global::Steamworks.SteamUser).GetMethod("BIsPhoneVerified", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BIsPhoneVerified>(typeof(global::Steamworks.SteamUser).GetMethod("BIsPhoneVerified", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -105,8 +105,8 @@ namespace On.Steamworks {
             orig_BIsTwoFactorEnabled orig
         );
         public static event hook_BIsTwoFactorEnabled BIsTwoFactorEnabled {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BIsTwoFactorEnabled>((global::System.Reflection.MethodBase) typeof(global::Steamworks.SteamUser).GetMethod("BIsTwoFactorEnabled", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BIsTwoFactorEnabled>((global::System.Reflection.MethodBase) typeof(global::Steamworks.SteamUser).GetMethod("BIsTwoFactorEnabled", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BIsTwoFactorEnabled>(typeof(global::Steamworks.SteamUser).GetMethod("BIsTwoFactorEnabled", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BIsTwoFactorEnabled>(typeof(global::Steamworks.SteamUser).GetMethod("BIsTwoFactorEnabled", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -117,8 +117,8 @@ namespace On.Steamworks {
             orig_BLoggedOn orig
         );
         public static event hook_BLoggedOn BLoggedOn {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BLoggedOn>((global::System.Reflection.MethodBase) typeof(global::Steamworks.SteamUser).GetMethod("BLoggedOn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BLoggedOn>((global::System.Reflection.MethodBase) typeof(global::Steamworks.SteamUser).GetMethod("BLoggedOn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BLoggedOn>(typeof(global::Steamworks.SteamUser).GetMethod("BLoggedOn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BLoggedOn>(typeof(global::Steamworks.SteamUser).GetMethod("BLoggedOn", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -141,8 +141,8 @@ namespace On.Steamworks {
         public static event hook_BeginAuthSession BeginAuthSession {
             // The lookup expects byte[], int, CSteamID in this order; cbAuthTicket is a separate
             // int and is not checked against the array length by this code.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginAuthSession>((global::System.Reflection.MethodBase) typeof(global::Steamworks.SteamUser).GetMethod("BeginAuthSession", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(byte[]), typeof(int), typeof(global::Steamworks.CSteamID) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginAuthSession>((global::System.Reflection.MethodBase) typeof(global::Steamworks.SteamUser).GetMethod("BeginAuthSession", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(byte[]), typeof(int), typeof(global::Steamworks.CSteamID) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginAuthSession>(typeof(global::Steamworks.SteamUser).GetMethod("BeginAuthSession", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(byte[]), typeof(int), typeof(global::Steamworks.CSteamID) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginAuthSession>(typeof(global::Steamworks.SteamUser).GetMethod("BeginAuthSession", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(byte[]), typeof(int), typeof(global::Steamworks.CSteamID) }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -156,8 +156,8 @@ namespace On.Steamworks {
         );
         public static event hook_CancelAuthTicket CancelAuthTicket {
             // Only the overload taking a single HAuthTicket is matched.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CancelAuthTicket>((global::System.Reflection.MethodBase) typeof(global::Steamworks.SteamUser).GetMethod("CancelAuthTicket", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(global::Steamworks.HAuthTicket) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CancelAuthTicket>((global::System.Reflection.MethodBase) typeof(global::Steamworks.SteamUser).GetMethod("CancelAuthTicket", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(global::Steamworks.HAuthTicket) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CancelAuthTicket>(typeof(global::Steamworks.SteamUser).GetMethod("CancelAuthTicket", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(global::Steamworks.HAuthTicket) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CancelAuthTicket>(typeof(global::Steamworks.SteamUser).GetMethod("CancelAuthTicket", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(global::Steamworks.HAuthTicket) }, null), value);
         }
 
         /// <summary>
@@ -193,8 +193,8 @@ namespace On.Steamworks {
             // return null. Any hook on this method has to assign nBytesWritten on every path
             // before it returns, either by calling orig or by setting it directly, because C#
             // requires out parameters to be definitely assigned.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DecompressVoice>((global::System.Reflection.MethodBase) typeof(global::Steamworks.SteamUser).GetMethod("DecompressVoice", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(byte[]), typeof(uint), typeof(byte[]), typeof(uint), typeof(uint).MakeByRefType(), typeof(uint) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DecompressVoice>((global::System.Reflection.MethodBase) typeof(global::Steamworks.SteamUser).GetMethod("DecompressVoice", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(byte[]), typeof(uint), typeof(byte[]), typeof(uint), typeof(uint).MakeByRefType(), typeof(uint) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DecompressVoice>(typeof(global::Steamworks.SteamUser).GetMethod("DecompressVoice", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(byte[]), typeof(uint), typeof(byte[]), typeof(uint), typeof(uint).MakeByRefType(), typeof(uint) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DecompressVoice>(typeof(global::Steamworks.SteamUser).GetMethod("DecompressVoice", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(byte[]), typeof(uint), typeof(byte[]), typeof(uint), typeof(uint).MakeByRefType(), typeof(uint) }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -208,8 +208,8 @@ namespace On.Steamworks {
         );
         public static event hook_EndAuthSession EndAuthSession {
             // Only the overload taking a single CSteamID is matched.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndAuthSession>((global::System.Reflection.MethodBase) typeof(global::Steamworks.SteamUser).GetMethod("EndAuthSession", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(global::Steamworks.CSteamID) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndAuthSession>((global::System.Reflection.MethodBase) typeof(global::Steamworks.SteamUser).GetMethod("EndAuthSession", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(global::Steamworks.CSteamID) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndAuthSession>(typeof(global::Steamworks.SteamUser).GetMethod("EndAuthSession", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(global::Steamworks.CSteamID) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndAuthSession>(typeof(global::Steamworks.SteamUser).GetMethod("EndAuthSession", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(global::Steamworks.CSteamID) }, null), value);
         }
 
         /// <summary>
@@ -238,8 +238,8 @@ namespace On.Steamworks {
             // parameter. The array, the int and the by-ref uint must stay in this order and use
             // these exact types, since GetMethod with an explicit type list only resolves an exact
             // signature match.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetAuthSessionTicket>((global::System.Reflection.MethodBase) typeof(global::Steamworks.SteamUser).GetMethod("GetAuthSessionTicket", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(byte[]), typeof(int), typeof(uint).MakeByRefType() }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetAuthSessionTicket>((global::System.Reflection.MethodBase) typeof(global::Steamworks.SteamUser).GetMethod("GetAuthSessionTicket", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(byte[]), typeof(int), typeof(uint).MakeByRefType() }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetAuthSessionTicket>(typeof(global::Steamworks.SteamUser).GetMethod("GetAuthSessionTicket", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(byte[]), typeof(int), typeof(uint).MakeByRefType() }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetAuthSessionTicket>(typeof(global::Steamworks.SteamUser).GetMethod("GetAuthSessionTicket", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(byte[]), typeof(int), typeof(uint).MakeByRefType() }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -257,8 +257,8 @@ namespace On.Steamworks {
         public static event hook_GetAvailableVoice GetAvailableVoice {
             // The single parameter type is uint by reference, matching the out pcbCompressed
             // parameter.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetAvailableVoice>((global::System.Reflection.MethodBase) typeof(global::Steamworks.SteamUser).GetMethod("GetAvailableVoice", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(uint).MakeByRefType() }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetAvailableVoice>((global::System.Reflection.MethodBase) typeof(global::Steamworks.SteamUser).GetMethod("GetAvailableVoice", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(uint).MakeByRefType() }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetAvailableVoice>(typeof(global::Steamworks.SteamUser).GetMethod("GetAvailableVoice", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(uint).MakeByRefType() }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetAvailableVoice>(typeof(global::Steamworks.SteamUser).GetMethod("GetAvailableVoice", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(uint).MakeByRefType() }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -271,8 +271,8 @@ namespace On.Steamworks {
         public static event hook_GetDurationControl GetDurationControl {
             // The return is a SteamAPICall_t handle; the empty type list selects the parameterless
             // overload.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetDurationControl>((global::System.Reflection.MethodBase) typeof(global::Steamworks.SteamUser).GetMethod("GetDurationControl", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetDurationControl>((global::System.Reflection.MethodBase) typeof(global::Steamworks.SteamUser).GetMethod("GetDurationControl", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetDurationControl>(typeof(global::Steamworks.SteamUser).GetMethod("GetDurationControl", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetDurationControl>(typeof(global::Steamworks.SteamUser).GetMethod("GetDurationControl", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -295,8 +295,8 @@ namespace On.Steamworks {
         public static event hook_GetEncryptedAppTicket GetEncryptedAppTicket {
             // The type list byte[], int, by-ref uint matches the out pcbTicket parameter; a plain
             // uint would fail the lookup.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetEncryptedAppTicket>((global::System.Reflection.MethodBase) typeof(global::Steamworks.SteamUser).GetMethod("GetEncryptedAppTicket", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(byte[]), typeof(int), typeof(uint).MakeByRefType() }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetEncryptedAppTicket>((global::System.Reflection.MethodBase) typeof(global::Steamworks.SteamUser).GetMethod("GetEncryptedAppTicket", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(byte[]), typeof(int), typeof(uint).MakeByRefType() }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetEncryptedAppTicket>(typeof(global::Steamworks.SteamUser).GetMethod("GetEncryptedAppTicket", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(byte[]), typeof(int), typeof(uint).MakeByRefType() }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetEncryptedAppTicket>(typeof(global::Steamworks.SteamUser).GetMethod("GetEncryptedAppTicket", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(byte[]), typeof(int), typeof(uint).MakeByRefType() }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -312,8 +312,8 @@ namespace On.Steamworks {
         );
         public static event hook_GetGameBadgeLevel GetGameBadgeLevel {
             // The lookup expects int then bool, matching nSeries and bFoil.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetGameBadgeLevel>((global::System.Reflection.MethodBase) typeof(global::Steamworks.SteamUser).GetMethod("GetGameBadgeLevel", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(int), typeof(bool) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetGameBadgeLevel>((global::System.Reflection.MethodBase) typeof(global::Steamworks.SteamUser).GetMethod("GetGameBadgeLevel", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(int), typeof(bool) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetGameBadgeLevel>(typeof(global::Steamworks.SteamUser).GetMethod("GetGameBadgeLevel", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(int), typeof(bool) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetGameBadgeLevel>(typeof(global::Steamworks.SteamUser).GetMethod("GetGameBadgeLevel", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(int), typeof(bool) }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -324,8 +324,8 @@ namespace On.Steamworks {
             orig_GetHSteamUser orig
         );
         public static event hook_GetHSteamUser GetHSteamUser {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetHSteamUser>((global::System.Reflection.MethodBase) typeof(global::Steamworks.SteamUser).GetMethod("GetHSteamUser", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetHSteamUser>((global::System.Reflection.MethodBase) typeof(global::Steamworks.SteamUser).GetMethod("GetHSteamUser", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetHSteamUser>(typeof(global::Steamworks.SteamUser).GetMethod("GetHSteamUser", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetHSteamUser>(typeof(global::Steamworks.SteamUser).GetMethod("GetHSteamUser", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -338,8 +338,8 @@ namespace On.Steamworks {
         public static event hook_GetMarketEligibility GetMarketEligibility {
             // The return is a SteamAPICall_t handle; the empty type list selects the parameterless
             // overload.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetMarketEligibility>((global::System.Reflection.MethodBase) typeof(global::Steamworks.SteamUser).GetMethod("GetMarketEligibility", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetMarketEligibility>((global::System.Reflection.MethodBase) typeof(global::Steamworks.SteamUser).GetMethod("GetMarketEligibility", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetMarketEligibility>(typeof(global::Steamworks.SteamUser).GetMethod("GetMarketEligibility", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetMarketEligibility>(typeof(global::Steamworks.SteamUser).GetMethod("GetMarketEligibility", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -350,8 +350,8 @@ namespace On.Steamworks {
             orig_GetPlayerSteamLevel orig
         );
         public static event hook_GetPlayerSteamLevel GetPlayerSteamLevel {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetPlayerSteamLevel>((global::System.Reflection.MethodBase) typeof(global::Steamworks.SteamUser).GetMethod("GetPlayerSteamLevel", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetPlayerSteamLevel>((global::System.Reflection.MethodBase) typeof(global::Steamworks.SteamUser).GetMethod("GetPlayerSteamLevel", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetPlayerSteamLevel>(typeof(global::Steamworks.SteamUser).GetMethod("GetPlayerSteamLevel", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetPlayerSteamLevel>(typeof(global::Steamworks.SteamUser).GetMethod("GetPlayerSteamLevel", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -362,8 +362,8 @@ namespace On.Steamworks {
             orig_GetSteamID orig
         );
         public static event hook_GetSteamID GetSteamID {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetSteamID>((global::System.Reflection.MethodBase) typeof(global::Steamworks.SteamUser).GetMethod("GetSteamID", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetSteamID>((global::System.Reflection.MethodBase) typeof(global::Steamworks.SteamUser).GetMethod("GetSteamID", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetSteamID>(typeof(global::Steamworks.SteamUser).GetMethod("GetSteamID", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetSteamID>(typeof(global::Steamworks.SteamUser).GetMethod("GetSteamID", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -385,8 +385,8 @@ namespace On.Steamworks {
             // String is passed by reference here because pchBuffer is an out string;
             // typeof(string) alone would not match the target. A hook that skips orig must still
             // assign pchBuffer before returning.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetUserDataFolder>((global::System.Reflection.MethodBase) typeof(global::Steamworks.SteamUser).GetMethod("GetUserDataFolder", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(string).MakeByRefType(), typeof(int) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetUserDataFolder>((global::System.Reflection.MethodBase) typeof(global::Steamworks.SteamUser).GetMethod("GetUserDataFolder", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(string).MakeByRefType(), typeof(int) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetUserDataFolder>(typeof(global::Steamworks.SteamUser).GetMethod("GetUserDataFolder", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(string).MakeByRefType(), typeof(int) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetUserDataFolder>(typeof(global::Steamworks.SteamUser).GetMethod("GetUserDataFolder", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(string).MakeByRefType(), typeof(int) }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -410,8 +410,8 @@ namespace On.Steamworks {
         public static event hook_GetVoice GetVoice {
             // The fourth type is uint by reference, matching out nBytesWritten; the first three
             // are bool, byte[], uint.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetVoice>((global::System.Reflection.MethodBase) typeof(global::Steamworks.SteamUser).GetMethod("GetVoice", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(bool), typeof(byte[]), typeof(uint), typeof(uint).MakeByRefType() }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetVoice>((global::System.Reflection.MethodBase) typeof(global::Steamworks.SteamUser).GetMethod("GetVoice", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(bool), typeof(byte[]), typeof(uint), typeof(uint).MakeByRefType() }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetVoice>(typeof(global::Steamworks.SteamUser).GetMethod("GetVoice", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(bool), typeof(byte[]), typeof(uint), typeof(uint).MakeByRefType() }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetVoice>(typeof(global::Steamworks.SteamUser).GetMethod("GetVoice", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(bool), typeof(byte[]), typeof(uint), typeof(uint).MakeByRefType() }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -422,8 +422,8 @@ namespace On.Steamworks {
             orig_GetVoiceOptimalSampleRate orig
         );
         public static event hook_GetVoiceOptimalSampleRate GetVoiceOptimalSampleRate {
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetVoiceOptimalSampleRate>((global::System.Reflection.MethodBase) typeof(global::Steamworks.SteamUser).GetMethod("GetVoiceOptimalSampleRate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetVoiceOptimalSampleRate>((global::System.Reflection.MethodBase) typeof(global::Steamworks.SteamUser).GetMethod("GetVoiceOptimalSampleRate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetVoiceOptimalSampleRate>(typeof(global::Steamworks.SteamUser).GetMethod("GetVoiceOptimalSampleRate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetVoiceOptimalSampleRate>(typeof(global::Steamworks.SteamUser).GetMethod("GetVoiceOptimalSampleRate", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
         }
 
         /// <summary>
@@ -451,8 +451,8 @@ namespace On.Steamworks {
         );
         public static event hook_InitiateGameConnection InitiateGameConnection {
             // Six types must match exactly: byte[], int, CSteamID, uint, ushort, bool.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InitiateGameConnection>((global::System.Reflection.MethodBase) typeof(global::Steamworks.SteamUser).GetMethod("InitiateGameConnection", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(byte[]), typeof(int), typeof(global::Steamworks.CSteamID), typeof(uint), typeof(ushort), typeof(bool) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InitiateGameConnection>((global::System.Reflection.MethodBase) typeof(global::Steamworks.SteamUser).GetMethod("InitiateGameConnection", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(byte[]), typeof(int), typeof(global::Steamworks.CSteamID), typeof(uint), typeof(ushort), typeof(bool) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InitiateGameConnection>(typeof(global::Steamworks.SteamUser).GetMethod("InitiateGameConnection", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(byte[]), typeof(int), typeof(global::Steamworks.CSteamID), typeof(uint), typeof(ushort), typeof(bool) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InitiateGameConnection>(typeof(global::Steamworks.SteamUser).GetMethod("InitiateGameConnection", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(byte[]), typeof(int), typeof(global::Steamworks.CSteamID), typeof(uint), typeof(ushort), typeof(bool) }, null), value);
         }
 
         /// <summary>
@@ -473,8 +473,8 @@ namespace On.Steamworks {
         public static event hook_RequestEncryptedAppTicket RequestEncryptedAppTicket {
             // The lookup expects byte[] then int; cbDataToInclude is passed separately from the
             // array.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RequestEncryptedAppTicket>((global::System.Reflection.MethodBase) typeof(global::Steamworks.SteamUser).GetMethod("RequestEncryptedAppTicket", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(byte[]), typeof(int) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RequestEncryptedAppTicket>((global::System.Reflection.MethodBase) typeof(global::Steamworks.SteamUser).GetMethod("RequestEncryptedAppTicket", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(byte[]), typeof(int) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RequestEncryptedAppTicket>(typeof(global::Steamworks.SteamUser).GetMethod("RequestEncryptedAppTicket", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(byte[]), typeof(int) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RequestEncryptedAppTicket>(typeof(global::Steamworks.SteamUser).GetMethod("RequestEncryptedAppTicket", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(byte[]), typeof(int) }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -488,8 +488,8 @@ namespace On.Steamworks {
         );
         public static event hook_RequestStoreAuthURL RequestStoreAuthURL {
             // Only the single-string overload is selected.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RequestStoreAuthURL>((global::System.Reflection.MethodBase) typeof(global::Steamworks.SteamUser).GetMethod("RequestStoreAuthURL", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(string) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RequestStoreAuthURL>((global::System.Reflection.MethodBase) typeof(global::Steamworks.SteamUser).GetMethod("RequestStoreAuthURL", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(string) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RequestStoreAuthURL>(typeof(global::Steamworks.SteamUser).GetMethod("RequestStoreAuthURL", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(string) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RequestStoreAuthURL>(typeof(global::Steamworks.SteamUser).GetMethod("RequestStoreAuthURL", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(string) }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -502,8 +502,8 @@ namespace On.Steamworks {
         public static event hook_StartVoiceRecording StartVoiceRecording {
             // Void target: a hook that does not call orig suppresses the original call with
             // nothing returned.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_StartVoiceRecording>((global::System.Reflection.MethodBase) typeof(global::Steamworks.SteamUser).GetMethod("StartVoiceRecording", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_StartVoiceRecording>((global::System.Reflection.MethodBase) typeof(global::Steamworks.SteamUser).GetMethod("StartVoiceRecording", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_StartVoiceRecording>(typeof(global::Steamworks.SteamUser).GetMethod("StartVoiceRecording", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_StartVoiceRecording>(typeof(global::Steamworks.SteamUser).GetMethod("StartVoiceRecording", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -516,8 +516,8 @@ namespace On.Steamworks {
         public static event hook_StopVoiceRecording StopVoiceRecording {
             // Void target: a hook that does not call orig suppresses the original call with
             // nothing returned.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_StopVoiceRecording>((global::System.Reflection.MethodBase) typeof(global::Steamworks.SteamUser).GetMethod("StopVoiceRecording", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_StopVoiceRecording>((global::System.Reflection.MethodBase) typeof(global::Steamworks.SteamUser).GetMethod("StopVoiceRecording", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_StopVoiceRecording>(typeof(global::Steamworks.SteamUser).GetMethod("StopVoiceRecording", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_StopVoiceRecording>(typeof(global::Steamworks.SteamUser).GetMethod("StopVoiceRecording", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] {}, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -533,8 +533,8 @@ namespace On.Steamworks {
         );
         public static event hook_TerminateGameConnection TerminateGameConnection {
             // The lookup expects uint then ushort, the same order as the orig delegate.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TerminateGameConnection>((global::System.Reflection.MethodBase) typeof(global::Steamworks.SteamUser).GetMethod("TerminateGameConnection", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(uint), typeof(ushort) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TerminateGameConnection>((global::System.Reflection.MethodBase) typeof(global::Steamworks.SteamUser).GetMethod("TerminateGameConnection", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(uint), typeof(ushort) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TerminateGameConnection>(typeof(global::Steamworks.SteamUser).GetMethod("TerminateGameConnection", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(uint), typeof(ushort) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TerminateGameConnection>(typeof(global::Steamworks.SteamUser).GetMethod("TerminateGameConnection", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(uint), typeof(ushort) }, null), value);
         }
 
         /// <summary>
@@ -557,8 +557,8 @@ namespace On.Steamworks {
         public static event hook_TrackAppUsageEvent TrackAppUsageEvent {
             // The type list CGameID, int, string must match the target exactly, including int for
             // the event argument.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TrackAppUsageEvent>((global::System.Reflection.MethodBase) typeof(global::Steamworks.SteamUser).GetMethod("TrackAppUsageEvent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(global::Steamworks.CGameID), typeof(int), typeof(string) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TrackAppUsageEvent>((global::System.Reflection.MethodBase) typeof(global::Steamworks.SteamUser).GetMethod("TrackAppUsageEvent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(global::Steamworks.CGameID), typeof(int), typeof(string) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TrackAppUsageEvent>(typeof(global::Steamworks.SteamUser).GetMethod("TrackAppUsageEvent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(global::Steamworks.CGameID), typeof(int), typeof(string) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TrackAppUsageEvent>(typeof(global::Steamworks.SteamUser).GetMethod("TrackAppUsageEvent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(global::Steamworks.CGameID), typeof(int), typeof(string) }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -574,8 +574,8 @@ namespace On.Steamworks {
         );
         public static event hook_UserHasLicenseForApp UserHasLicenseForApp {
             // The lookup expects CSteamID then AppId_t in this order.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UserHasLicenseForApp>((global::System.Reflection.MethodBase) typeof(global::Steamworks.SteamUser).GetMethod("UserHasLicenseForApp", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(global::Steamworks.CSteamID), typeof(global::Steamworks.AppId_t) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UserHasLicenseForApp>((global::System.Reflection.MethodBase) typeof(global::Steamworks.SteamUser).GetMethod("UserHasLicenseForApp", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(global::Steamworks.CSteamID), typeof(global::Steamworks.AppId_t) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UserHasLicenseForApp>(typeof(global::Steamworks.SteamUser).GetMethod("UserHasLicenseForApp", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(global::Steamworks.CSteamID), typeof(global::Steamworks.AppId_t) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UserHasLicenseForApp>(typeof(global::Steamworks.SteamUser).GetMethod("UserHasLicenseForApp", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(global::Steamworks.CSteamID), typeof(global::Steamworks.AppId_t) }, null), value);
         }
 
     }

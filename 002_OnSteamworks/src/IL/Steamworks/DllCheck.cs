@@ -18,11 +18,11 @@ namespace IL.Steamworks
             {
                 // The lookup asks for a static, parameterless Test of any visibility, so adding a
                 // parameter or an overload to the target makes it resolve to nothing.
-                HookEndpointManager.Modify<On.Steamworks.DllCheck.hook_Test>((MethodBase)typeof(global::Steamworks.DllCheck).GetMethod("Test", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), value);
+                HookEndpointManager.Modify<On.Steamworks.DllCheck.hook_Test>(typeof(global::Steamworks.DllCheck).GetMethod("Test", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Steamworks.DllCheck.hook_Test>((MethodBase)typeof(global::Steamworks.DllCheck).GetMethod("Test", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), value);
+                HookEndpointManager.Unmodify<On.Steamworks.DllCheck.hook_Test>(typeof(global::Steamworks.DllCheck).GetMethod("Test", BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static, null, new Type[0], null), value);
             }
         }
 
@@ -33,11 +33,11 @@ namespace IL.Steamworks
                 // Binds the instance constructor that takes no arguments. The hook_ctor type
                 // argument names a delegate from the On namespace for this type, and that delegate
                 // must exist under exactly that name.
-                HookEndpointManager.Modify<On.Steamworks.DllCheck.hook_ctor>((MethodBase)typeof(global::Steamworks.DllCheck).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Modify<On.Steamworks.DllCheck.hook_ctor>(typeof(global::Steamworks.DllCheck).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
             remove
             {
-                HookEndpointManager.Unmodify<On.Steamworks.DllCheck.hook_ctor>((MethodBase)typeof(global::Steamworks.DllCheck).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
+                HookEndpointManager.Unmodify<On.Steamworks.DllCheck.hook_ctor>(typeof(global::Steamworks.DllCheck).GetConstructor(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance, null, new Type[0], null), value);
             }
         }
     }

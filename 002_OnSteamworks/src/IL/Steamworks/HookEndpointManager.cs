@@ -16,10 +16,10 @@ namespace IL.Steamworks {
 	public static class MatchMakingKeyValuePair_t {
 		public static event MonoMod.Cil.ILContext.Manipulator ctor {
 			add {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.MatchMakingKeyValuePair_t.hook_ctor>((MethodBase)typeof(global::Steamworks.MatchMakingKeyValuePair_t).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{ typeof(string), typeof(string) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.MatchMakingKeyValuePair_t.hook_ctor>(typeof(global::Steamworks.MatchMakingKeyValuePair_t).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{ typeof(string), typeof(string) }, null), value);
 			}
 			remove {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.MatchMakingKeyValuePair_t.hook_ctor>((MethodBase)typeof(global::Steamworks.MatchMakingKeyValuePair_t).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{ typeof(string), typeof(string) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.MatchMakingKeyValuePair_t.hook_ctor>(typeof(global::Steamworks.MatchMakingKeyValuePair_t).GetConstructor(BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance, null, new Type[]{ typeof(string), typeof(string) }, null), value);
 			}
 		}
 	}
@@ -30,10 +30,10 @@ namespace On.Steamworks {
 		public delegate int hook_GetAppBuildId(orig_GetAppBuildId orig, global::Steamworks.AppId_t nAppID);
 		public static event SteamAppList.hook_GetAppBuildId GetAppBuildId {
 			add {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SteamAppList.hook_GetAppBuildId>((MethodBase)typeof(global::Steamworks.SteamAppList).GetMethod("GetAppBuildId", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{ typeof(global::Steamworks.AppId_t) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SteamAppList.hook_GetAppBuildId>(typeof(global::Steamworks.SteamAppList).GetMethod("GetAppBuildId", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{ typeof(global::Steamworks.AppId_t) }, null), value);
 			}
 			remove {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SteamAppList.hook_GetAppBuildId>((MethodBase)typeof(global::Steamworks.SteamAppList).GetMethod("GetAppBuildId", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{ typeof(global::Steamworks.AppId_t) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SteamAppList.hook_GetAppBuildId>(typeof(global::Steamworks.SteamAppList).GetMethod("GetAppBuildId", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{ typeof(global::Steamworks.AppId_t) }, null), value);
 			}
 		}
 
@@ -41,10 +41,10 @@ namespace On.Steamworks {
 		public delegate int hook_GetAppInstallDir(orig_GetAppInstallDir orig, global::Steamworks.AppId_t nAppID, out string pchDirectory, int cchNameMax);
 		public static event SteamAppList.hook_GetAppInstallDir GetAppInstallDir {
 			add {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SteamAppList.hook_GetAppInstallDir>((MethodBase)typeof(global::Steamworks.SteamAppList).GetMethod("GetAppInstallDir", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{ typeof(global::Steamworks.AppId_t), typeof(string).MakeByRefType(), typeof(int) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SteamAppList.hook_GetAppInstallDir>(typeof(global::Steamworks.SteamAppList).GetMethod("GetAppInstallDir", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{ typeof(global::Steamworks.AppId_t), typeof(string).MakeByRefType(), typeof(int) }, null), value);
 			}
 			remove {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SteamAppList.hook_GetAppInstallDir>((MethodBase)typeof(global::Steamworks.SteamAppList).GetMethod("GetAppInstallDir", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{ typeof(global::Steamworks.AppId_t), typeof(string).MakeByRefType(), typeof(int) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SteamAppList.hook_GetAppInstallDir>(typeof(global::Steamworks.SteamAppList).GetMethod("GetAppInstallDir", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{ typeof(global::Steamworks.AppId_t), typeof(string).MakeByRefType(), typeof(int) }, null), value);
 			}
 		}
 
@@ -52,10 +52,10 @@ namespace On.Steamworks {
 		public delegate int hook_GetAppName(orig_GetAppName orig, global::Steamworks.AppId_t nAppID, out string pchName, int cchNameMax);
 		public static event SteamAppList.hook_GetAppName GetAppName {
 			add {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SteamAppList.hook_GetAppName>((MethodBase)typeof(global::Steamworks.SteamAppList).GetMethod("GetAppName", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{ typeof(global::Steamworks.AppId_t), typeof(string).MakeByRefType(), typeof(int) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SteamAppList.hook_GetAppName>(typeof(global::Steamworks.SteamAppList).GetMethod("GetAppName", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{ typeof(global::Steamworks.AppId_t), typeof(string).MakeByRefType(), typeof(int) }, null), value);
 			}
 			remove {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SteamAppList.hook_GetAppName>((MethodBase)typeof(global::Steamworks.SteamAppList).GetMethod("GetAppName", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{ typeof(global::Steamworks.AppId_t), typeof(string).MakeByRefType(), typeof(int) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SteamAppList.hook_GetAppName>(typeof(global::Steamworks.SteamAppList).GetMethod("GetAppName", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{ typeof(global::Steamworks.AppId_t), typeof(string).MakeByRefType(), typeof(int) }, null), value);
 			}
 		}
 
@@ -63,10 +63,10 @@ namespace On.Steamworks {
 		public delegate uint hook_GetInstalledApps(orig_GetInstalledApps orig, global::Steamworks.AppId_t[] pvecAppID, uint unMaxAppIDs);
 		public static event SteamAppList.hook_GetInstalledApps GetInstalledApps {
 			add {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SteamAppList.hook_GetInstalledApps>((MethodBase)typeof(global::Steamworks.SteamAppList).GetMethod("GetInstalledApps", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{ typeof(global::Steamworks.AppId_t).MakeArrayType(), typeof(uint) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SteamAppList.hook_GetInstalledApps>(typeof(global::Steamworks.SteamAppList).GetMethod("GetInstalledApps", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{ typeof(global::Steamworks.AppId_t).MakeArrayType(), typeof(uint) }, null), value);
 			}
 			remove {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SteamAppList.hook_GetInstalledApps>((MethodBase)typeof(global::Steamworks.SteamAppList).GetMethod("GetInstalledApps", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{ typeof(global::Steamworks.AppId_t).MakeArrayType(), typeof(uint) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SteamAppList.hook_GetInstalledApps>(typeof(global::Steamworks.SteamAppList).GetMethod("GetInstalledApps", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{ typeof(global::Steamworks.AppId_t).MakeArrayType(), typeof(uint) }, null), value);
 			}
 		}
 
@@ -74,10 +74,10 @@ namespace On.Steamworks {
 		public delegate uint hook_GetNumInstalledApps(orig_GetNumInstalledApps orig);
 		public static event SteamAppList.hook_GetNumInstalledApps GetNumInstalledApps {
 			add {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SteamAppList.hook_GetNumInstalledApps>((MethodBase)typeof(global::Steamworks.SteamAppList).GetMethod("GetNumInstalledApps", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{ }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<SteamAppList.hook_GetNumInstalledApps>(typeof(global::Steamworks.SteamAppList).GetMethod("GetNumInstalledApps", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{ }, null), value);
 			}
 			remove {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SteamAppList.hook_GetNumInstalledApps>((MethodBase)typeof(global::Steamworks.SteamAppList).GetMethod("GetNumInstalledApps", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{ }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<SteamAppList.hook_GetNumInstalledApps>(typeof(global::Steamworks.SteamAppList).GetMethod("GetNumInstalledApps", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{ }, null), value);
 			}
 		}
 
@@ -97,42 +97,42 @@ namespace IL.Steamworks {
 	public static class SteamAppList {
 		public static event MonoMod.Cil.ILContext.Manipulator GetAppBuildId {
 			add {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.SteamAppList.hook_GetAppBuildId>((MethodBase)typeof(global::Steamworks.SteamAppList).GetMethod("GetAppBuildId", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{ typeof(global::Steamworks.AppId_t) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.SteamAppList.hook_GetAppBuildId>(typeof(global::Steamworks.SteamAppList).GetMethod("GetAppBuildId", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{ typeof(global::Steamworks.AppId_t) }, null), value);
 			}
 			remove {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.SteamAppList.hook_GetAppBuildId>((MethodBase)typeof(global::Steamworks.SteamAppList).GetMethod("GetAppBuildId", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{ typeof(global::Steamworks.AppId_t) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.SteamAppList.hook_GetAppBuildId>(typeof(global::Steamworks.SteamAppList).GetMethod("GetAppBuildId", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{ typeof(global::Steamworks.AppId_t) }, null), value);
 			}
 		}
 		public static event MonoMod.Cil.ILContext.Manipulator GetAppInstallDir {
 			add {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.SteamAppList.hook_GetAppInstallDir>((MethodBase)typeof(global::Steamworks.SteamAppList).GetMethod("GetAppInstallDir", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{ typeof(global::Steamworks.AppId_t), typeof(string).MakeByRefType(), typeof(int) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.SteamAppList.hook_GetAppInstallDir>(typeof(global::Steamworks.SteamAppList).GetMethod("GetAppInstallDir", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{ typeof(global::Steamworks.AppId_t), typeof(string).MakeByRefType(), typeof(int) }, null), value);
 			}
 			remove {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.SteamAppList.hook_GetAppInstallDir>((MethodBase)typeof(global::Steamworks.SteamAppList).GetMethod("GetAppInstallDir", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{ typeof(global::Steamworks.AppId_t), typeof(string).MakeByRefType(), typeof(int) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.SteamAppList.hook_GetAppInstallDir>(typeof(global::Steamworks.SteamAppList).GetMethod("GetAppInstallDir", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{ typeof(global::Steamworks.AppId_t), typeof(string).MakeByRefType(), typeof(int) }, null), value);
 			}
 		}
 		public static event MonoMod.Cil.ILContext.Manipulator GetAppName {
 			add {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.SteamAppList.hook_GetAppName>((MethodBase)typeof(global::Steamworks.SteamAppList).GetMethod("GetAppName", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{ typeof(global::Steamworks.AppId_t), typeof(string).MakeByRefType(), typeof(int) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.SteamAppList.hook_GetAppName>(typeof(global::Steamworks.SteamAppList).GetMethod("GetAppName", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{ typeof(global::Steamworks.AppId_t), typeof(string).MakeByRefType(), typeof(int) }, null), value);
 			}
 			remove {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.SteamAppList.hook_GetAppName>((MethodBase)typeof(global::Steamworks.SteamAppList).GetMethod("GetAppName", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{ typeof(global::Steamworks.AppId_t), typeof(string).MakeByRefType(), typeof(int) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.SteamAppList.hook_GetAppName>(typeof(global::Steamworks.SteamAppList).GetMethod("GetAppName", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{ typeof(global::Steamworks.AppId_t), typeof(string).MakeByRefType(), typeof(int) }, null), value);
 			}
 		}
 		public static event MonoMod.Cil.ILContext.Manipulator GetInstalledApps {
 			add {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.SteamAppList.hook_GetInstalledApps>((MethodBase)typeof(global::Steamworks.SteamAppList).GetMethod("GetInstalledApps", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{ typeof(global::Steamworks.AppId_t[]), typeof(uint) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.SteamAppList.hook_GetInstalledApps>(typeof(global::Steamworks.SteamAppList).GetMethod("GetInstalledApps", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{ typeof(global::Steamworks.AppId_t[]), typeof(uint) }, null), value);
 			}
 			remove {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.SteamAppList.hook_GetInstalledApps>((MethodBase)typeof(global::Steamworks.SteamAppList).GetMethod("GetInstalledApps", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{ typeof(global::Steamworks.AppId_t[]), typeof(uint) }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.SteamAppList.hook_GetInstalledApps>(typeof(global::Steamworks.SteamAppList).GetMethod("GetInstalledApps", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{ typeof(global::Steamworks.AppId_t[]), typeof(uint) }, null), value);
 			}
 		}
 		public static event MonoMod.Cil.ILContext.Manipulator GetNumInstalledApps {
 			add {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.SteamAppList.hook_GetNumInstalledApps>((MethodBase)typeof(global::Steamworks.SteamAppList).GetMethod("GetNumInstalledApps", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{ }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Modify<On.Steamworks.SteamAppList.hook_GetNumInstalledApps>(typeof(global::Steamworks.SteamAppList).GetMethod("GetNumInstalledApps", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{ }, null), value);
 			}
 			remove {
-				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.SteamAppList.hook_GetNumInstalledApps>((MethodBase)typeof(global::Steamworks.SteamAppList).GetMethod("GetNumInstalledApps", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{ }, null), value);
+				MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Unmodify<On.Steamworks.SteamAppList.hook_GetNumInstalledApps>(typeof(global::Steamworks.SteamAppList).GetMethod("GetNumInstalledApps", BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static, null, new Type[]{ }, null), value);
 			}
 		}
 	}
