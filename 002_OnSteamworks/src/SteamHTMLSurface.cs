@@ -37,14 +37,14 @@ public static class SteamHTMLSurface
 			// GetMethod takes static, public and non-public members together, and the empty Type
 			// array picks the parameterless overload. If the lookup matches nothing, MethodBase is
 			// null and the hook has nowhere to attach.
-			HookEndpointManager.Add<hook_Init>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("Init", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)(object)value);
+			HookEndpointManager.Add<hook_Init>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("Init", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 		}
 		remove
 		{
 			// Removal resolves the method again with the same flags and types. It detaches only
 			// the delegate instance that was added, so a subscriber must keep the exact delegate
 			// it passed to add.
-			HookEndpointManager.Remove<hook_Init>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("Init", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)(object)value);
+			HookEndpointManager.Remove<hook_Init>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("Init", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 		}
 	}
 
@@ -58,11 +58,11 @@ public static class SteamHTMLSurface
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_Shutdown>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("Shutdown", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)(object)value);
+			HookEndpointManager.Add<hook_Shutdown>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("Shutdown", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_Shutdown>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("Shutdown", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), (Delegate)(object)value);
+			HookEndpointManager.Remove<hook_Shutdown>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("Shutdown", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[0], null), value);
 		}
 	}
 
@@ -91,7 +91,7 @@ public static class SteamHTMLSurface
 			{
 				typeof(string),
 				typeof(string)
-			}, null), (Delegate)(object)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -99,7 +99,7 @@ public static class SteamHTMLSurface
 			{
 				typeof(string),
 				typeof(string)
-			}, null), (Delegate)(object)value);
+			}, null), value);
 		}
 	}
 
@@ -119,11 +119,11 @@ public static class SteamHTMLSurface
 		{
 			// A single-entry array selects the overload that takes only the browser handle. The
 			// handle-only events below use the same pattern.
-			HookEndpointManager.Add<hook_RemoveBrowser>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("RemoveBrowser", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null), (Delegate)(object)value);
+			HookEndpointManager.Add<hook_RemoveBrowser>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("RemoveBrowser", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_RemoveBrowser>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("RemoveBrowser", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null), (Delegate)(object)value);
+			HookEndpointManager.Remove<hook_RemoveBrowser>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("RemoveBrowser", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null), value);
 		}
 	}
 
@@ -146,7 +146,7 @@ public static class SteamHTMLSurface
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(string),
 				typeof(string)
-			}, null), (Delegate)(object)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -155,7 +155,7 @@ public static class SteamHTMLSurface
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(string),
 				typeof(string)
-			}, null), (Delegate)(object)value);
+			}, null), value);
 		}
 	}
 
@@ -178,7 +178,7 @@ public static class SteamHTMLSurface
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(uint),
 				typeof(uint)
-			}, null), (Delegate)(object)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -187,7 +187,7 @@ public static class SteamHTMLSurface
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(uint),
 				typeof(uint)
-			}, null), (Delegate)(object)value);
+			}, null), value);
 		}
 	}
 
@@ -201,11 +201,11 @@ public static class SteamHTMLSurface
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_StopLoad>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("StopLoad", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null), (Delegate)(object)value);
+			HookEndpointManager.Add<hook_StopLoad>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("StopLoad", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_StopLoad>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("StopLoad", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null), (Delegate)(object)value);
+			HookEndpointManager.Remove<hook_StopLoad>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("StopLoad", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null), value);
 		}
 	}
 
@@ -219,11 +219,11 @@ public static class SteamHTMLSurface
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_Reload>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("Reload", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null), (Delegate)(object)value);
+			HookEndpointManager.Add<hook_Reload>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("Reload", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_Reload>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("Reload", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null), (Delegate)(object)value);
+			HookEndpointManager.Remove<hook_Reload>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("Reload", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null), value);
 		}
 	}
 
@@ -237,11 +237,11 @@ public static class SteamHTMLSurface
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_GoBack>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("GoBack", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null), (Delegate)(object)value);
+			HookEndpointManager.Add<hook_GoBack>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("GoBack", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_GoBack>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("GoBack", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null), (Delegate)(object)value);
+			HookEndpointManager.Remove<hook_GoBack>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("GoBack", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null), value);
 		}
 	}
 
@@ -255,11 +255,11 @@ public static class SteamHTMLSurface
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_GoForward>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("GoForward", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null), (Delegate)(object)value);
+			HookEndpointManager.Add<hook_GoForward>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("GoForward", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_GoForward>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("GoForward", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null), (Delegate)(object)value);
+			HookEndpointManager.Remove<hook_GoForward>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("GoForward", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null), value);
 		}
 	}
 
@@ -282,7 +282,7 @@ public static class SteamHTMLSurface
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(string),
 				typeof(string)
-			}, null), (Delegate)(object)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -291,7 +291,7 @@ public static class SteamHTMLSurface
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(string),
 				typeof(string)
-			}, null), (Delegate)(object)value);
+			}, null), value);
 		}
 	}
 
@@ -313,7 +313,7 @@ public static class SteamHTMLSurface
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(string)
-			}, null), (Delegate)(object)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -321,7 +321,7 @@ public static class SteamHTMLSurface
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(string)
-			}, null), (Delegate)(object)value);
+			}, null), value);
 		}
 	}
 
@@ -343,7 +343,7 @@ public static class SteamHTMLSurface
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(global::Steamworks.EHTMLMouseButton)
-			}, null), (Delegate)(object)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -351,7 +351,7 @@ public static class SteamHTMLSurface
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(global::Steamworks.EHTMLMouseButton)
-			}, null), (Delegate)(object)value);
+			}, null), value);
 		}
 	}
 
@@ -369,7 +369,7 @@ public static class SteamHTMLSurface
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(global::Steamworks.EHTMLMouseButton)
-			}, null), (Delegate)(object)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -377,7 +377,7 @@ public static class SteamHTMLSurface
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(global::Steamworks.EHTMLMouseButton)
-			}, null), (Delegate)(object)value);
+			}, null), value);
 		}
 	}
 
@@ -395,7 +395,7 @@ public static class SteamHTMLSurface
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(global::Steamworks.EHTMLMouseButton)
-			}, null), (Delegate)(object)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -403,7 +403,7 @@ public static class SteamHTMLSurface
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(global::Steamworks.EHTMLMouseButton)
-			}, null), (Delegate)(object)value);
+			}, null), value);
 		}
 	}
 
@@ -426,7 +426,7 @@ public static class SteamHTMLSurface
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(int),
 				typeof(int)
-			}, null), (Delegate)(object)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -435,7 +435,7 @@ public static class SteamHTMLSurface
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(int),
 				typeof(int)
-			}, null), (Delegate)(object)value);
+			}, null), value);
 		}
 	}
 
@@ -457,7 +457,7 @@ public static class SteamHTMLSurface
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(int)
-			}, null), (Delegate)(object)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -465,7 +465,7 @@ public static class SteamHTMLSurface
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(int)
-			}, null), (Delegate)(object)value);
+			}, null), value);
 		}
 	}
 
@@ -491,7 +491,7 @@ public static class SteamHTMLSurface
 				typeof(uint),
 				typeof(global::Steamworks.EHTMLKeyModifiers),
 				typeof(bool)
-			}, null), (Delegate)(object)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -501,7 +501,7 @@ public static class SteamHTMLSurface
 				typeof(uint),
 				typeof(global::Steamworks.EHTMLKeyModifiers),
 				typeof(bool)
-			}, null), (Delegate)(object)value);
+			}, null), value);
 		}
 	}
 
@@ -520,7 +520,7 @@ public static class SteamHTMLSurface
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(uint),
 				typeof(global::Steamworks.EHTMLKeyModifiers)
-			}, null), (Delegate)(object)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -529,7 +529,7 @@ public static class SteamHTMLSurface
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(uint),
 				typeof(global::Steamworks.EHTMLKeyModifiers)
-			}, null), (Delegate)(object)value);
+			}, null), value);
 		}
 	}
 
@@ -552,7 +552,7 @@ public static class SteamHTMLSurface
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(uint),
 				typeof(global::Steamworks.EHTMLKeyModifiers)
-			}, null), (Delegate)(object)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -561,7 +561,7 @@ public static class SteamHTMLSurface
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(uint),
 				typeof(global::Steamworks.EHTMLKeyModifiers)
-			}, null), (Delegate)(object)value);
+			}, null), value);
 		}
 	}
 
@@ -583,7 +583,7 @@ public static class SteamHTMLSurface
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(uint)
-			}, null), (Delegate)(object)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -591,7 +591,7 @@ public static class SteamHTMLSurface
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(uint)
-			}, null), (Delegate)(object)value);
+			}, null), value);
 		}
 	}
 
@@ -609,7 +609,7 @@ public static class SteamHTMLSurface
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(uint)
-			}, null), (Delegate)(object)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -617,7 +617,7 @@ public static class SteamHTMLSurface
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(uint)
-			}, null), (Delegate)(object)value);
+			}, null), value);
 		}
 	}
 
@@ -639,7 +639,7 @@ public static class SteamHTMLSurface
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(bool)
-			}, null), (Delegate)(object)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -647,7 +647,7 @@ public static class SteamHTMLSurface
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(bool)
-			}, null), (Delegate)(object)value);
+			}, null), value);
 		}
 	}
 
@@ -661,11 +661,11 @@ public static class SteamHTMLSurface
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_ViewSource>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("ViewSource", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null), (Delegate)(object)value);
+			HookEndpointManager.Add<hook_ViewSource>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("ViewSource", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_ViewSource>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("ViewSource", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null), (Delegate)(object)value);
+			HookEndpointManager.Remove<hook_ViewSource>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("ViewSource", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null), value);
 		}
 	}
 
@@ -683,11 +683,11 @@ public static class SteamHTMLSurface
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_CopyToClipboard>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("CopyToClipboard", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null), (Delegate)(object)value);
+			HookEndpointManager.Add<hook_CopyToClipboard>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("CopyToClipboard", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_CopyToClipboard>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("CopyToClipboard", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null), (Delegate)(object)value);
+			HookEndpointManager.Remove<hook_CopyToClipboard>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("CopyToClipboard", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null), value);
 		}
 	}
 
@@ -701,11 +701,11 @@ public static class SteamHTMLSurface
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_PasteFromClipboard>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("PasteFromClipboard", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null), (Delegate)(object)value);
+			HookEndpointManager.Add<hook_PasteFromClipboard>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("PasteFromClipboard", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_PasteFromClipboard>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("PasteFromClipboard", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null), (Delegate)(object)value);
+			HookEndpointManager.Remove<hook_PasteFromClipboard>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("PasteFromClipboard", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null), value);
 		}
 	}
 
@@ -731,7 +731,7 @@ public static class SteamHTMLSurface
 				typeof(string),
 				typeof(bool),
 				typeof(bool)
-			}, null), (Delegate)(object)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -741,7 +741,7 @@ public static class SteamHTMLSurface
 				typeof(string),
 				typeof(bool),
 				typeof(bool)
-			}, null), (Delegate)(object)value);
+			}, null), value);
 		}
 	}
 
@@ -755,11 +755,11 @@ public static class SteamHTMLSurface
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_StopFind>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("StopFind", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null), (Delegate)(object)value);
+			HookEndpointManager.Add<hook_StopFind>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("StopFind", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_StopFind>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("StopFind", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null), (Delegate)(object)value);
+			HookEndpointManager.Remove<hook_StopFind>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("StopFind", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null), value);
 		}
 	}
 
@@ -781,7 +781,7 @@ public static class SteamHTMLSurface
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(int),
 				typeof(int)
-			}, null), (Delegate)(object)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -790,7 +790,7 @@ public static class SteamHTMLSurface
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(int),
 				typeof(int)
-			}, null), (Delegate)(object)value);
+			}, null), value);
 		}
 	}
 
@@ -819,7 +819,7 @@ public static class SteamHTMLSurface
 				typeof(uint),
 				typeof(bool),
 				typeof(bool)
-			}, null), (Delegate)(object)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -832,7 +832,7 @@ public static class SteamHTMLSurface
 				typeof(uint),
 				typeof(bool),
 				typeof(bool)
-			}, null), (Delegate)(object)value);
+			}, null), value);
 		}
 	}
 
@@ -860,7 +860,7 @@ public static class SteamHTMLSurface
 				typeof(float),
 				typeof(int),
 				typeof(int)
-			}, null), (Delegate)(object)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -870,7 +870,7 @@ public static class SteamHTMLSurface
 				typeof(float),
 				typeof(int),
 				typeof(int)
-			}, null), (Delegate)(object)value);
+			}, null), value);
 		}
 	}
 
@@ -891,7 +891,7 @@ public static class SteamHTMLSurface
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(bool)
-			}, null), (Delegate)(object)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -899,7 +899,7 @@ public static class SteamHTMLSurface
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(bool)
-			}, null), (Delegate)(object)value);
+			}, null), value);
 		}
 	}
 
@@ -920,7 +920,7 @@ public static class SteamHTMLSurface
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(float)
-			}, null), (Delegate)(object)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -928,7 +928,7 @@ public static class SteamHTMLSurface
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(float)
-			}, null), (Delegate)(object)value);
+			}, null), value);
 		}
 	}
 
@@ -942,11 +942,11 @@ public static class SteamHTMLSurface
 	{
 		add
 		{
-			HookEndpointManager.Add<hook_OpenDeveloperTools>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("OpenDeveloperTools", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null), (Delegate)(object)value);
+			HookEndpointManager.Add<hook_OpenDeveloperTools>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("OpenDeveloperTools", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null), value);
 		}
 		remove
 		{
-			HookEndpointManager.Remove<hook_OpenDeveloperTools>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("OpenDeveloperTools", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null), (Delegate)(object)value);
+			HookEndpointManager.Remove<hook_OpenDeveloperTools>(typeof(global::Steamworks.SteamHTMLSurface).GetMethod("OpenDeveloperTools", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public, null, new Type[1] { typeof(global::Steamworks.HHTMLBrowser) }, null), value);
 		}
 	}
 
@@ -968,7 +968,7 @@ public static class SteamHTMLSurface
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(bool)
-			}, null), (Delegate)(object)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -976,7 +976,7 @@ public static class SteamHTMLSurface
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(bool)
-			}, null), (Delegate)(object)value);
+			}, null), value);
 		}
 	}
 
@@ -998,7 +998,7 @@ public static class SteamHTMLSurface
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(bool)
-			}, null), (Delegate)(object)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -1006,7 +1006,7 @@ public static class SteamHTMLSurface
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(bool)
-			}, null), (Delegate)(object)value);
+			}, null), value);
 		}
 	}
 
@@ -1031,7 +1031,7 @@ public static class SteamHTMLSurface
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(IntPtr)
-			}, null), (Delegate)(object)value);
+			}, null), value);
 		}
 		remove
 		{
@@ -1039,7 +1039,7 @@ public static class SteamHTMLSurface
 			{
 				typeof(global::Steamworks.HHTMLBrowser),
 				typeof(IntPtr)
-			}, null), (Delegate)(object)value);
+			}, null), value);
 		}
 	}
 }
