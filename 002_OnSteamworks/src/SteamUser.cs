@@ -39,12 +39,12 @@ namespace On.Steamworks {
             // NonPublic and Static flags, so both public and non-public static overloads are
             // candidates but instance methods are never considered. Adding the handler attaches it
             // to that resolved method through the HookEndpointManager.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AdvertiseGame>(typeof(global::Steamworks.SteamUser).GetMethod("AdvertiseGame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(global::Steamworks.CSteamID), typeof(uint), typeof(ushort) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_AdvertiseGame>(typeof(global::Steamworks.SteamUser).GetMethod("AdvertiseGame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Steamworks.CSteamID), typeof(uint), typeof(ushort) }, null), value);
             // Removal resolves the target with the same lookup as add, so both accessors must be
             // kept in step. Detaching only affects the handler equal to the one attached, so a
             // lambda subscribed inline cannot be removed later unless the same delegate instance
             // is kept and passed here.
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AdvertiseGame>(typeof(global::Steamworks.SteamUser).GetMethod("AdvertiseGame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(global::Steamworks.CSteamID), typeof(uint), typeof(ushort) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_AdvertiseGame>(typeof(global::Steamworks.SteamUser).GetMethod("AdvertiseGame", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Steamworks.CSteamID), typeof(uint), typeof(ushort) }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -141,8 +141,8 @@ namespace On.Steamworks {
         public static event hook_BeginAuthSession BeginAuthSession {
             // The lookup expects byte[], int, CSteamID in this order; cbAuthTicket is a separate
             // int and is not checked against the array length by this code.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginAuthSession>(typeof(global::Steamworks.SteamUser).GetMethod("BeginAuthSession", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(byte[]), typeof(int), typeof(global::Steamworks.CSteamID) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginAuthSession>(typeof(global::Steamworks.SteamUser).GetMethod("BeginAuthSession", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(byte[]), typeof(int), typeof(global::Steamworks.CSteamID) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_BeginAuthSession>(typeof(global::Steamworks.SteamUser).GetMethod("BeginAuthSession", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(byte[]), typeof(int), typeof(global::Steamworks.CSteamID) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_BeginAuthSession>(typeof(global::Steamworks.SteamUser).GetMethod("BeginAuthSession", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(byte[]), typeof(int), typeof(global::Steamworks.CSteamID) }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -156,8 +156,8 @@ namespace On.Steamworks {
         );
         public static event hook_CancelAuthTicket CancelAuthTicket {
             // Only the overload taking a single HAuthTicket is matched.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CancelAuthTicket>(typeof(global::Steamworks.SteamUser).GetMethod("CancelAuthTicket", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(global::Steamworks.HAuthTicket) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CancelAuthTicket>(typeof(global::Steamworks.SteamUser).GetMethod("CancelAuthTicket", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(global::Steamworks.HAuthTicket) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_CancelAuthTicket>(typeof(global::Steamworks.SteamUser).GetMethod("CancelAuthTicket", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Steamworks.HAuthTicket) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_CancelAuthTicket>(typeof(global::Steamworks.SteamUser).GetMethod("CancelAuthTicket", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Steamworks.HAuthTicket) }, null), value);
         }
 
         /// <summary>
@@ -193,8 +193,8 @@ namespace On.Steamworks {
             // return null. Any hook on this method has to assign nBytesWritten on every path
             // before it returns, either by calling orig or by setting it directly, because C#
             // requires out parameters to be definitely assigned.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DecompressVoice>(typeof(global::Steamworks.SteamUser).GetMethod("DecompressVoice", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(byte[]), typeof(uint), typeof(byte[]), typeof(uint), typeof(uint).MakeByRefType(), typeof(uint) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DecompressVoice>(typeof(global::Steamworks.SteamUser).GetMethod("DecompressVoice", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(byte[]), typeof(uint), typeof(byte[]), typeof(uint), typeof(uint).MakeByRefType(), typeof(uint) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_DecompressVoice>(typeof(global::Steamworks.SteamUser).GetMethod("DecompressVoice", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(byte[]), typeof(uint), typeof(byte[]), typeof(uint), typeof(uint).MakeByRefType(), typeof(uint) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_DecompressVoice>(typeof(global::Steamworks.SteamUser).GetMethod("DecompressVoice", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(byte[]), typeof(uint), typeof(byte[]), typeof(uint), typeof(uint).MakeByRefType(), typeof(uint) }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -208,8 +208,8 @@ namespace On.Steamworks {
         );
         public static event hook_EndAuthSession EndAuthSession {
             // Only the overload taking a single CSteamID is matched.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndAuthSession>(typeof(global::Steamworks.SteamUser).GetMethod("EndAuthSession", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(global::Steamworks.CSteamID) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndAuthSession>(typeof(global::Steamworks.SteamUser).GetMethod("EndAuthSession", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(global::Steamworks.CSteamID) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_EndAuthSession>(typeof(global::Steamworks.SteamUser).GetMethod("EndAuthSession", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Steamworks.CSteamID) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_EndAuthSession>(typeof(global::Steamworks.SteamUser).GetMethod("EndAuthSession", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Steamworks.CSteamID) }, null), value);
         }
 
         /// <summary>
@@ -238,8 +238,8 @@ namespace On.Steamworks {
             // parameter. The array, the int and the by-ref uint must stay in this order and use
             // these exact types, since GetMethod with an explicit type list only resolves an exact
             // signature match.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetAuthSessionTicket>(typeof(global::Steamworks.SteamUser).GetMethod("GetAuthSessionTicket", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(byte[]), typeof(int), typeof(uint).MakeByRefType() }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetAuthSessionTicket>(typeof(global::Steamworks.SteamUser).GetMethod("GetAuthSessionTicket", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(byte[]), typeof(int), typeof(uint).MakeByRefType() }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetAuthSessionTicket>(typeof(global::Steamworks.SteamUser).GetMethod("GetAuthSessionTicket", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(byte[]), typeof(int), typeof(uint).MakeByRefType() }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetAuthSessionTicket>(typeof(global::Steamworks.SteamUser).GetMethod("GetAuthSessionTicket", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(byte[]), typeof(int), typeof(uint).MakeByRefType() }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -257,8 +257,8 @@ namespace On.Steamworks {
         public static event hook_GetAvailableVoice GetAvailableVoice {
             // The single parameter type is uint by reference, matching the out pcbCompressed
             // parameter.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetAvailableVoice>(typeof(global::Steamworks.SteamUser).GetMethod("GetAvailableVoice", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(uint).MakeByRefType() }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetAvailableVoice>(typeof(global::Steamworks.SteamUser).GetMethod("GetAvailableVoice", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(uint).MakeByRefType() }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetAvailableVoice>(typeof(global::Steamworks.SteamUser).GetMethod("GetAvailableVoice", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(uint).MakeByRefType() }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetAvailableVoice>(typeof(global::Steamworks.SteamUser).GetMethod("GetAvailableVoice", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(uint).MakeByRefType() }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -295,8 +295,8 @@ namespace On.Steamworks {
         public static event hook_GetEncryptedAppTicket GetEncryptedAppTicket {
             // The type list byte[], int, by-ref uint matches the out pcbTicket parameter; a plain
             // uint would fail the lookup.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetEncryptedAppTicket>(typeof(global::Steamworks.SteamUser).GetMethod("GetEncryptedAppTicket", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(byte[]), typeof(int), typeof(uint).MakeByRefType() }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetEncryptedAppTicket>(typeof(global::Steamworks.SteamUser).GetMethod("GetEncryptedAppTicket", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(byte[]), typeof(int), typeof(uint).MakeByRefType() }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetEncryptedAppTicket>(typeof(global::Steamworks.SteamUser).GetMethod("GetEncryptedAppTicket", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(byte[]), typeof(int), typeof(uint).MakeByRefType() }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetEncryptedAppTicket>(typeof(global::Steamworks.SteamUser).GetMethod("GetEncryptedAppTicket", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(byte[]), typeof(int), typeof(uint).MakeByRefType() }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -312,8 +312,8 @@ namespace On.Steamworks {
         );
         public static event hook_GetGameBadgeLevel GetGameBadgeLevel {
             // The lookup expects int then bool, matching nSeries and bFoil.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetGameBadgeLevel>(typeof(global::Steamworks.SteamUser).GetMethod("GetGameBadgeLevel", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(int), typeof(bool) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetGameBadgeLevel>(typeof(global::Steamworks.SteamUser).GetMethod("GetGameBadgeLevel", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(int), typeof(bool) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetGameBadgeLevel>(typeof(global::Steamworks.SteamUser).GetMethod("GetGameBadgeLevel", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(int), typeof(bool) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetGameBadgeLevel>(typeof(global::Steamworks.SteamUser).GetMethod("GetGameBadgeLevel", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(int), typeof(bool) }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -385,8 +385,8 @@ namespace On.Steamworks {
             // String is passed by reference here because pchBuffer is an out string;
             // typeof(string) alone would not match the target. A hook that skips orig must still
             // assign pchBuffer before returning.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetUserDataFolder>(typeof(global::Steamworks.SteamUser).GetMethod("GetUserDataFolder", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(string).MakeByRefType(), typeof(int) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetUserDataFolder>(typeof(global::Steamworks.SteamUser).GetMethod("GetUserDataFolder", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(string).MakeByRefType(), typeof(int) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetUserDataFolder>(typeof(global::Steamworks.SteamUser).GetMethod("GetUserDataFolder", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(string).MakeByRefType(), typeof(int) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetUserDataFolder>(typeof(global::Steamworks.SteamUser).GetMethod("GetUserDataFolder", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(string).MakeByRefType(), typeof(int) }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -410,8 +410,8 @@ namespace On.Steamworks {
         public static event hook_GetVoice GetVoice {
             // The fourth type is uint by reference, matching out nBytesWritten; the first three
             // are bool, byte[], uint.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetVoice>(typeof(global::Steamworks.SteamUser).GetMethod("GetVoice", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(bool), typeof(byte[]), typeof(uint), typeof(uint).MakeByRefType() }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetVoice>(typeof(global::Steamworks.SteamUser).GetMethod("GetVoice", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(bool), typeof(byte[]), typeof(uint), typeof(uint).MakeByRefType() }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_GetVoice>(typeof(global::Steamworks.SteamUser).GetMethod("GetVoice", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(bool), typeof(byte[]), typeof(uint), typeof(uint).MakeByRefType() }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_GetVoice>(typeof(global::Steamworks.SteamUser).GetMethod("GetVoice", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(bool), typeof(byte[]), typeof(uint), typeof(uint).MakeByRefType() }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -451,8 +451,8 @@ namespace On.Steamworks {
         );
         public static event hook_InitiateGameConnection InitiateGameConnection {
             // Six types must match exactly: byte[], int, CSteamID, uint, ushort, bool.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InitiateGameConnection>(typeof(global::Steamworks.SteamUser).GetMethod("InitiateGameConnection", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(byte[]), typeof(int), typeof(global::Steamworks.CSteamID), typeof(uint), typeof(ushort), typeof(bool) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InitiateGameConnection>(typeof(global::Steamworks.SteamUser).GetMethod("InitiateGameConnection", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(byte[]), typeof(int), typeof(global::Steamworks.CSteamID), typeof(uint), typeof(ushort), typeof(bool) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_InitiateGameConnection>(typeof(global::Steamworks.SteamUser).GetMethod("InitiateGameConnection", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(byte[]), typeof(int), typeof(global::Steamworks.CSteamID), typeof(uint), typeof(ushort), typeof(bool) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_InitiateGameConnection>(typeof(global::Steamworks.SteamUser).GetMethod("InitiateGameConnection", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(byte[]), typeof(int), typeof(global::Steamworks.CSteamID), typeof(uint), typeof(ushort), typeof(bool) }, null), value);
         }
 
         /// <summary>
@@ -473,8 +473,8 @@ namespace On.Steamworks {
         public static event hook_RequestEncryptedAppTicket RequestEncryptedAppTicket {
             // The lookup expects byte[] then int; cbDataToInclude is passed separately from the
             // array.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RequestEncryptedAppTicket>(typeof(global::Steamworks.SteamUser).GetMethod("RequestEncryptedAppTicket", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(byte[]), typeof(int) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RequestEncryptedAppTicket>(typeof(global::Steamworks.SteamUser).GetMethod("RequestEncryptedAppTicket", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(byte[]), typeof(int) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RequestEncryptedAppTicket>(typeof(global::Steamworks.SteamUser).GetMethod("RequestEncryptedAppTicket", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(byte[]), typeof(int) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RequestEncryptedAppTicket>(typeof(global::Steamworks.SteamUser).GetMethod("RequestEncryptedAppTicket", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(byte[]), typeof(int) }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -488,8 +488,8 @@ namespace On.Steamworks {
         );
         public static event hook_RequestStoreAuthURL RequestStoreAuthURL {
             // Only the single-string overload is selected.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RequestStoreAuthURL>(typeof(global::Steamworks.SteamUser).GetMethod("RequestStoreAuthURL", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(string) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RequestStoreAuthURL>(typeof(global::Steamworks.SteamUser).GetMethod("RequestStoreAuthURL", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(string) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_RequestStoreAuthURL>(typeof(global::Steamworks.SteamUser).GetMethod("RequestStoreAuthURL", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(string) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_RequestStoreAuthURL>(typeof(global::Steamworks.SteamUser).GetMethod("RequestStoreAuthURL", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(string) }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -533,8 +533,8 @@ namespace On.Steamworks {
         );
         public static event hook_TerminateGameConnection TerminateGameConnection {
             // The lookup expects uint then ushort, the same order as the orig delegate.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TerminateGameConnection>(typeof(global::Steamworks.SteamUser).GetMethod("TerminateGameConnection", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(uint), typeof(ushort) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TerminateGameConnection>(typeof(global::Steamworks.SteamUser).GetMethod("TerminateGameConnection", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(uint), typeof(ushort) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TerminateGameConnection>(typeof(global::Steamworks.SteamUser).GetMethod("TerminateGameConnection", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(uint), typeof(ushort) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TerminateGameConnection>(typeof(global::Steamworks.SteamUser).GetMethod("TerminateGameConnection", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(uint), typeof(ushort) }, null), value);
         }
 
         /// <summary>
@@ -557,8 +557,8 @@ namespace On.Steamworks {
         public static event hook_TrackAppUsageEvent TrackAppUsageEvent {
             // The type list CGameID, int, string must match the target exactly, including int for
             // the event argument.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TrackAppUsageEvent>(typeof(global::Steamworks.SteamUser).GetMethod("TrackAppUsageEvent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(global::Steamworks.CGameID), typeof(int), typeof(string) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TrackAppUsageEvent>(typeof(global::Steamworks.SteamUser).GetMethod("TrackAppUsageEvent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(global::Steamworks.CGameID), typeof(int), typeof(string) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_TrackAppUsageEvent>(typeof(global::Steamworks.SteamUser).GetMethod("TrackAppUsageEvent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Steamworks.CGameID), typeof(int), typeof(string) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_TrackAppUsageEvent>(typeof(global::Steamworks.SteamUser).GetMethod("TrackAppUsageEvent", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Steamworks.CGameID), typeof(int), typeof(string) }, null), value);
         }
 
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -574,8 +574,8 @@ namespace On.Steamworks {
         );
         public static event hook_UserHasLicenseForApp UserHasLicenseForApp {
             // The lookup expects CSteamID then AppId_t in this order.
-            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UserHasLicenseForApp>(typeof(global::Steamworks.SteamUser).GetMethod("UserHasLicenseForApp", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(global::Steamworks.CSteamID), typeof(global::Steamworks.AppId_t) }, null), value);
-            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UserHasLicenseForApp>(typeof(global::Steamworks.SteamUser).GetMethod("UserHasLicenseForApp", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, (System.Type[]) new[] { typeof(global::Steamworks.CSteamID), typeof(global::Steamworks.AppId_t) }, null), value);
+            add => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Add<hook_UserHasLicenseForApp>(typeof(global::Steamworks.SteamUser).GetMethod("UserHasLicenseForApp", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Steamworks.CSteamID), typeof(global::Steamworks.AppId_t) }, null), value);
+            remove => global::MonoMod.RuntimeDetour.HookGen.HookEndpointManager.Remove<hook_UserHasLicenseForApp>(typeof(global::Steamworks.SteamUser).GetMethod("UserHasLicenseForApp", global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Static, null, new System.Type[] { typeof(global::Steamworks.CSteamID), typeof(global::Steamworks.AppId_t) }, null), value);
         }
 
     }
