@@ -125,8 +125,8 @@ internal static class LakeCommandLine
                 if (rest.Count == 1)
                 {
                     // 0 to 3 inclusive. With no word, Scale stays null.
-                    if (!Number(rest[0], out float d) || d < 0f || d > 3f)
-                        return Fail($"'{rest[0]}' is not a depth scale between 0 and {3:0}");
+                    if (!Number(rest[0], out float d) || d < 0f || d > LakeSet.MaxDepthScale)
+                        return Fail($"'{rest[0]}' is not a depth scale between 0 and {LakeSet.MaxDepthScale:0}");
                     scale = d;
                 }
                 return confirm || convert

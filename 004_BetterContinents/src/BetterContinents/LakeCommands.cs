@@ -541,9 +541,9 @@ namespace BetterContinents
 
             BetterContinents.BetterContinentsSettings s = BetterContinents.Settings;
             // The cap of 5000 is checked before the spill, so a full world does no spill work.
-            if (s.Lakes != null && s.Lakes.Lakes.Count >= 5000)
+            if (s.Lakes != null && s.Lakes.Lakes.Count >= LakeSet.MaxLakes)
             {
-                output($"bc_lake {word}: a world holds at most {5000:N0} lakes.");
+                output($"bc_lake {word}: a world holds at most {LakeSet.MaxLakes:N0} lakes.");
 
                 return;
             }
@@ -870,7 +870,7 @@ namespace BetterContinents
             // The depth scale the lakes come with: the world's when it has lakes, else
             // Tarn's own for `import`, else the config's.
             float depth = s.Lakes?.DepthScale ??
-                            (word == "import" && loaded.Lakes != null ? loaded.Lakes.DepthScale : LakeSettings.DepthScale?.Value ?? 0.5f);
+                            (word == "import" && loaded.Lakes != null ? loaded.Lakes.DepthScale : LakeSettings.DepthScale?.Value ?? LakeSet.DefaultDepthScale);
             string depthNote = loaded.Lakes == null ? ""
                 : s.Lakes != null ? " The depth scale stays the world's " + Scale(depth) +
                                         (word == "import" && Math.Abs(loaded.Lakes.DepthScale - depth) > 1e-6f

@@ -192,7 +192,7 @@ internal static class LakeFiles
         {
             string cfg = Path.Combine(ConfigPath(), TarnCompat.GUID + ".cfg");
             if (!File.Exists(cfg))
-                return 0.5f;
+                return LakeSet.DefaultDepthScale;
             // This tracks whether the current section is [Look]. Section names are compared
             // without case, but the key name match is case-sensitive.
             bool look = false;
@@ -210,12 +210,12 @@ internal static class LakeFiles
                 // The invariant culture needs "." as the decimal mark. A value such as NaN or
                 // Infinity is passed over, so scanning goes on to later lines.
                 if (m.Success && float.TryParse(m.Groups[1].Value, NumberStyles.Float, C, out float v) && !float.IsNaN(v) && !float.IsInfinity(v))
-                    return Mathf.Clamp(v, 0f, 3f);
+                    return Mathf.Clamp(v, 0f, LakeSet.MaxDepthScale);
             }
         }
         catch (Exception e) when (e is IOException or UnauthorizedAccessException) { }
         // The default is used when the file has no usable line under [Look] or cannot be read.
-        return 0.5f;
+        return LakeSet.DefaultDepthScale;
     }
 
     internal sealed class TarnRead

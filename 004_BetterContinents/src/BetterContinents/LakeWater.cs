@@ -88,7 +88,7 @@ namespace BetterContinents {
       }
       try {
         // Falls back to a depth scale of 0.5 when no lake settings are loaded.
-        Apply(volume, BetterContinents.Settings.Lakes?.DepthScale ?? 0.5f);
+        Apply(volume, BetterContinents.Settings.Lakes?.DepthScale ?? LakeSet.DefaultDepthScale);
       } catch (Exception e) {
         BetterContinents.LogWarning("Lakes: a lake volume's depth failed (" + e.GetType().Name + ": " + e.Message + ")");
       }
