@@ -107,7 +107,7 @@ internal static class LakeBuild
 
         // the mesh, with the triangles outside the lake's mask cut off. Only
         //  where the tile is not full or the mesh reaches beyond the tile.
-        if (filter != null && filter.sharedMesh != null && (!tile.Full || !(meshReach <= 33f)))
+        if (filter != null && filter.sharedMesh != null && (!tile.Full || !(meshReach <= LakeShape.FullHalf)))
         {
             // A copy, so cutting triangles leaves the zone's shared mesh untouched. It is kept in
             // OwnMesh for Destroy.

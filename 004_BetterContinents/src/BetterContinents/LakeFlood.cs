@@ -19,8 +19,8 @@ namespace BetterContinents
             // The box reaches three cells (12 m) past the lake's bounds on every side, so the
             // ground just beyond them is also sampled. x0 and z0 are the centres of the first
             // cells.
-            float x0 = lake.MinX - 12f;
-            float z0 = lake.MinZ - 12f;
+            float x0 = lake.MinX - LakeShape.Edge;
+            float z0 = lake.MinZ - LakeShape.Edge;
 
             if (!IsFinite(lake.X) || !IsFinite(lake.Z) || !IsFinite(lake.Level) || !IsFinite(x0) || !IsFinite(z0) ||
                 !IsFinite(lake.MaxX) || !IsFinite(lake.MaxZ))
@@ -29,8 +29,8 @@ namespace BetterContinents
             // Cells are 4 m apart, and the +1 counts both ends. For example, MinX 100 and MaxX 200
             // give x0 88 and ceil(124 / 4) + 1 = 32 cells, the last centred at 212. The count is
             // kept as a double so an oversized box is refused before the cast to int.
-            double nx32 = Math.Ceiling((lake.MaxX + 12f - x0) / 4f) + 1;
-            double nz32 = Math.Ceiling((lake.MaxZ + 12f - z0) / 4f) + 1;
+            double nx32 = Math.Ceiling((lake.MaxX + LakeShape.Edge - x0) / LakeShape.Step) + 1;
+            double nz32 = Math.Ceiling((lake.MaxZ + LakeShape.Edge - z0) / LakeShape.Step) + 1;
 
             // A count below 2 comes from MaxX lying more than 24 m below MinX, or the same for z.
             if (nx32 < 2 || nz32 < 2)
@@ -38,7 +38,7 @@ namespace BetterContinents
 
             // The product is taken in double so it cannot overflow int.
             if ((double)nx32 * nz32 > MaxCells)
-                return Failed(lake, x0, z0, FormattableString.Invariant($"its box is too large to flood ({nx32:0} x {nz32:0} cells of {4f:0} m; the most is {(long)MaxCells} cells)"));
+                return Failed(lake, x0, z0, FormattableString.Invariant($"its box is too large to flood ({nx32:0} x {nz32:0} cells of {LakeShape.Step:0} m; the most is {(long)MaxCells} cells)"));
 
             int nx = (int)nx32;
             int nz = (int)nz32;
@@ -50,16 +50,16 @@ namespace BetterContinents
             {
                 ct.ThrowIfCancellationRequested();
 
-                float z = z0 + j * 4f;
+                float z = z0 + j * LakeShape.Step;
 
                 for (int i = 0; i < nx; i++)
-                    ground[j * nx + i] = height(x0 + i * 4f, z);
+                    ground[j * nx + i] = height(x0 + i * LakeShape.Step, z);
             }
 
             // The point's nearest cell is clamped into the box, so a point outside the box seeds
             // from the border cell.
-            int seedI = RoundClamp((lake.X - x0) / 4f, nx - 1);
-            int seedJ = RoundClamp((lake.Z - z0) / 4f, nz - 1);
+            int seedI = RoundClamp((lake.X - x0) / LakeShape.Step, nx - 1);
+            int seedJ = RoundClamp((lake.Z - z0) / LakeShape.Step, nz - 1);
 
             // When the point itself is not below the level, the lowest ground within three cells of it is used instead
             if (!(ground[seedJ * nx + seedI] < level))
@@ -182,10 +182,10 @@ namespace BetterContinents
             var tileRow = new int[nz];
 
             for (int i = 0; i < nx; i++)
-                tileCol[i] = LakeShape.TileOf(x0 + i * 4f);
+                tileCol[i] = LakeShape.TileOf(x0 + i * LakeShape.Step);
 
             for (int j = 0; j < nz; j++)
-                tileRow[j] = LakeShape.TileOf(z0 + j * 4f);
+                tileRow[j] = LakeShape.TileOf(z0 + j * LakeShape.Step);
 
             // The tiles the covered cells touch, collected row by row
             var order = new HashSet<long>();
@@ -267,10 +267,10 @@ namespace BetterContinents
 
                 // Cells are centres, so a box reaches half a cell (2 m) past its outer cells. For
                 // example, I 0 and W 3 span x0 - 2 to x0 + 10.
-                var x = x0 + rect.I * 4f - 2f;
-                var x1 = x0 + (rect.I + rect.W - 1) * 4f + 2f;
-                var z = z0 + rect.J * 4f - 2f;
-                var z1 = z0 + (rect.J + rect.H - 1) * 4f + 2f;
+                var x = x0 + rect.I * LakeShape.Step - 2f;
+                var x1 = x0 + (rect.I + rect.W - 1) * LakeShape.Step + 2f;
+                var z = z0 + rect.J * LakeShape.Step - 2f;
+                var z1 = z0 + (rect.J + rect.H - 1) * LakeShape.Step + 2f;
 
                 var (tx, tz) = Unkey(tiles[tileOf[r]]);
 
@@ -287,7 +287,7 @@ namespace BetterContinents
                 // The corners are sampled afresh through height, because they may lie outside the
                 // sampled box. They are passed in the order (-,+), (+,+), (+,-), (-,-), and a dry
                 // corner gives 0.
-                float cx = tx * 64f, cz = tz * 64f;
+                float cx = tx * LakeShape.TileSize, cz = tz * LakeShape.TileSize;
 
                 tileShapes[t] = new LakeShape.ShapeTile(tx, tz,
                     CoversTile(reach, nx, nz, x0, z0, cx, cz),
@@ -334,10 +334,10 @@ namespace BetterContinents
         private static bool CoversTile(bool[] mask, int nx, int nz, float x0, float z0, float cx, float cz)
         {
             // ±33 m is one metre past each tile edge, rounded to the nearest cell.
-            int i0 = (int)Math.Round((cx - 33f - x0) / 4f);
-            int i1 = (int)Math.Round((cx + 33f - x0) / 4f);
-            int j0 = (int)Math.Round((cz - 33f - z0) / 4f);
-            int j1 = (int)Math.Round((cz + 33f - z0) / 4f);
+            int i0 = (int)Math.Round((cx - LakeShape.FullHalf - x0) / LakeShape.Step);
+            int i1 = (int)Math.Round((cx + LakeShape.FullHalf - x0) / LakeShape.Step);
+            int j0 = (int)Math.Round((cz - LakeShape.FullHalf - z0) / LakeShape.Step);
+            int j1 = (int)Math.Round((cz + LakeShape.FullHalf - z0) / LakeShape.Step);
 
             if (i0 < 0 || j0 < 0 || i1 >= nx || j1 >= nz)
                 return false;
