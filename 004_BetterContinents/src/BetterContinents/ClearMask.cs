@@ -365,19 +365,19 @@ sealed class ClearMask
 		// Index range of pixels whose centres may lie within half of the position, widened by one
 		// each way; the exact test is done per pixel below. The -0.5 turns an edge offset into a
 		// centre index.
-		var after = Math.Floor((px - half + extent) / mpx - 0.5) - 1;
-		var ahead = Math.Ceiling((px + half + extent) / mpx - 0.5) + 1;
-		var below = Math.Floor((extent - pz - half) / mpx - 0.5) - 1;
-		var above = Math.Ceiling((extent - pz + half) / mpx - 0.5) + 1;
+		var colLo = Math.Floor((px - half + extent) / mpx - 0.5) - 1;
+		var colHi = Math.Ceiling((px + half + extent) / mpx - 0.5) + 1;
+		var rowLo = Math.Floor((extent - pz - half) / mpx - 0.5) - 1;
+		var rowHi = Math.Ceiling((extent - pz + half) / mpx - 0.5) + 1;
 
 		// The whole margined span off the square counts free.
-		if (!(ahead >= 0) || !(after <= Size - 1) || !(above >= 0) || !(below <= Size - 1))
+		if (!(colHi >= 0) || !(colLo <= Size - 1) || !(rowHi >= 0) || !(rowLo <= Size - 1))
 			return false;
 
-		var ax0 = (int)Math.Max(after, 0);
-		var ax1 = (int)Math.Min(ahead, Size - 1);
-		var ay0 = (int)Math.Max(below, 0);
-		var ay1 = (int)Math.Min(above, Size - 1);
+		var ax0 = (int)Math.Max(colLo, 0);
+		var ax1 = (int)Math.Min(colHi, Size - 1);
+		var ay0 = (int)Math.Max(rowLo, 0);
+		var ay1 = (int)Math.Min(rowHi, Size - 1);
 
 		var img = Bits();
 		var edge = Extent;
@@ -412,18 +412,18 @@ sealed class ClearMask
 	{
 		double extent = Extent;
 
-		var after = Math.Floor((minX - half + extent) / mpx - 0.5) - 1;
-		var ahead = Math.Ceiling((maxX + half + extent) / mpx - 0.5) + 1;
-		var below = Math.Floor((extent - maxZ - half) / mpx - 0.5) - 1;
-		var above = Math.Ceiling((extent - minZ + half) / mpx - 0.5) + 1;
+		var colLo = Math.Floor((minX - half + extent) / mpx - 0.5) - 1;
+		var colHi = Math.Ceiling((maxX + half + extent) / mpx - 0.5) + 1;
+		var rowLo = Math.Floor((extent - maxZ - half) / mpx - 0.5) - 1;
+		var rowHi = Math.Ceiling((extent - minZ + half) / mpx - 0.5) + 1;
 
-		if (!(ahead >= 0) || !(after <= Size - 1) || !(above >= 0) || !(below <= Size - 1))
+		if (!(colHi >= 0) || !(colLo <= Size - 1) || !(rowHi >= 0) || !(rowLo <= Size - 1))
 			return false;
 
-		var ax0 = (int)Math.Max(after, 0);
-		var ax1 = (int)Math.Min(ahead, Size - 1);
-		var ay0 = (int)Math.Max(below, 0);
-		var ay1 = (int)Math.Min(above, Size - 1);
+		var ax0 = (int)Math.Max(colLo, 0);
+		var ax1 = (int)Math.Min(colHi, Size - 1);
+		var ay0 = (int)Math.Max(rowLo, 0);
+		var ay1 = (int)Math.Min(rowHi, Size - 1);
 
 		var img = Bits();
 		for (var row = ay0; row <= ay1; row++)

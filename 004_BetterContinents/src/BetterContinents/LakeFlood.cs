@@ -29,19 +29,19 @@ namespace BetterContinents
             // Cells are 4 m apart, and the +1 counts both ends. For example, MinX 100 and MaxX 200
             // give x0 88 and ceil(124 / 4) + 1 = 32 cells, the last centred at 212. The count is
             // kept as a double so an oversized box is refused before the cast to int.
-            double nx32 = Math.Ceiling((lake.MaxX + LakeShape.Edge - x0) / LakeShape.Step) + 1;
-            double nz32 = Math.Ceiling((lake.MaxZ + LakeShape.Edge - z0) / LakeShape.Step) + 1;
+            double columns = Math.Ceiling((lake.MaxX + LakeShape.Edge - x0) / LakeShape.Step) + 1;
+            double rows = Math.Ceiling((lake.MaxZ + LakeShape.Edge - z0) / LakeShape.Step) + 1;
 
             // A count below 2 comes from MaxX lying more than 24 m below MinX, or the same for z.
-            if (nx32 < 2 || nz32 < 2)
+            if (columns < 2 || rows < 2)
                 return Failed(lake, x0, z0, "its box is empty");
 
             // The product is taken in double so it cannot overflow int.
-            if ((double)nx32 * nz32 > MaxCells)
-                return Failed(lake, x0, z0, FormattableString.Invariant($"its box is too large to flood ({nx32:0} x {nz32:0} cells of {LakeShape.Step:0} m; the most is {(long)MaxCells} cells)"));
+            if ((double)columns * rows > MaxCells)
+                return Failed(lake, x0, z0, FormattableString.Invariant($"its box is too large to flood ({columns:0} x {rows:0} cells of {LakeShape.Step:0} m; the most is {(long)MaxCells} cells)"));
 
-            int nx = (int)nx32;
-            int nz = (int)nz32;
+            int nx = (int)columns;
+            int nz = (int)rows;
             float level = lake.Level;
 
             // The ground, sampled once per cell and read from here by every pass below

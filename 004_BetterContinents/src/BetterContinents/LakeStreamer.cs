@@ -506,9 +506,9 @@ namespace BetterContinents
         {
             output("Lakes: the streamer is " + stateWords + ".");
             if (current == null) return;
-            int built = all.Count(rt => rt.Shape != null), failed = all.Count(rt => rt.Failed != null), working2 = all.Count(rt => rt.Task != null);
+            int built = all.Count(rt => rt.Shape != null), failed = all.Count(rt => rt.Failed != null), shaping = all.Count(rt => rt.Task != null);
             int tiles = all.Sum(rt => rt.TilesWithWater), boxes = all.Sum(rt => rt.BoxesMade);
-            output($"Lakes: {all.Count} lake(s): {built} shape(s) ready, {working2} being worked out, {failed} failed; "
+            output($"Lakes: {all.Count} lake(s): {built} shape(s) ready, {shaping} being worked out, {failed} failed; "
                    + $"{tiles} tile(s) and {boxes} box(es) made, {queue.Count - queueAt} tile(s) waiting; "
                    + $"range {LakeSettings.Range:0} m, budget {LakeSettings.Budget:0.#} ms (the last step {lastBuildMs:0.0} ms, the longest {worstBuildMs:0.0} ms); "
                    + $"Water.Instances {Water.Instances.Count}, WaterVolume.Instances {WaterVolume.Instances.Count}.");

@@ -143,7 +143,7 @@ namespace BetterContinents
 
         private static string WhyNot(SeaField field)
         {
-            return Cause(Headless, field, SeaPatches.Snapshot.Item2 || SeaPatches.Snapshot.Item3, SeaSettings.OwnWater != null && !SeaSettings.OwnWater.Value, blocked, SeaPatches.ForcedOn);
+            return Cause(Headless, field, SeaPatches.Snapshot.Pending || SeaPatches.Snapshot.Building, SeaSettings.OwnWater != null && !SeaSettings.OwnWater.Value, blocked, SeaPatches.ForcedOn);
         }
 
         /// <summary>
@@ -173,7 +173,7 @@ namespace BetterContinents
             // touched.
             if (field == null && Idle)
             {
-                cause = SeaPatches.Snapshot.Item2 || SeaPatches.Snapshot.Item3 ? NotReady : GameSea;
+                cause = SeaPatches.Snapshot.Pending || SeaPatches.Snapshot.Building ? NotReady : GameSea;
                 return;
             }
             var blockedBy = WhyNot(field);
@@ -226,11 +226,11 @@ namespace BetterContinents
                 said = null;
                 failedOnce = false;
                 // Zone surfaces are the entries with far false; the rest are far sea.
-                var rings = Swapped.Values.Count(v => !v.far);
-                var seaFloors = Swapped.Count - rings;
+                var zoneSurfaces = Swapped.Values.Count(v => !v.far);
+                var farSeas = Swapped.Count - zoneSurfaces;
                 BetterContinents.Log("Water: Better Continents' own sea is on: "
-                                     + rings + " zone water surface(s) and "
-                                     + seaFloors + " far sea drawn with " + ShaderName
+                                     + zoneSurfaces + " zone water surface(s) and "
+                                     + farSeas + " far sea drawn with " + ShaderName
                                      + ((SeaSettings.SoftFarSea == null || SeaSettings.SoftFarSea.Value) && depthTexture != null ? ", the far sea takes the depth of the sea under it" : "")
                                      + " (the field: " + field + ").");
                 AshlandsWater.Refresh();
@@ -646,9 +646,9 @@ namespace BetterContinents
             SeaPatches.Report(output);
             if (on)
             {
-                var rings = Swapped.Values.Count(v => !v.far);
-                output("Water: drawn with " + ShaderName + ": " + rings + " zone water surface(s) and "
-                       + (Swapped.Count - rings) + " far sea (LOD " + bcShader?.maximumLOD + "). "
+                var zoneSurfaces = Swapped.Values.Count(v => !v.far);
+                output("Water: drawn with " + ShaderName + ": " + zoneSurfaces + " zone water surface(s) and "
+                       + (Swapped.Count - zoneSurfaces) + " far sea (LOD " + bcShader?.maximumLOD + "). "
                        + "Soft Far Sea is " + (softSet == true ? "on" : "off") + ".");
                 // Both counts add up over the whole run and are never reset.
                 output("Water: " + restoredValues + " material value(s) did not survive a shader change and were put back"

@@ -122,8 +122,8 @@ namespace BetterContinents
             // moved, it has already called Refresh, pending is true again, and this same tick goes
             // on to start the new build.
             if (!pending && (++ticks % 30 != 0 || !RadiusMoved(BetterContinents.Settings))) return;
-            var z = ZNet.instance;
-            var dedicated = z != null && z.IsDedicated();
+            var net = ZNet.instance;
+            var dedicated = net != null && net.IsDedicated();
             if (dedicated && !waterStarted) return; // no water volume has started here yet
             if (!NeededHere(BetterContinents.Settings)) { pending = false; return; }
             Start(BetterContinents.Settings, !dedicated && !PoleFixes.NoGraphics()); // a graphical game writes BC's sea in while it draws

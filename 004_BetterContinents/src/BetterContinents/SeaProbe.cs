@@ -34,7 +34,7 @@ internal static class SeaProbe
         // Forward in x,z is (sin h, cos h). At heading 0 it is +z, and at heading 90 it is +x.
         double right = Math.Sin(heading), ahead = Math.Cos(heading);
         // The sideways axis is forward turned a quarter to the right, so at heading 0 it is +x.
-        double styled = ahead, stylez = -right;
+        double sideX = ahead, sideZ = -right;
 
         var result = new ValueTuple<float, float>[Side * Side];
         for (int a = 0; a < Side; a++)
@@ -47,8 +47,8 @@ internal static class SeaProbe
                 // Points are stored row by row, nearest row first. With the camera at (0, 0) and
                 // heading 0, index 0 is (-32, 8) and index 80 is (32, 72).
                 result[a * Side + b] = new ValueTuple<float, float>(
-                    (float)(x + right * distance + styled * across),
-                    (float)(z + ahead * distance + stylez * across));
+                    (float)(x + right * distance + sideX * across),
+                    (float)(z + ahead * distance + sideZ * across));
             }
         }
         return result;

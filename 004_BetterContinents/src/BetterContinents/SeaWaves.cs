@@ -87,20 +87,20 @@ internal static class SeaWaves
         // strength at depth 1 or more.
         float surfaceMagnitude = Mathf.Lerp(0f, wind.w, depth);
         // Time is slowed twentyfold before the per-wave speeds apply.
-        float num = time / 20f;
+        float slowTime = time / 20f;
         // The smaller waves keep at least 0.1 of their height as w drops toward zero.
         float augment = Mathf.Max(w, 0.1f);
-        float m0 = Wave(x, z, num, 0, 8f * w, windDir, windTangent);
-        float m1 = Wave(x, z, num, 1, 6f * w, Directions[1], Tangents[1]);
-        float m2 = Wave(x, z, num, 2, 4f * w, Directions[2], Tangents[2]);
-        float m3 = Wave(x, z, num, 3, 2f * w, Directions[3], Tangents[3]);
-        float m4 = Wave(x, z, num, 4, 1f * w, Directions[4], Tangents[4]);
-        float m5 = Wave(x, z, num, 5, 0.8f * augment, Directions[5], Tangents[5]);
+        float m0 = Wave(x, z, slowTime, 0, 8f * w, windDir, windTangent);
+        float m1 = Wave(x, z, slowTime, 1, 6f * w, Directions[1], Tangents[1]);
+        float m2 = Wave(x, z, slowTime, 2, 4f * w, Directions[2], Tangents[2]);
+        float m3 = Wave(x, z, slowTime, 3, 2f * w, Directions[3], Tangents[3]);
+        float m4 = Wave(x, z, slowTime, 4, 1f * w, Directions[4], Tangents[4]);
+        float m5 = Wave(x, z, slowTime, 5, 0.8f * augment, Directions[5], Tangents[5]);
         // waveFactor scales only the four smallest waves.
-        float m6 = Wave(x, z, num, 6, 0.6f * augment * waveFactor, Directions[6], Tangents[6]);
-        float m7 = Wave(x, z, num, 7, 0.4f * augment * waveFactor, Directions[7], Tangents[7]);
-        float m8 = Wave(x, z, num, 8, 0.3f * augment * waveFactor, Directions[8], Tangents[8]);
-        float m9 = Wave(x, z, num, 9, 0.2f * augment * waveFactor, Directions[9], Tangents[9]);
+        float m6 = Wave(x, z, slowTime, 6, 0.6f * augment * waveFactor, Directions[6], Tangents[6]);
+        float m7 = Wave(x, z, slowTime, 7, 0.4f * augment * waveFactor, Directions[7], Tangents[7]);
+        float m8 = Wave(x, z, slowTime, 8, 0.3f * augment * waveFactor, Directions[8], Tangents[8]);
+        float m9 = Wave(x, z, slowTime, 9, 0.2f * augment * waveFactor, Directions[9], Tangents[9]);
         return (m0 + m1 + m2 + m3 + m4 + m5 + m6 + m7 + m8 + m9) * surfaceMagnitude;
     }
 
