@@ -37,8 +37,8 @@ namespace BetterContinents
                 return Failed(lake, x0, z0, "its box is empty");
 
             // The product is taken in double so it cannot overflow int.
-            if ((double)columns * rows > MaxCells)
-                return Failed(lake, x0, z0, FormattableString.Invariant($"its box is too large to flood ({columns:0} x {rows:0} cells of {LakeShape.Step:0} m; the most is {(long)MaxCells} cells)"));
+            if (columns * rows > MaxCells)
+                return Failed(lake, x0, z0, FormattableString.Invariant($"its box is too large to flood ({columns:0} x {rows:0} cells of {LakeShape.Step:0} m; the most is {MaxCells} cells)"));
 
             int nx = (int)columns;
             int nz = (int)rows;

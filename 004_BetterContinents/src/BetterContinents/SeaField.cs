@@ -169,7 +169,7 @@ namespace BetterContinents
             // One buffer serves every transform, since they run one after another and each one
             // rewrites it fully.
             var work = new ushort[n];
-            double phys = (double)spacing;
+            double phys = spacing;
 
             // The calm: every deep cell gets its distance to the nearest non deep cell; without any deep cell it stays zero.
             var calm = new byte[n];
@@ -224,7 +224,7 @@ namespace BetterContinents
             ForBands(m, workers, stop, j =>
             {
                 // The grid is square, so rows use the same origin as columns.
-                float z = (float)(originX + DepthSpacing * j);
+                float z = originX + DepthSpacing * j;
                 for (int i = 0; i < m; i++)
                 {
                     float h = height(originX + DepthSpacing * i, z);

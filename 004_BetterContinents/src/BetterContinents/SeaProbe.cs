@@ -269,7 +269,7 @@ internal static class SeaProbe
                 if (float.IsNaN(felt)) continue;
                 // This is positive where the drawn sea stands above the felt one.
                 differences.Add(pixel.g - felt);
-                LastPlaces.Add((pixel.r, pixel.b, pixel.g, felt, ((UnityEngine.Object)nearest.Volume).name));
+                LastPlaces.Add((pixel.r, pixel.b, pixel.g, felt, nearest.Volume.name));
             }
         }
         finally
