@@ -380,11 +380,10 @@ sealed class ClearMask
 		var ay1 = (int)Math.Min(rowHi, Size - 1);
 
 		var img = Bits();
-		var edge = Extent;
 		for (var row = ay0; row <= ay1; row++)
 		{
 			var rowBase = (long)row * Size;
-			var centreZ = (float)(edge - (float)((row + 0.5f) * mpx));
+			var centreZ = (float)(Extent - (float)((row + 0.5f) * mpx));
 			// The bounds are strict: a position exactly half from a centre is not covered. Rows
 			// out of reach are skipped before any bit is read.
 			if (!(pz > (float)(centreZ - half) && pz < (float)(centreZ + half)))
@@ -394,7 +393,7 @@ sealed class ClearMask
 				var pos = rowBase + col;
 				if ((img[pos >> 3] & (128 >> (int)(pos & 7))) == 0)
 					continue;
-				var centreX = (float)((float)((col + 0.5f) * mpx) - edge);
+				var centreX = (float)((float)((col + 0.5f) * mpx) - Extent);
 				if (px > (float)(centreX - half) && px < (float)(centreX + half))
 					return true;
 			}

@@ -67,9 +67,8 @@ namespace BetterContinents
             get
             {
                 if (headless.HasValue) return headless.Value;
-                var value = SystemInfo.graphicsDeviceType == GraphicsDeviceType.Null;
-                headless = value;
-                return value;
+                headless = SystemInfo.graphicsDeviceType == GraphicsDeviceType.Null;
+                return headless.Value;
             }
         }
 

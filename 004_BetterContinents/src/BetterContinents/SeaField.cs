@@ -48,9 +48,8 @@ namespace BetterContinents
             double r = ClampRadius(radius);
             // Radius 10000 gives 20000 / 4096 = 4.9, so the step is 8 m and the size 2500. Radius
             // 65536 gives 32 m and 4096.
-            var step = (float)Math.Max(MinSpacing, 2.0 * r / MaxSize);
-            size = (int)Math.Min(MaxSize, Math.Ceiling(2.0 * r / step));
-            spacing = step;
+            spacing = (float)Math.Max(MinSpacing, 2.0 * r / MaxSize);
+            size = (int)Math.Min(MaxSize, Math.Ceiling(2.0 * r / spacing));
         }
 
         internal static float ClampRadius(float radius) => float.IsNaN(radius) ? 16f : Math.Min(Math.Max(radius, 16f), MaxRadius);
