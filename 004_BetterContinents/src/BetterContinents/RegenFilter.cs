@@ -190,7 +190,7 @@ namespace BetterContinents
                 case "zone":
                     // Whole-valued numbers are accepted, so 2.0 is read as 2.
                     if (Pair(value, out var zx, out var zz) && zx == Math.Floor(zx) && zz == Math.Floor(zz) &&
-                        Math.Abs(zx) <= 32767 && Math.Abs(zz) <= 32767)
+                        Math.Abs(zx) <= short.MaxValue && Math.Abs(zz) <= short.MaxValue)
                     {
                         Zone = new Vector2s((int)zx, (int)zz);
                         return true;

@@ -330,7 +330,7 @@ namespace BetterContinents
             Shader.SetGlobalTexture(Ids.Depth, texture);
             // The third component is fixed at 1/64 (0.015625) here rather than taken from the
             // field.
-            Shader.SetGlobalVector(Ids.DepthRect, new Vector4(field.DepthOriginX, field.DepthOriginZ, 1f / 64f, field.DepthSize));
+            Shader.SetGlobalVector(Ids.DepthRect, new Vector4(field.DepthOriginX, field.DepthOriginZ, 1f / SeaField.DepthSpacing, field.DepthSize));
             softSet = null;
         }
 

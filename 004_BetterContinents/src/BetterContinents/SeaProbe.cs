@@ -148,7 +148,7 @@ internal static class SeaProbe
 
             // A lake tile is centred on its tile at its lake's level; any other volume uses its
             // surface's bounds.
-            surfaces.Add(tile != null ? new Surface(v, new UnityEngine.Vector3(tile.TileX, tile.Centre.y, tile.TileZ), 32.1f, true)
+            surfaces.Add(tile != null ? new Surface(v, new UnityEngine.Vector3(tile.TileX, tile.Centre.y, tile.TileZ), LakeDepth.MeshHalf, true)
                                       : new Surface(v, b.center, b.extents.x));
             // One bit is set per Unity layer, and the result becomes the probe camera's culling
             // mask.
