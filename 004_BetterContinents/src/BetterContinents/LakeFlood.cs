@@ -188,7 +188,7 @@ namespace BetterContinents
                 tileRow[j] = LakeShape.TileOf(z0 + j * LakeShape.Step);
 
             // The tiles the covered cells touch, collected row by row
-            var order = new HashSet<long>();
+            var touched = new HashSet<long>();
 
             for (int j = 0; j < nz; j++)
             {
@@ -205,13 +205,13 @@ namespace BetterContinents
 
                     if (key != last)
                     {
-                        order.Add(key);
+                        touched.Add(key);
                         last = key;
                     }
                 }
             }
 
-            var tiles = new List<long>(order);
+            var tiles = new List<long>(touched);
 
             // Sorting by z, then x, gives the tiles a row-major order that does not depend on the
             // hash set's order.

@@ -87,23 +87,23 @@ namespace BetterContinents
 
             int filled = 0;
 
-            void Visit(int a, int t)
+            void Visit(int row, int col)
             {
-                if (a < i0 || a > i1 || t < j0 || t > j1)
+                if (row < i0 || row > i1 || col < j0 || col > j1)
                     return;
 
-                int v = (a - i0) * w + (t - j0);
+                int v = (row - i0) * w + (col - j0);
 
                 if (seen[v])
                     return;
 
-                float g = get(a * size + t);
+                float g = get(row * size + col);
 
                 if (!(g < lake.Level) || g < sea) // the sea keeps its own depth, and the flood stops at its shore
                     return;
 
                 seen[v] = true;
-                stack.Push(a * size + t);
+                stack.Push(row * size + col);
             }
 
             while (stack.Count > 0)
