@@ -20,24 +20,24 @@ namespace FogOff
         public static bool RainSwitcher;
         public static GameObject RainPref;
         public static ConfigEntry<float> FogMultiplier;
-        public static ConfigEntry<bool> Option1;
-        public static ConfigEntry<bool> Option2;
-        public static ConfigEntry<bool> Option3;
-        public static ConfigEntry<bool> Option4;
+        public static ConfigEntry<bool> TurnFog;
+        public static ConfigEntry<bool> TurnClouds;
+        public static ConfigEntry<bool> TurnSmokes;
+        public static ConfigEntry<bool> TurnRain;
         private void Awake()
         {
            
-            Option1 = Config.Bind("General", "Turn_Fog", true, "True = fog on, false = off");
-            Option2 = Config.Bind("General", "Turn_Clouds", true, "True = clouds on, false = off");
-            Option3 = Config.Bind("General", "Turn_Smokes", true, "True = smokes on, false = off");
-            Option4 = Config.Bind("General", "Turn_Rain", true, "True = rain on, false = off");
+            TurnFog = Config.Bind("General", "Turn_Fog", true, "True = fog on, false = off");
+            TurnClouds = Config.Bind("General", "Turn_Clouds", true, "True = clouds on, false = off");
+            TurnSmokes = Config.Bind("General", "Turn_Smokes", true, "True = smokes on, false = off");
+            TurnRain = Config.Bind("General", "Turn_Rain", true, "True = rain on, false = off");
             FogMultiplier = Config.Bind("General", "Fog_Multiplier", 1f,
                 "Multiplies FOG density by value\nSet it to 0 if you wanna turn off fog");
             // Config is read only here, so console changes last until restart and are not saved.
-            FogSwitcher = Option1.Value;
-            Clouds = Option2.Value;
-            SmokeOff = Option3.Value;
-            RainSwitcher = Option4.Value;
+            FogSwitcher = TurnFog.Value;
+            Clouds = TurnClouds.Value;
+            SmokeOff = TurnSmokes.Value;
+            RainSwitcher = TurnRain.Value;
             // Patching comes after the flags are set, so the first patched call already sees the
             // config values.
             Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly());
