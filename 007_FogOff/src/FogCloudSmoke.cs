@@ -16,7 +16,7 @@ namespace FogOff
         /// </summary>
         public static bool FogSwitcher;
         public static bool Clouds;
-        public static bool SmokeOff;
+        public static bool SmokeSwitcher;
         public static bool RainSwitcher;
         public static GameObject RainPref;
         public static ConfigEntry<float> FogMultiplier;
@@ -36,7 +36,7 @@ namespace FogOff
             // Config is read only here, so console changes last until restart and are not saved.
             FogSwitcher = TurnFog.Value;
             Clouds = TurnClouds.Value;
-            SmokeOff = TurnSmokes.Value;
+            SmokeSwitcher = TurnSmokes.Value;
             RainSwitcher = TurnRain.Value;
             // Patching comes after the flags are set, so the first patched call already sees the
             // config values.
@@ -75,12 +75,12 @@ namespace FogOff
                 }
                 if (text.ToLower() == "smokeoff")
                 {
-                    SmokeOff = false;
+                    SmokeSwitcher = false;
                     __instance.Print("Smoke is OFF");
                 }
                 if (text.ToLower() == "smokeon")
                 {
-                    SmokeOff = true;
+                    SmokeSwitcher = true;
                     __instance.Print("Smoke is ON");
                 }
                 if (text.ToLower() == "rainoff")
@@ -125,13 +125,13 @@ namespace FogOff
         {
             /// <summary>
             /// ___m_mr is the instance's private renderer field, injected by Harmony. This runs
-            /// after each Update call, re-hiding the renderer while SmokeOff is false.
+            /// after each Update call, re-hiding the renderer while SmokeSwitcher is false.
             /// </summary>
             private static void Postfix(Smoke __instance, MeshRenderer ___m_mr)
             {
-                if (!SmokeOff)
+                if (!SmokeSwitcher)
                 {
-                    ___m_mr.enabled = SmokeOff;
+                    ___m_mr.enabled = SmokeSwitcher;
                 }
             }
         }
