@@ -34,7 +34,7 @@ namespace IndestructiblePortals
         }
 
         [HarmonyPatch(typeof(WearNTear), "Damage")]
-        private class WearNTear_RPC_Damage_Patch
+        private class WearNTear_Damage_Patch
         {
             private static bool Prefix(WearNTear __instance, HitData hit)
             {
