@@ -93,10 +93,10 @@ namespace RRRNpcs.npc {
 			// DesignCompHumanoid throws.
 			DesignCompHumanoid(clone, playerPrefab, eyePos, sfxNoHit, sfxNoDeath);
 
-			var boss = clone.GetComponent<Character>();
-			boss.m_name = "Human";
-			boss.m_health = 100f;
-			boss.m_faction = Character.Faction.Players;
+			var character = clone.GetComponent<Character>();
+			character.m_name = "Human";
+			character.m_health = 100f;
+			character.m_faction = Character.Faction.Players;
 
 			var ai = clone.GetComponent<MonsterAI>();
 			ai.m_pathAgentType = Pathfinding.AgentType.Humanoid;
