@@ -66,14 +66,14 @@ namespace BetterContinents.Compat
 
             // Only the getter method is added, with get_name's attributes. A compiled caller of
             // the property calls get_Name itself, so no property metadata is needed at run time.
-            var property = new MethodDefinition("get_Name", getName.Attributes, getName.ReturnType);
-            var il = property.Body.GetILProcessor();
+            var getter = new MethodDefinition("get_Name", getName.Attributes, getName.ReturnType);
+            var il = getter.Body.GetILProcessor();
             il.Emit(OpCodes.Ldarg_0);
             // The call must target SoftReference<T>, not the open definition. Inst builds that
             // reference.
             il.Emit(OpCodes.Call, Inst(getName, type));
             il.Emit(OpCodes.Ret);
-            type.Methods.Add(property);
+            type.Methods.Add(getter);
 
             return label + ": get_Name added (forwards to get_name)";
         }
