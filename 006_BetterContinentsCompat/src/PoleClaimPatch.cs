@@ -125,13 +125,13 @@ namespace BetterContinents.Compat
                     // Look has already refused any site where these two instructions are not ldloc
                     // and then ldfld y, so both Previous steps and the cast below hold.
                     var load = site.DeepCall.Previous.Previous;
-                    var ground = (FieldReference) site.DeepCall.Previous.Operand;
+                    var yField = (FieldReference) site.DeepCall.Previous.Operand;
                     processor.InsertBefore(site.DeepCall, CloneLoad(load));
                     // The z field is built on y's own declaring type and field type, since Look
                     // proved y is a Vector3 field. The site's stack becomes x, y, z, matching
                     // WeatherIsDeepnorth's three float parameters.
                     processor.InsertBefore(site.DeepCall, Instruction.Create(OpCodes.Ldfld,
-                        new FieldReference("z", ground.FieldType, ground.DeclaringType)));
+                        new FieldReference("z", yField.FieldType, yField.DeclaringType)));
                     site.DeepCall.Operand = weatherDeep;
                     // WeatherIsAshlands keeps the two-argument shape, so only the operand changes.
                     site.AshCall.Operand = weatherAsh;
