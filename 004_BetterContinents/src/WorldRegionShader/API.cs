@@ -70,9 +70,9 @@ namespace WorldRegionShader
             // If the loaded instance covers Custom/Heightmap and carries its own regions, the
             // ground test always answers RegionNone. Otherwise the rings use the loaded scale only
             // when Custom/Heightmap is covered, and scale 1 when it is not.
-            bool tree = PoleShaderSwap.Loaded && PoleShaderSwap.Covers("Custom/Heightmap");
-            if (tree && PoleShaderSwap.LoadedRegions) return RegionNone;
-            return ByRings(x, z, tree ? PoleShaderSwap.LoadedScale : 1.0f);
+            bool heightmapCovered = PoleShaderSwap.Loaded && PoleShaderSwap.Covers("Custom/Heightmap");
+            if (heightmapCovered && PoleShaderSwap.LoadedRegions) return RegionNone;
+            return ByRings(x, z, heightmapCovered ? PoleShaderSwap.LoadedScale : 1.0f);
         }
 
         public static int RegionAt(float x, float z)
