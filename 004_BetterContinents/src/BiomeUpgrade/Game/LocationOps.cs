@@ -131,12 +131,12 @@ namespace BiomeUpgrade.Game
             HashSet<Vector2s> zones = new HashSet<Vector2s>();
             foreach (BiomePointCoordinate c in info.AllPoints)
                 zones.Add(ZoneSystem.GetZone(AltBiomeWorldData.MapSpaceToWorldSpace(c)));
-            int generated = 0, free = 0;
+            int generated = 0, occupied = 0;
             foreach (Vector2s z in zones)
             {
                 if (zs.IsZoneGenerated(z)) generated++;
                 // Counts zones that already hold any location instance, placed or not.
-                if (zs.m_locationInstances.ContainsKey(z)) free++;
+                if (zs.m_locationInstances.ContainsKey(z)) occupied++;
             }
             // Say how far the cells are from the centre and how wide the band they sit in is.
             string range = CellRange(world, biome, out float near, out float far)
@@ -144,7 +144,7 @@ namespace BiomeUpgrade.Game
                   far.ToString("0", CultureInfo.InvariantCulture) + " m from the centre"
                 : "";
             return zones.Count + " candidate zone(s)" + range + ", " + generated + " already generated (skipped), " +
-                free + " already hold a location, " + info.Sectors.Count + " region(s)";
+                occupied + " already hold a location, " + info.Sectors.Count + " region(s)";
         }
 
         /// <summary>
