@@ -288,14 +288,14 @@ namespace BiomeUpgrade.Game
             if (!LocationOps.GridHasBiome(pre.World, biome, out int gridPoints))
             { b.Append("RESULT FAIL: the world's alt-biome grid has no points of '" + pre.Rule.Name + "' (it was built before the biome existed), so vanilla's location picker has no zones to choose from. Nothing was changed."); Say.To(caller, b.ToString()); return; }
 
-            List<ZoneSystem.ZoneLocation> to = LocationOps.LocationsOf(ZoneSystem.instance, biome);
-            b.Append("  grid points of the biome: ").Append(gridPoints).Append("; " + LocationOps.PoolStats(ZoneSystem.instance, pre.World, biome) + "; " + "locations to place: ").Append(to.Count).Append('\n');
+            List<ZoneSystem.ZoneLocation> toPlace = LocationOps.LocationsOf(ZoneSystem.instance, biome);
+            b.Append("  grid points of the biome: ").Append(gridPoints).Append("; " + LocationOps.PoolStats(ZoneSystem.instance, pre.World, biome) + "; " + "locations to place: ").Append(toPlace.Count).Append('\n');
             Say.To(caller, b.ToString());
             LocationOps.CellRange(pre.World, biome, out float lo, out float hi);
             // Place runs as a coroutine on ZoneSystem, so this method returns before placement
             // ends, and progress lines go to the caller. A missing LocationFit setting counts as
             // enabled.
-            ZoneSystem.instance.StartCoroutine(LocationOps.Place(ZoneSystem.instance, to, s => Say.To(caller, s), lo, hi,
+            ZoneSystem.instance.StartCoroutine(LocationOps.Place(ZoneSystem.instance, toPlace, s => Say.To(caller, s), lo, hi,
                 biome, Runtime.RealWorldRadiusFor(pre.Host), LocationFit.Enabled == null || LocationFit.Enabled.Value));
         }
 
