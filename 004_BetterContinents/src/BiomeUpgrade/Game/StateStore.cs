@@ -87,8 +87,8 @@ internal static class StateStore
             UpgradeLog.Error("world '" + w.m_worldName + "': the stored BiomeUpgrade state is unreadable (" + e + "); ignoring it");
             return;
         }
-        Put(w, s, "fwl2 key (schema " + s.Schema + ")");
-        UpgradeLog.Debug("world '" + w.m_worldName + "': state read from the .fwl2 key: " + s);
+        Put(w, s, "fwl key (schema " + s.Schema + ")");
+        UpgradeLog.Debug("world '" + w.m_worldName + "': state read from the .fwl key: " + s);
     }
 
     // puts the state key into m_startingGlobalKeys so it is written with the world;

@@ -265,7 +265,7 @@ namespace BiomeUpgrade.Game
             // the backup and the removal have already happened.
             pre.Host.SaveState(pre.World, state);
             ZNet.instance.Save(true, false, false);
-            b.Append("state saved: ").Append(state).Append(" (written into the .fwl2 and the sidecar mirror)\n");
+            b.Append("state saved: ").Append(state).Append(" (written into the .fwl and the sidecar mirror)\n");
             b.Append(MinimapCache.Delete(pre.World)).Append('\n');
             b.Append(pin == PinChoice.A ? "pin A: inner radius " + pr.Report.InnerRadiusReal.ToString("0", CultureInfo.InvariantCulture) + " m, loses " + lostA + " km2 of the new biome\n"
                 : pin != PinChoice.None ? "pin B: " + pr.Report.Holes.Length + " hole zones, loses " + lostB + " km2 of the new biome\n"
