@@ -6,7 +6,6 @@ using HarmonyLib;
 using BiomeUpgrade.Core;
 using UnityEngine;
 using Color = UnityEngine.Color;
-using PixelType = global::Heightmap.Biome;
 using Logger = BepInEx.Logging.Logger;
 
 namespace BiomeUpgrade.Game
