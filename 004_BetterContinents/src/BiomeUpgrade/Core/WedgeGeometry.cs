@@ -66,7 +66,7 @@ namespace BiomeUpgrade.Core
             if (p.MinAltitude >= baseAltitude) return false;
 
             // Atan2(x, z) measures the angle from the +z axis, in the range -π to π.
-            float rad = (float)Math.Atan2((double)x, (double)z);
+            float rad = (float)Math.Atan2(x, z);
             float minD = p.MinDistanceFraction * radius;
             // The wiggle applies only when there is a positive inset. With Wastes at radius 10000,
             // the inner edge swings between 7600 and 7800 around 7700.
@@ -79,7 +79,7 @@ namespace BiomeUpgrade.Core
             // in neither Wastes sector.
             float circular = (rad + 3.14159265f) / 2f / 3.14159265f; // angle as a fraction of a full turn
             if (p.SectorWiggleWidth > 0f)
-                circular += (float)Math.Sin((double)(d / p.SectorWiggleLength)) * p.SectorWiggleWidth;
+                circular += (float)Math.Sin(d / p.SectorWiggleLength) * p.SectorWiggleWidth;
             // A single add or subtract wraps the value back into 0..1 only while the shift stays
             // under one turn.
             if (circular < 0f) circular += 1f;

@@ -236,8 +236,8 @@ namespace BiomeUpgrade.Game
                 sector.HeightMin = s.HeightMin;
                 sector.HeightMax = s.HeightMax;
                 sector.Center = new Vector2((float)s.SumX, (float)s.SumY);
-                sector.Min = new Vector2((float)s.MinX, (float)s.MinY);
-                sector.Max = new Vector2((float)s.MaxX, (float)s.MaxY);
+                sector.Min = new Vector2(s.MinX, s.MinY);
+                sector.Max = new Vector2(s.MaxX, s.MaxY);
                 if (sector.EdgeCount > 0)
                 {
                     // Center is the mean of the summed map coordinates: sums (300, 120) over
