@@ -115,8 +115,8 @@ namespace FogOff
                 GameObject gameObject = GameObject.Find("Rain");
                 // Keeps the first "Rain" object found. GameObject.Find skips inactive objects, so
                 // once rain is switched off, this reference is the only way to switch it back on.
-                if ((bool)gameObject && !RainPref) RainPref = gameObject;
-                if ((bool)RainPref)RainPref.SetActive(RainSwitcher);
+                if (gameObject && !RainPref) RainPref = gameObject;
+                if (RainPref)RainPref.SetActive(RainSwitcher);
             }
         }
         
