@@ -81,7 +81,7 @@ public sealed class PlanReport
 public static class UpgradePlanner
 {
     // One area sample cell is a third of the 64 m zone.
-    private const float Third = 64f / 3f;
+    private const float Third = ZoneId.ZoneSize / 3f;
 
     /// <summary>Area sample offsets per axis: the 3x3 lattice around the zone's grid point.</summary>
     private static readonly float[] AreaOffsets = { -Third, 0f, Third };
@@ -110,7 +110,7 @@ public static class UpgradePlanner
         double worldR2 = worldR * worldR;
         int pad = Math.Max(0, input.PaddingZones);
         // Ring bound in zone coordinates: every zone that can reach inside the world radius.
-        int bound = (int)Math.Ceiling(worldR / 64.0) + 1;
+        int bound = (int)Math.Ceiling(worldR / ZoneId.ZoneSize) + 1;
 
         // Points outside the world disk never count as region, whatever InsideRegion answers.
         // Squaring in double keeps the results exact enough at world scale.
@@ -140,7 +140,7 @@ public static class UpgradePlanner
 
         // Each sample stands for (64/3)^2, about 455.1 m2, so nine samples make one 4096 m2 zone.
         // Example: 2000 samples give about 0.91 km2.
-        rep.RegionAreaKm2 = area * (64.0 / 3.0) * (64.0 / 3.0) / 1.0e6;
+        rep.RegionAreaKm2 = area * (ZoneId.ZoneSize / 3.0) * (ZoneId.ZoneSize / 3.0) / 1.0e6;
 
         // 2. Generated zones that touch the region: a zone with at least one touch sample
         //    inside counts as in region.
@@ -192,7 +192,7 @@ public static class UpgradePlanner
             optB += AreaSamples(z.X, z.Y, inside);
         }
 
-        rep.OptionBLostKm2 = optB * (64.0 / 3.0) * (64.0 / 3.0) / 1.0e6;
+        rep.OptionBLostKm2 = optB * (ZoneId.ZoneSize / 3.0) * (ZoneId.ZoneSize / 3.0) / 1.0e6;
 
         // 3. Option A: the inner radius reaches the farthest corner of any hole zone; the
         //    loss is every region sample within that radius.
@@ -222,7 +222,7 @@ public static class UpgradePlanner
         if (pinZones.Length > 0)
         {
             // Zones beyond this ring cannot have a sample within the inner radius.
-            int innerBound = (int)Math.Ceiling(inner / 64.0) + 1;
+            int innerBound = (int)Math.Ceiling(inner / ZoneId.ZoneSize) + 1;
             for (int x = -innerBound; x <= innerBound; x++)
             {
                 for (int y = -innerBound; y <= innerBound; y++)
@@ -240,7 +240,7 @@ public static class UpgradePlanner
             }
         }
 
-        rep.OptionALostKm2 = optA * (64.0 / 3.0) * (64.0 / 3.0) / 1.0e6;
+        rep.OptionALostKm2 = optA * (ZoneId.ZoneSize / 3.0) * (ZoneId.ZoneSize / 3.0) / 1.0e6;
         rep.OptionAZonesLost = lost;
 
         // 4. Recommendation: the smaller loss; equal loss chooses A (simpler config).
@@ -276,8 +276,8 @@ public static class UpgradePlanner
     /// <summary>Number of the 3x3 area samples of a zone that lie inside.</summary>
     private static int AreaSamples(int zx, int zy, Func<float, float, bool> inside)
     {
-        float baseX = zx * 64f;
-        float baseZ = zy * 64f;
+        float baseX = zx * ZoneId.ZoneSize;
+        float baseZ = zy * ZoneId.ZoneSize;
         int count = 0;
         // Returns 0 to 9. Samples sit at the grid point (zx * 64, zy * 64) and a third of a zone
         // to either side of it.

@@ -21,7 +21,7 @@ internal static class SelfCheck
                 {
                     // z * 64 + 32 is a zone border; d walks ±0.2 across it, and v mirrors it on
                     // the other axis.
-                    float x = z * 64f + 32f + d, v = -z * 64f - 32f + d;
+                    float x = z * ZoneId.ZoneSize + 32f + d, v = -z * ZoneId.ZoneSize - 32f + d;
                     tested++;
                     if (!Same(x, v)) mismatch++;
                 }
