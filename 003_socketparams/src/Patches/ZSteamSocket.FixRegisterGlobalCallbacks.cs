@@ -21,12 +21,12 @@ namespace socketparams.Patches
                 {
 
                     // The values are pinned so their addresses stay fixed while SetConfigValue
-                    // reads them. The timeout is a float in milliseconds, 15000 = 15 s, and rcvbuf
+                    // reads them. The timeout is a float in milliseconds, 15000 = 15 s, and sendbuf
                     // is 1048576 bytes = 1 MB.
                     GCHandle timeout = GCHandle.Alloc(15000f, GCHandleType.Pinned);
                     GCHandle v1 = GCHandle.Alloc(1, GCHandleType.Pinned);
                     GCHandle v0 = GCHandle.Alloc(0, GCHandleType.Pinned);
-                    GCHandle rcvbuf = GCHandle.Alloc(1048576, GCHandleType.Pinned);
+                    GCHandle sendbuf = GCHandle.Alloc(1048576, GCHandleType.Pinned);
 
                     // A server uses the game server callback and networking utils, and a client
                     // uses the client ones, so each side needs its own set of calls.
@@ -42,7 +42,7 @@ namespace socketparams.Patches
                         // The v0 handle is shared, so SendRateMin and SendRateMax both get 0.
                         SteamGameServerNetworkingUtils.SetConfigValue(ESteamNetworkingConfigValue.k_ESteamNetworkingConfig_SendRateMin, ESteamNetworkingConfigScope.k_ESteamNetworkingConfig_Global, IntPtr.Zero, ESteamNetworkingConfigDataType.k_ESteamNetworkingConfig_Int32, v0.AddrOfPinnedObject());
                         SteamGameServerNetworkingUtils.SetConfigValue(ESteamNetworkingConfigValue.k_ESteamNetworkingConfig_SendRateMax, ESteamNetworkingConfigScope.k_ESteamNetworkingConfig_Global, IntPtr.Zero, ESteamNetworkingConfigDataType.k_ESteamNetworkingConfig_Int32, v0.AddrOfPinnedObject());
-                        SteamGameServerNetworkingUtils.SetConfigValue(ESteamNetworkingConfigValue.k_ESteamNetworkingConfig_SendBufferSize, ESteamNetworkingConfigScope.k_ESteamNetworkingConfig_Global, IntPtr.Zero, ESteamNetworkingConfigDataType.k_ESteamNetworkingConfig_Int32, rcvbuf.AddrOfPinnedObject());
+                        SteamGameServerNetworkingUtils.SetConfigValue(ESteamNetworkingConfigValue.k_ESteamNetworkingConfig_SendBufferSize, ESteamNetworkingConfigScope.k_ESteamNetworkingConfig_Global, IntPtr.Zero, ESteamNetworkingConfigDataType.k_ESteamNetworkingConfig_Int32, sendbuf.AddrOfPinnedObject());
                     }
                     else
                     {
@@ -51,14 +51,14 @@ namespace socketparams.Patches
                         SteamNetworkingUtils.SetConfigValue(ESteamNetworkingConfigValue.k_ESteamNetworkingConfig_IP_AllowWithoutAuth, ESteamNetworkingConfigScope.k_ESteamNetworkingConfig_Global, IntPtr.Zero, ESteamNetworkingConfigDataType.k_ESteamNetworkingConfig_Int32, v1.AddrOfPinnedObject());
                         SteamNetworkingUtils.SetConfigValue(ESteamNetworkingConfigValue.k_ESteamNetworkingConfig_SendRateMin, ESteamNetworkingConfigScope.k_ESteamNetworkingConfig_Global, IntPtr.Zero, ESteamNetworkingConfigDataType.k_ESteamNetworkingConfig_Int32, v0.AddrOfPinnedObject());
                         SteamNetworkingUtils.SetConfigValue(ESteamNetworkingConfigValue.k_ESteamNetworkingConfig_SendRateMax, ESteamNetworkingConfigScope.k_ESteamNetworkingConfig_Global, IntPtr.Zero, ESteamNetworkingConfigDataType.k_ESteamNetworkingConfig_Int32, v0.AddrOfPinnedObject());
-                        SteamNetworkingUtils.SetConfigValue(ESteamNetworkingConfigValue.k_ESteamNetworkingConfig_SendBufferSize, ESteamNetworkingConfigScope.k_ESteamNetworkingConfig_Global, IntPtr.Zero, ESteamNetworkingConfigDataType.k_ESteamNetworkingConfig_Int32, rcvbuf.AddrOfPinnedObject());
+                        SteamNetworkingUtils.SetConfigValue(ESteamNetworkingConfigValue.k_ESteamNetworkingConfig_SendBufferSize, ESteamNetworkingConfigScope.k_ESteamNetworkingConfig_Global, IntPtr.Zero, ESteamNetworkingConfigDataType.k_ESteamNetworkingConfig_Int32, sendbuf.AddrOfPinnedObject());
                     }
                     // The handles are freed only after every SetConfigValue call on either branch
                     // has returned, because those calls pass the values by address.
                     timeout.Free();
                     v1.Free();
                     v0.Free();
-                    rcvbuf.Free();
+                    sendbuf.Free();
                 }
                 // When the callback already exists, this still returns false, so the original does
                 // not run and the existing callback stays in place.
