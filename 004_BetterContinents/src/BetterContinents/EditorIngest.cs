@@ -798,12 +798,10 @@ namespace BetterContinents
                         // slot ^= 1. vals, scratch and ringBuf are used only while computing, so
                         // one copy of each is enough.
                         if (lastWriter != null) lastWriter.Wait();
-                        int c = count;
-                        var b = buf;
                         lastWriter = Task.Factory.StartNew(delegate
                         {
-                            heightWriter.WriteRows(b.grey, 0, c);
-                            fineWriter?.WriteRows(b.fine, 0, c);
+                            heightWriter.WriteRows(buf.grey, 0, count);
+                            fineWriter?.WriteRows(buf.fine, 0, count);
                         }, System.Threading.CancellationToken.None, TaskCreationOptions.LongRunning, TaskScheduler.Default);
                     }
                     lastWriter?.Wait();
@@ -1060,14 +1058,13 @@ namespace BetterContinents
                 if (pos < first + count)
                 {
                     int cnt = first + count - pos;
-                    int s0 = pos;
                     // Rows are flipped: destination row i is file row Height-1-i. For example,
                     // with Height 1024 and a fetch of rows 0..256 with no cache, this reads file
                     // rows 767..1023. File row 767 (k = 0) lands in destination row 256, and file
                     // row 1023 lands in row 0.
                     picture.ReadRows(picture.Height - pos - cnt, cnt, (k, pixels) =>
                     {
-                        int o = ((s0 + (cnt - 1 - k) - first) * n);
+                        int o = ((pos + (cnt - 1 - k) - first) * n);
                         for (int i = 0; i < pixels.Length; i++) dest[o + i] = pixels[i].PackedValue;
                     });
                 }

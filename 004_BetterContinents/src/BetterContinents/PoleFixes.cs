@@ -260,8 +260,7 @@ namespace BetterContinents
             // The change is worked out before the fields are written. Set keeps the current
             // weatherAsksZ.
             bool r = on != active || (on && s != stretch);
-            float st = on ? s : 1f;
-            stretch = st;
+            stretch = on ? s : 1f;
             active = on;
             if (r) SetCalls(on ? s : 1f, weatherAsksZ);
             if (r)

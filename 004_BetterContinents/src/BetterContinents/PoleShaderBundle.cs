@@ -115,8 +115,7 @@ internal static class PoleShaderBundle {
             var finfo = inner.file.GetAssetsOfType(AssetBundleClassId).FirstOrDefault()
                      ?? throw new PoleShaderPatchException(
                                     "the bundle holds no AssetBundle object");
-            // bo and bundleObj are the same field tree.
-            var bo = manager.GetBaseField(inner, finfo); var bundleObj = bo;
+            var bundleObj = manager.GetBaseField(inner, finfo);
 
             // -- convert, re-pack, retarget
             var platforms = new SortedSet<int>();
@@ -212,7 +211,7 @@ internal static class PoleShaderBundle {
             // to them.
             deps.Children = newDeps; foreach (var (shaderInfo, shaderObj, _) in work)
                 shaderInfo.SetNewData(shaderObj);
-            finfo.SetNewData(bo);
+            finfo.SetNewData(bundleObj);
             var cab = "CAB-" + PoleShaderPatcher.RetagName(origCab, s.Tag);
             var dirInfo = dirs[innerIndex];
             // The serialized file is renamed to the retagged CAB name, so it does not clash with

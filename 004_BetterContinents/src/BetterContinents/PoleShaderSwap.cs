@@ -177,7 +177,6 @@ namespace BetterContinents
                 CultureInfo.InvariantCulture, out float parsedRadius) ? parsedRadius : 15f;
             Vector3 at = player.transform.position;
 
-            HashSet<int> copyIds = CopyIds;
             int nearRenderers = 0, lines = 0, copyUses = 0, targetedUses = 0;
             HashSet<string> targeted = new HashSet<string>(ByOriginal.Keys);
             foreach (Renderer renderer in Resources.FindObjectsOfTypeAll<Renderer>())
@@ -194,7 +193,7 @@ namespace BetterContinents
                 foreach (Material m in renderer.sharedMaterials)
                 {
                     if (m == null || m.shader == null) continue;
-                    bool isCopy = copyIds.Contains(m.shader.GetInstanceID());
+                    bool isCopy = CopyIds.Contains(m.shader.GetInstanceID());
                     // Only the id marks a copy, since a copy's name equals the game's.
                     bool targetedShader = !isCopy && targeted.Contains(m.shader.name);
                     if (isCopy) copyUses++;
@@ -432,11 +431,10 @@ namespace BetterContinents
             if (!string.IsNullOrEmpty(overridePath))
             {
                 // For tests: files the test put there, grouped by set.
-                string folder = overridePath;
                 // Each set takes the files ending in its tag, sorted; with no folder, all three
                 // sets are empty.
-                return RegionSets.Select(set => !Directory.Exists(folder) ? Array.Empty<string>() :
-                    Directory.GetFiles(folder).Where(f => Path.GetFileName(f).EndsWith(PoleShaderCache.Tag(set), StringComparison.Ordinal)).OrderBy(f => f).ToArray()).ToArray();
+                return RegionSets.Select(set => !Directory.Exists(overridePath) ? Array.Empty<string>() :
+                    Directory.GetFiles(overridePath).Where(f => Path.GetFileName(f).EndsWith(PoleShaderCache.Tag(set), StringComparison.Ordinal)).OrderBy(f => f).ToArray()).ToArray();
             }
 
             switch (PoleShaderCache.StateFor(PoleShaderCache.Key(RegionSets)))
@@ -518,9 +516,9 @@ namespace BetterContinents
             if (!string.IsNullOrEmpty(overridePath))
             {
                 // For tests: the files that are there for this stretch, in order by name.
-                string folder = overridePath; string tag = Tag(s);
-                return Directory.Exists(folder)
-                    ? Directory.GetFiles(folder).Where(f => Path.GetFileName(f).EndsWith(tag, StringComparison.Ordinal)).OrderBy(f => f).ToArray()
+                string tag = Tag(s);
+                return Directory.Exists(overridePath)
+                    ? Directory.GetFiles(overridePath).Where(f => Path.GetFileName(f).EndsWith(tag, StringComparison.Ordinal)).OrderBy(f => f).ToArray()
                     : Array.Empty<string>();
             }
 

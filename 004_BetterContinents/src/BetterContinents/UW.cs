@@ -376,10 +376,9 @@ namespace BetterContinents
         {
             try
             {
-                var type = __1;
                 // The log always gets the note; the console gets it only when the command came
                 // from a terminal.
-                Note(type, line => BetterContinents.LogWarning(line), __0 == null ? (Action<string>)null : line => __0.AddString(line));
+                Note(__1, line => BetterContinents.LogWarning(line), __0 == null ? (Action<string>)null : line => __0.AddString(line));
             }
             catch (Exception e)
             {
