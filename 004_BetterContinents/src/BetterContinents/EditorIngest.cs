@@ -437,7 +437,7 @@ namespace BetterContinents
                         // using accepts a null ring and then disposes nothing.
                         using (ring)
                             WriteHeights(res, source2, orient, toMetres, ring, srcAmount2, srcSla2, amount, sea,
-                                (float)srcTotal, worldR, totalR, edgeDropoff, o.FineBits, outDir, say, cancelled, progress);
+                                srcTotal, worldR, totalR, edgeDropoff, o.FineBits, outDir, say, cancelled, progress);
 
                         progress?.Invoke("Copying the other maps", 92f);
                         var copied = CopyMaps(exportDir, outDir);
@@ -975,9 +975,9 @@ namespace BetterContinents
             m.Set("seaLevel", (double)r.SeaLevel);
             m.Set("seaLevelAdjustment", (double)WorldExportMath.SeaLevelAdjustment(r.SeaLevel));
             m.Set("heightEncoding", "metres = (pixel / 65535 * heightmapAmount - 0.15 + seaLevelAdjustment) * 200");
-            m.Set("waterlineValue", Math.Round((double)WorldExportMath.WaterlineValue(r.Amount, r.SeaLevel), 6));
-            m.Set("floorMetres", Math.Round((double)floor, 3));
-            m.Set("ceilingMetres", Math.Round((double)ceiling, 3));
+            m.Set("waterlineValue", Math.Round(WorldExportMath.WaterlineValue(r.Amount, r.SeaLevel), 6));
+            m.Set("floorMetres", Math.Round(floor, 3));
+            m.Set("ceilingMetres", Math.Round(ceiling, 3));
             m.Set("clippedLow", (double)r.ClippedLow);
             m.Set("clippedHigh", (double)r.ClippedHigh);
             // Fields that describe the export rather than this folder are removed.

@@ -122,7 +122,7 @@ namespace BetterContinents
             if (bypass) return true;
             Swap swap = null;
             foreach (var s in swaps)
-                if (s.Configure == (MethodBase)__originalMethod) { swap = s; break; }
+                if (s.Configure == __originalMethod) { swap = s; break; }
             if (swap == null) return true;
             // The request is kept even while held, so letting go replays the newest one.
             swap.LastArgs = new object[] { __0, __1, __2 };

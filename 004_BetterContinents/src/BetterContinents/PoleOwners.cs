@@ -441,7 +441,7 @@ namespace BetterContinents
                     double angle = WorldSizeHelper.RingNumbers.Angle(x, z);
                     // d is the distance from the wobbling ring divided by the gap width, clamped
                     // to 0..1.
-                    double d = Clamp01(Math.Abs(Math.Sqrt((double)x * (double)x + (z + offset) * (double)(z + offset))
+                    double d = Clamp01(Math.Abs(Math.Sqrt((double)x * x + (z + offset) * (z + offset))
                         - (radius + angle * wobble)) / gap);
                     // Smoothstep: 0 on the ring and 1 a full gap away. For example, d = 0.45 gives
                     // 0.2025 × 2.1 = 0.42525.
