@@ -772,7 +772,7 @@ namespace BetterContinents
                                     grey[2 * idx] = (byte)(v >> 8);
                                     grey[2 * idx + 1] = (byte)v;
                                     if (fine != null)
-                                        fine.Pixel(fineBytes, yy, x, qv, v, fromRing || metres < 30);
+                                        fine.Pixel(fineBytes, yy, x, qv, v, fromRing || metres < WorldExportMath.WaterLevel);
                                     // Statistics cover only pixels inside the world, and only rows
                                     // this band owns, so the read-ahead row is not counted twice.
                                     if (inWorld && yy < count)

@@ -200,7 +200,7 @@ namespace BetterContinents
         private static Answer ComputeSnowPaint()
         {
             MethodBase method = PoleFixes.TerrainCompTarget();
-            string bc = PoleClaims.How(1, PoleFixes.PaintCalls);
+            string bc = PoleClaims.How(PoleClaims.Paint, PoleFixes.PaintCalls);
             if (bc != null)
                 return new Answer(Me, "Snow paint (TerrainComp.PaintCleared): Better Continents is in force, " + bc + ". The Deep North is asked at " + Asked(PoleFixes.CallStretch) + "." + Copy("expand_world_size", "ExpandWorldSize.Stretch", "TranspilerPaintCleared", "finds no call to rewrite here and may say 'Failed to find a call to IsDeepnorth'"));
             // Not ours: the first other mod's transpiler, or the game's own code.
@@ -213,9 +213,9 @@ namespace BetterContinents
         {
             // The early patcher's claim counts first. Otherwise the fix is ours only if the
             // transpiler took exactly one IsAshlands and one IsDeepnorth call, the game's count.
-            string envA = PoleClaims.Has(2) ? "claimed by the early patcher before any plugin loaded"
+            string envA = PoleClaims.Has(PoleClaims.UpdateEnvironment) ? "claimed by the early patcher before any plugin loaded"
                 : PoleFixes.UpdateEnvironmentAshlands == 1 && PoleFixes.UpdateEnvironmentDeepnorth == 1 ? "its transpiler runs first, before any other mod's" : null;
-            string envB = PoleClaims.Has(4) ? "claimed by the early patcher before any plugin loaded"
+            string envB = PoleClaims.Has(PoleClaims.GetBiome) ? "claimed by the early patcher before any plugin loaded"
                 : PoleFixes.GetBiomeAshlands == 1 && PoleFixes.GetBiomeDeepnorth == 1 ? "its transpiler runs first, before any other mod's" : null;
             MethodInfo updateEnvironment = AccessTools.Method(typeof(EnvMan), "UpdateEnvironment");
             MethodInfo getBiome = AccessTools.Method(typeof(EnvMan), "GetBiome");

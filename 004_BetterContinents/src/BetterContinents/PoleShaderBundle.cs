@@ -284,9 +284,9 @@ internal static class PoleShaderBundle {
             // Only platforms 15, 18 and 4 are patched and reported. Others pass through unchanged
             // but are still recompressed.
             switch (platform) {
-                case 15:
-                case 18:
-                case 4:
+                case PoleShaderPatcher.GlCore:
+                case PoleShaderPatcher.Vulkan:
+                case PoleShaderPatcher.D3D11:
                     PoleShaderPatcher.PatchPlatform(platform, cur, s, name, stats);
                     platformsSeen.Add(platform);
                     break;
