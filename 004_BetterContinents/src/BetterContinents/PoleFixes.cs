@@ -204,11 +204,11 @@ namespace BetterContinents
         internal static bool Refresh(BetterContinents.BetterContinentsSettings settings)
         {
             float s;
-            bool p = Set(Desired(settings, out s), s);
+            bool changed = Set(Desired(settings, out s), s);
             SetLayoutScale(LayoutScale(settings));
             SetRegions(RegionsWanted(settings));
             RefreshCalls(settings);
-            return p;
+            return changed;
         }
 
         internal static bool Desired(BetterContinents.BetterContinentsSettings settings, out float s)
@@ -231,9 +231,9 @@ namespace BetterContinents
         internal static bool NeedsRepatch(BetterContinents.BetterContinentsSettings settings)
         {
             float s;
-            bool w = Desired(settings, out s);
+            bool wanted = Desired(settings, out s);
             // A new stretch while active also needs a repatch, not just switching on or off.
-            return w != active || (w && s != stretch);
+            return wanted != active || (wanted && s != stretch);
         }
 
         internal static void Tick()
@@ -259,15 +259,15 @@ namespace BetterContinents
         {
             // The change is worked out before the fields are written. Set keeps the current
             // weatherAsksZ.
-            bool r = on != active || (on && s != stretch);
+            bool changed = on != active || (on && s != stretch);
             stretch = on ? s : 1f;
             active = on;
-            if (r) SetCalls(on ? s : 1f, weatherAsksZ);
-            if (r)
+            if (changed) SetCalls(on ? s : 1f, weatherAsksZ);
+            if (changed)
                 BetterContinents.Log(on
                     ? $"Pole fixes: Expand World Size stretches this world by {s:0.###}, so the Ashlands and Deep North rings are {s:0.###} times the game's: the snow paint, the calm sea, the sea's circles and EnvMan's weather follow them."
                     : "Pole fixes: off for this world.");
-            return r;
+            return changed;
         }
 
         internal static bool Wanted(BetterContinents.BetterContinentsSettings settings)
@@ -316,14 +316,14 @@ namespace BetterContinents
                 // Each call to the game's IsDeepnorth becomes a static call to IsDeepnorthAt with
                 // the same two arguments. PaintCalls records how many were swapped, or 0 on
                 // failure.
-                var span = AccessTools.Method(typeof(PoleFixes), nameof(IsDeepnorthAt), new Type[] { typeof(float), typeof(float) });
+                var isDeepnorthAt = AccessTools.Method(typeof(PoleFixes), nameof(IsDeepnorthAt), new Type[] { typeof(float), typeof(float) });
                 int n = 0;
                 foreach (var ins in codes)
                 {
                     if (ins.Calls(IsDeepnorthMethod))
                     {
                         ins.opcode = OpCodes.Call;
-                        ins.operand = span;
+                        ins.operand = isDeepnorthAt;
                         n++;
                     }
                 }
@@ -348,9 +348,9 @@ namespace BetterContinents
             ashlands = deepnorth = 0;
             try
             {
-                var coreA = AccessTools.Method(typeof(PoleFixes), nameof(WeatherIsAshlands), new Type[] { typeof(float), typeof(float) });
-                var coreD = AccessTools.Method(typeof(BetterContinents.DeepNorthWeather), nameof(BetterContinents.DeepNorthWeather.IsDeepnorth), new Type[] { typeof(float), typeof(float), typeof(float) });
-                if (IsAshlandsMethod == null || IsDeepnorthMethod == null || coreA == null || coreD == null || FieldY == null || FieldZ == null) return codes;
+                var weatherIsAshlands = AccessTools.Method(typeof(PoleFixes), nameof(WeatherIsAshlands), new Type[] { typeof(float), typeof(float) });
+                var weatherIsDeepnorth = AccessTools.Method(typeof(BetterContinents.DeepNorthWeather), nameof(BetterContinents.DeepNorthWeather.IsDeepnorth), new Type[] { typeof(float), typeof(float), typeof(float) });
+                if (IsAshlandsMethod == null || IsDeepnorthMethod == null || weatherIsAshlands == null || weatherIsDeepnorth == null || FieldY == null || FieldZ == null) return codes;
                 for (int i = 0; i < codes.Count; i++)
                 {
                     // Ashlands calls need no extra argument, so every one is swapped in place,
@@ -358,7 +358,7 @@ namespace BetterContinents
                     if (codes[i].Calls(IsAshlandsMethod))
                     {
                         codes[i].opcode = OpCodes.Call;
-                        codes[i].operand = coreA;
+                        codes[i].operand = weatherIsAshlands;
                         ashlands++;
                         continue;
                     }
@@ -376,7 +376,7 @@ namespace BetterContinents
                     // back onto the call before swapping it.
                     i += 2;
                     codes[i].opcode = OpCodes.Call;
-                    codes[i].operand = coreD;
+                    codes[i].operand = weatherIsDeepnorth;
                     deepnorth++;
                 }
             }

@@ -57,8 +57,8 @@ namespace BetterContinents
         {
             // said wins over seen, so callers get the logged answer until a newer stable one is
             // said. A fix never looked at reports the game.
-            if (fix != null && said.TryGetValue(fix, out Answer said0)) return said0.Owner;
-            return fix != null && seen.TryGetValue(fix, out Answer seen0) ? seen0.Owner : Game;
+            if (fix != null && said.TryGetValue(fix, out Answer saidAnswer)) return saidAnswer.Owner;
+            return fix != null && seen.TryGetValue(fix, out Answer seenAnswer) ? seenAnswer.Owner : Game;
         }
 
         /// <summary>
@@ -85,7 +85,7 @@ namespace BetterContinents
         // only while a world is open. Returns the lines that were said.
         internal static List<string> Look(bool log)
         {
-            List<string> said0 = new List<string>();
+            List<string> saidLines = new List<string>();
             if (!PoleFixes.InWorld)
             {
                 // Clearing and Changed happen once on leaving a world. Later ticks outside a world
@@ -99,7 +99,7 @@ namespace BetterContinents
                     seenKey = saidKey = "";
                     RaiseChanged();
                 }
-                return said0;
+                return saidLines;
             }
 
             Dictionary<string, Answer> now = new Dictionary<string, Answer>();
@@ -125,27 +125,27 @@ namespace BetterContinents
             // differs from the one last said. A change must therefore hold for one more look,
             // about a second at Tick's pace, before it is logged. A flicker that reverts at the
             // next look is never said.
-            if (!stable || key == saidKey) return said0;
+            if (!stable || key == saidKey) return saidLines;
 
             foreach (string f in Fixes)
             {
-                Answer now0 = now[f];
+                Answer answer = now[f];
                 // Only answers whose Line changed are said. An owner change with an unchanged line
                 // logs nothing, though saidKey and Changed still follow it.
-                if (!said.TryGetValue(f, out Answer was) || was.Line != now0.Line)
+                if (!said.TryGetValue(f, out Answer was) || was.Line != answer.Line)
                 {
-                    said[f] = now0;
-                    said0.Add(now0.Line);
+                    said[f] = answer;
+                    saidLines.Add(answer.Line);
                     if (log)
                     {
-                        if (now0.Warn) BetterContinents.LogWarning(now0.Line);
-                        else BetterContinents.Log(now0.Line);
+                        if (answer.Warn) BetterContinents.LogWarning(answer.Line);
+                        else BetterContinents.Log(answer.Line);
                     }
                 }
             }
             saidKey = key;
             RaiseChanged();
-            return said0;
+            return saidLines;
         }
 
         // Raised whenever a stable look changes at least one answer (or the world
@@ -200,9 +200,9 @@ namespace BetterContinents
         private static Answer ComputeSnowPaint()
         {
             MethodBase method = PoleFixes.TerrainCompTarget();
-            string bc = PoleClaims.How(PoleClaims.Paint, PoleFixes.PaintCalls);
-            if (bc != null)
-                return new Answer(Me, "Snow paint (TerrainComp.PaintCleared): Better Continents is in force, " + bc + ". The Deep North is asked at " + Asked(PoleFixes.CallStretch) + "." + Copy("expand_world_size", "ExpandWorldSize.Stretch", "TranspilerPaintCleared", "finds no call to rewrite here and may say 'Failed to find a call to IsDeepnorth'"));
+            string how = PoleClaims.How(PoleClaims.Paint, PoleFixes.PaintCalls);
+            if (how != null)
+                return new Answer(Me, "Snow paint (TerrainComp.PaintCleared): Better Continents is in force, " + how + ". The Deep North is asked at " + Asked(PoleFixes.CallStretch) + "." + Copy("expand_world_size", "ExpandWorldSize.Stretch", "TranspilerPaintCleared", "finds no call to rewrite here and may say 'Failed to find a call to IsDeepnorth'"));
             // Not ours: the first other mod's transpiler, or the game's own code.
             string by = Others(method, i => i.Transpilers).FirstOrDefault() ?? PoleOwners.Game;
             // Negative counts print as 0.
@@ -321,11 +321,11 @@ namespace BetterContinents
                     bool mapWorld = s.HasBiomeMap || (s.HasColdMap && s.ColdMapScale > 0f);
                     // True only when the ring probe ran and disagreed. On a map world it stays
                     // false and the line says nothing was probed.
-                    bool probed = !mapWorld && !WorldApi.ProbeRing(true, WorldApi.RingNow(true));
-                    gapTampered = probed;
+                    bool ringTampered = !mapWorld && !WorldApi.ProbeRing(true, WorldApi.RingNow(true));
+                    gapTampered = ringTampered;
                     checkedLine = mapWorld
                         ? " Not checked by a probe: this world's maps answer for its Deep North, and its Deep North gap is off."
-                        : probed
+                        : ringTampered
                             ? " CHECKED, AND WRONG: IsDeepnorth does not answer by these numbers round the ring, so another mod changes them after Better Continents."
                             : " Checked: IsDeepnorth answers by these numbers at 64 places round the ring.";
                 }
@@ -391,11 +391,11 @@ namespace BetterContinents
                     // Even samples sit at 12130 m and odd ones at 12170 m from the ring's centre,
                     // scaled by the stretch. With stretch 1.5 these are 18195 m and 18255 m.
                     double rr = (12000.0 + (i % 2 == 0 ? 130.0 : 170.0)) * stretch;
-                    float world2X = (float)(rr * Math.Sin(a));
+                    float realX = (float)(rr * Math.Sin(a));
                     // The centre 4000 m south is scaled like the radius, so dividing by the
                     // stretch puts each sample back at 12130 or 12170 m from (0, −4000).
-                    float world2Z = (float)(-4000.0 * stretch + rr * Math.Cos(a));
-                    float px = world2X / stretch, pz = world2Z / stretch;
+                    float realZ = (float)(-4000.0 * stretch + rr * Math.Cos(a));
+                    float px = realX / stretch, pz = realZ / stretch;
                     double angle = WorldGenerator.WorldAngle(px, pz) * 100.0;
                     const double band = 200.0;
                     // The expected fade is the distance from (0, −4000), minus 12000 m plus the
@@ -405,7 +405,7 @@ namespace BetterContinents
                     n++;
                     // The real call gets the stretched position and is compared with the game's
                     // formula at the divided position, within 0.02.
-                    if (Math.Abs(WorldGenerator.DeepNorthWaveFade(world2X, world2Z) - fade) < 0.02) ok++;
+                    if (Math.Abs(WorldGenerator.DeepNorthWaveFade(realX, realZ) - fade) < 0.02) ok++;
                 }
             }
             catch (Exception) { return (0, Math.Max(n, 1)); }

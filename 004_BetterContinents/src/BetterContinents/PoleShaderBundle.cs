@@ -108,8 +108,8 @@ internal static class PoleShaderBundle {
             // Every requested name must resolve, or the build fails before anything is modified.
             for (int n = 0; n < shaderNames.Count; n++) {
                 var want = shaderNames[n];
-                var (_, _, case_) = work.FirstOrDefault(w => w.Name == want);
-                if (case_ is null) throw new PoleShaderPatchException(
+                var (_, _, found) = work.FirstOrDefault(w => w.Name == want);
+                if (found is null) throw new PoleShaderPatchException(
                                                     "the bundle holds no shader " + want);
             }
             var finfo = inner.file.GetAssetsOfType(AssetBundleClassId).FirstOrDefault()

@@ -161,7 +161,7 @@ internal static class PoleShaderCache
                 }
 
                 string tag = Tag(s);
-                string then = s.Plain ? "a stretch of " + s.Scale.ToString("0.###", CultureInfo.InvariantCulture) : "the look " + s.Tag;
+                string what = s.Plain ? "a stretch of " + s.Scale.ToString("0.###", CultureInfo.InvariantCulture) : "the look " + s.Tag;
                 foreach ((string bundle, string[] shaders) in Targets)
                 {
                     if (bundle == "eb7a4308" && !includeWater) continue; // the water bundle only when asked for
@@ -200,12 +200,12 @@ internal static class PoleShaderCache
                         continue;
                     }
 
-                    r.Log.Enqueue($"Pole shader swap: patching the game's own {string.Join(", ", shaders)} from {bundle} for {then} (one time, in the background; the game goes on).");
+                    r.Log.Enqueue($"Pole shader swap: patching the game's own {string.Join(", ", shaders)} from {bundle} for {what} (one time, in the background; the game goes on).");
 
                     // Built under a "tmp-" name that no prefix matches, so a build cut short is
                     // never taken for a finished copy.
                     string built = Path.Combine(folder, "tmp-" + bundle + "-" + md5.Substring(0, 12) + tag);
-                    Stopwatch watch2 = Stopwatch.StartNew();
+                    Stopwatch buildWatch = Stopwatch.StartNew();
                     try
                     {
                         PoleShaderBundle.Result result = PoleShaderBundle.Build(game, shaders, s, built, work, null);
@@ -230,7 +230,7 @@ internal static class PoleShaderCache
                         Keep(final);
                         done++;
                         GC.Collect();
-                        r.Log.Enqueue($"Pole shader swap: made {Path.GetFileName(final)} ({new FileInfo(final).Length / 1024} KB) in {watch2.ElapsedMilliseconds / 1000.0:0.0} s: " +
+                        r.Log.Enqueue($"Pole shader swap: made {Path.GetFileName(final)} ({new FileInfo(final).Length / 1024} KB) in {buildWatch.ElapsedMilliseconds / 1000.0:0.0} s: " +
                             string.Join("; ", result.PerShader.Select(p => $"{p.Key}: {p.Value}")) + ".");
                     }
                     catch (Exception e)

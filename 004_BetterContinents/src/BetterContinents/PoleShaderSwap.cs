@@ -231,10 +231,10 @@ namespace BetterContinents
         internal static Shader Variant(string name, PoleShaderRegions.Look look)
         {
             // Any look other than Deep or Ash has no copies.
-            Dictionary<string, Patched> lib = look == PoleShaderRegions.Look.Deep
+            Dictionary<string, Patched> copies = look == PoleShaderRegions.Look.Deep
                 ? DeepCopies
                 : look == PoleShaderRegions.Look.Ash ? AshCopies : null;
-            return lib != null && lib.TryGetValue(name, out Patched p) ? p.Copy : null;
+            return copies != null && copies.TryGetValue(name, out Patched p) ? p.Copy : null;
         }
 
         // The plain copy for a name, or null.
@@ -634,11 +634,11 @@ namespace BetterContinents
         private static void Sweep()
         {
             // Materials destroyed since they were swapped are dropped from the list.
-            List<Material> stolen = Swapped.Where(p => p.Key == null).Select(p => p.Key).ToList();
-            if (stolen.Count > 0)
+            List<Material> destroyed = Swapped.Where(p => p.Key == null).Select(p => p.Key).ToList();
+            if (destroyed.Count > 0)
             {
-                foreach (Material m in stolen) Swapped.Remove(m);
-                BetterContinents.Log($"Pole shader swap: {stolen.Count} swapped material(s) were destroyed by the game since; nothing to restore on them.");
+                foreach (Material m in destroyed) Swapped.Remove(m);
+                BetterContinents.Log($"Pole shader swap: {destroyed.Count} swapped material(s) were destroyed by the game since; nothing to restore on them.");
             }
 
             List<(Material material, Entry entry, string what)> fresh = new List<(Material, Entry, string)>();
@@ -697,10 +697,10 @@ namespace BetterContinents
                     users.TryGetValue(material, out string used);
                     BetterContinents.Log($"Pole shader swap: swapped material \"{material.name}\" (id {entry.Id}) from {entry.Name} to {what}{(used == null ? "; no loaded renderer uses it yet" : "; used by " + used)}.");
                 }
-                int used_by = Swapped.Keys.Count(users.ContainsKey);
+                int inUse = Swapped.Keys.Count(users.ContainsKey);
                 BetterContinents.Log("Pole shader swap: renders with the copy (read back from material.shader): " +
                     string.Join(", ", ReadBack.Select(r => $"{r.Key} yes {r.Value.used} / no {r.Value.elsewhere}")) + ".");
-                BetterContinents.Log($"Pole shader swap: {fresh.Count} material(s) swapped now; {Swapped.Count} in all, of which {used_by} are used by a loaded renderer and {Swapped.Count - used_by} are assets not drawn yet ({string.Join(", ", Swapped.Values.GroupBy(e => e.Name).Select(g => g.Key + " " + g.Count()))}).");
+                BetterContinents.Log($"Pole shader swap: {fresh.Count} material(s) swapped now; {Swapped.Count} in all, of which {inUse} are used by a loaded renderer and {Swapped.Count - inUse} are assets not drawn yet ({string.Join(", ", Swapped.Values.GroupBy(e => e.Name).Select(g => g.Key + " " + g.Count()))}).");
             }
 
             // Reported at most once per name per load, because Missed is cleared whenever a set
@@ -740,7 +740,7 @@ namespace BetterContinents
             if (Swapped.Count == 0 && ByOriginal.Count == 0 && Bundles.Count == 0) { Seen.Clear(); loadedFor = 0f; loadedKey = ""; return; }
 
             PoleShaderRegions.Leave();
-            int restored = 0, destroyed = 0, keptCopies = Swapped.Count;
+            int restored = 0, destroyed = 0, swappedCount = Swapped.Count;
             // The game's shader for each name, the one most swapped materials came from.
             Dictionary<string, Shader> loadedGameShader = Swapped.Values
                 .Where(e => e.Original != null)
@@ -805,7 +805,7 @@ namespace BetterContinents
             // Raised only when a set was actually released.
             if (wasLoaded) RaiseChanged();
             if (wasLoaded || swept > 0 || lost > 0)
-                BetterContinents.Log($"Pole shader swap: off; restored {restored} of {keptCopies} swapped material(s) ({destroyed} destroyed by the game meanwhile) and {swept} other material(s) that held a copy; {lost} keep a copy (the game's shader is not loaded).");
+                BetterContinents.Log($"Pole shader swap: off; restored {restored} of {swappedCount} swapped material(s) ({destroyed} destroyed by the game meanwhile) and {swept} other material(s) that held a copy; {lost} keep a copy (the game's shader is not loaded).");
             // Run after the set is cleared, so the patches see no copies loaded.
             if (wasLoaded && fixesWereLoaded) BetterContinents.DynamicPatch();
         }
