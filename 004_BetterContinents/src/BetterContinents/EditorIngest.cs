@@ -77,10 +77,10 @@ namespace BetterContinents
             { output("bc_import edited: " + error + "."); return true; }
 
             // Resolve here, on the main thread, so the output says which export this is.
-            var resolved = WorldImport.Resolve(name, out string problem, out string error2);
-            if (resolved == null) { output("bc_import edited: " + error2 + "."); return true; }
+            var resolved = WorldImport.Resolve(name, out string what, out string resolveError);
+            if (resolved == null) { output("bc_import edited: " + resolveError + "."); return true; }
 
-            output("bc_import edited: " + resolved.Path + " (" + problem + ").");
+            output("bc_import edited: " + resolved.Path + " (" + what + ").");
             Start(resolved.Path, o, output);
             return true;
         }
@@ -208,11 +208,11 @@ namespace BetterContinents
                 if (!File.Exists(manifestPath)) return Fail(res, exportDir + " has no manifest.json: it is not a finished export");
                 var manifest = MiniJson.ParseObject(File.ReadAllText(manifestPath));
                 if (manifest == null) return Fail(res, "manifest.json cannot be read");
-                string returnPath = Path.Combine(exportDir, "editor", "editor.json");
-                var source = File.Exists(returnPath) ? MiniJson.ParseObject(File.ReadAllText(returnPath)) : null;
+                string editorJsonPath = Path.Combine(exportDir, "editor", "editor.json");
+                var editorJson = File.Exists(editorJsonPath) ? MiniJson.ParseObject(File.ReadAllText(editorJsonPath)) : null;
                 // An export without editor.json is allowed (only the manifest is used); a present
                 // but unreadable one is not.
-                if (File.Exists(returnPath) && source == null) return Fail(res, "editor/editor.json cannot be read");
+                if (File.Exists(editorJsonPath) && editorJson == null) return Fail(res, "editor/editor.json cannot be read");
 
                 int srcSize = (int)(manifest.Num("size") ?? 0);
                 float srcTotal = (float)(manifest.Num("totalSize") ?? 0);
@@ -221,8 +221,8 @@ namespace BetterContinents
                 if (srcSize < 2 || srcTotal <= 0f) return Fail(res, "manifest.json has no size or totalSize");
                 bool edgeDropoff = manifest.Bool("edgeDropoff") == true;
 
-                MiniJson.Obj editorGrid = source?.Child("grid");
-                MiniJson.Obj editorHeight = source?.Child("height");
+                MiniJson.Obj editorGrid = editorJson?.Child("grid");
+                MiniJson.Obj editorHeight = editorJson?.Child("height");
                 // When editor.json says nothing, the grid is the export's size.
                 int srcGrid = (int)(editorGrid?.Num("size") ?? srcSize);
                 res.SourceSize = srcSize;
@@ -232,20 +232,20 @@ namespace BetterContinents
                 double srcAmount = editorHeight?.Num("amount") ?? manifest.Num("heightmapAmount") ?? 1.0;
                 double srcSea = editorHeight?.Num("seaLevel") ?? manifest.Num("seaLevel") ?? 0.5;
                 double srcSla = editorHeight?.Num("seaLevelAdjustment") ?? WorldExportMath.SeaLevelAdjustment((float)srcSea);
-                double srcAmount2 = manifest.Num("heightmapAmount") ?? 1.0;
-                double srcSea2 = manifest.Num("seaLevel") ?? 0.5;
-                double srcSla2 = manifest.Num("seaLevelAdjustment") ?? WorldExportMath.SeaLevelAdjustment((float)srcSea2);
+                double heightmapAmount = manifest.Num("heightmapAmount") ?? 1.0;
+                double heightmapSea = manifest.Num("seaLevel") ?? 0.5;
+                double heightmapSla = manifest.Num("seaLevelAdjustment") ?? WorldExportMath.SeaLevelAdjustment((float)heightmapSea);
 
                 // The returned height: exactly one surface, no sidecars around it.
                 string heightPath = FindReturn(exportDir, o, out string problem);
                 if (heightPath == null) return Fail(res, problem);
                 res.ReturnFile = heightPath;
-                using (var source2 = HeightSource.Open(heightPath, o.RawSize))
+                using (var returned = HeightSource.Open(heightPath, o.RawSize))
                 {
-                    int n = source2.Width;
+                    int n = returned.Width;
                     res.Size = n;
-                    say(Path.GetFileName(heightPath) + ": " + n + " x " + n + " pixels, " + source2.Kind + ".");
-                    foreach (string w in source2.Warnings) say("Note: " + w);
+                    say(Path.GetFileName(heightPath) + ": " + n + " x " + n + " pixels, " + returned.Kind + ".");
+                    foreach (string w in returned.Warnings) say("Note: " + w);
                     if (n < 16 || n > 16384)
                         return Fail(res, n + " px: Better Continents reads maps from 16 to " + 16384 + " pixels across");
                     if (n != srcSize)
@@ -253,7 +253,7 @@ namespace BetterContinents
                             + " px: every map is read by its position on the world, so the sizes may differ.");
 
                     // Units before any work is spent: asking is cheap.
-                    if (o.Unit == EditorUnit.V && source == null)
+                    if (o.Unit == EditorUnit.V && editorJson == null)
                         return Fail(res, "there is no editor/editor.json to say what the values mean: give unit=metres, or range=lo,hi");
 
                     if (cancelled())
@@ -269,7 +269,7 @@ namespace BetterContinents
                     // n = 100 with no pack height gives 100.
                     int small = Math.Min(256, Math.Min(n, packHeight != null ? srcGrid : n));
                     progress?.Invoke("Looking at the heights", 5f);
-                    var returnedSmall = Reduce(source2, small, cancelled, out double minV, out double maxV, out long badPixels);
+                    var returnedSmall = Reduce(returned, small, cancelled, out double minV, out double maxV, out long badPixels);
                     if (badPixels > 0)
                         say(badPixels + " pixel(s) of the returned height are not numbers; they are restored from the export.");
 
@@ -356,8 +356,8 @@ namespace BetterContinents
                     res.MaxMetres = m1;
 
                     // The encoding of the new folder: the pack's recorded one, or one that fits the edit.
-                    double packAmount = editorHeight?.Num("amount") ?? srcAmount2;
-                    double packSea = editorHeight?.Num("seaLevel") ?? srcSea2;
+                    double packAmount = editorHeight?.Num("amount") ?? heightmapAmount;
+                    double packSea = editorHeight?.Num("seaLevel") ?? heightmapSea;
                     double amount = o.Amount ?? packAmount;
                     double sea = o.SeaLevel ?? packSea;
                     // Sea level rises in steps of 0.05 until the encoding's floor reaches the
@@ -393,13 +393,13 @@ namespace BetterContinents
                         // ------------------------------------------------------------- the folder
 
                         string baseName = Path.GetFileName(exportDir) + FolderSuffix;
-                        string parent0 = Path.GetDirectoryName(exportDir) ?? exportDir;
-                        string outDir = o.OutputDir != null ? Path.GetFullPath(o.OutputDir) : Path.Combine(parent0, baseName);
+                        string parent = Path.GetDirectoryName(exportDir) ?? exportDir;
+                        string outDir = o.OutputDir != null ? Path.GetFullPath(o.OutputDir) : Path.Combine(parent, baseName);
                         // An automatic name never overwrites: an existing folder moves the name on
                         // to -2, -3 and so on. A folder the user names must be absent or empty.
                         if (o.OutputDir == null)
                             for (int i = 2; Directory.Exists(outDir); i++)
-                                outDir = Path.Combine(parent0, baseName + "-" + i);
+                                outDir = Path.Combine(parent, baseName + "-" + i);
                         else if (Directory.Exists(outDir) && Directory.EnumerateFileSystemEntries(outDir).Any())
                             return Fail(res, outDir + " is not empty");
                         Directory.CreateDirectory(outDir);
@@ -427,8 +427,8 @@ namespace BetterContinents
                                     if (ring.Size != n) { ring.Dispose(); ring = null; }
                                     else if (ring.Record != null)
                                     {
-                                        srcAmount2 = ring.Record.Amount;
-                                        srcSla2 = WorldExportMath.SeaLevelAdjustment(ring.Record.SeaLevel);
+                                        heightmapAmount = ring.Record.Amount;
+                                        heightmapSla = WorldExportMath.SeaLevelAdjustment(ring.Record.SeaLevel);
                                     }
                                 }
                                 catch (Exception ex) { say("The edge ring is taken from the returned height (heightmap.png cannot be read: " + ex.Message + ")."); }
@@ -436,13 +436,13 @@ namespace BetterContinents
 
                         // using accepts a null ring and then disposes nothing.
                         using (ring)
-                            WriteHeights(res, source2, orient, toMetres, ring, srcAmount2, srcSla2, amount, sea,
+                            WriteHeights(res, returned, orient, toMetres, ring, heightmapAmount, heightmapSla, amount, sea,
                                 srcTotal, worldR, totalR, edgeDropoff, o.FineBits, outDir, say, cancelled, progress);
 
                         progress?.Invoke("Copying the other maps", 92f);
                         var copied = CopyMaps(exportDir, outDir);
                         var exportCfg = EditConfig(exportDir, outDir, res.Amount, res.SeaLevel);
-                        WorldExportPng.WriteText(Path.Combine(outDir, "export.cfg"), exportCfg);
+                        WorldExportText.WriteText(Path.Combine(outDir, "export.cfg"), exportCfg);
 
                         var written = new List<string>();
                         // Sorted by ordinal so the list is the same on every platform. .tmp files
@@ -451,11 +451,11 @@ namespace BetterContinents
                             if (file != "manifest.json" && !file.EndsWith(".tmp")) written.Add(file);
                         written.Add("manifest.json");
                         var readme = Readme(exportDir, res, copied);
-                        WorldExportPng.WriteText(Path.Combine(outDir, "README.txt"), readme);
+                        WorldExportText.WriteText(Path.Combine(outDir, "README.txt"), readme);
 
                         // The manifest last: it is what says which files make the folder whole.
-                        string outManifest = ManifestFor(manifest, source, exportDir, outDir, res, orient, o, written);
-                        WorldExportPng.WriteText(Path.Combine(outDir, "manifest.json"), new[] { outManifest });
+                        string outManifest = ManifestFor(manifest, editorJson, exportDir, outDir, res, orient, o, written);
+                        WorldExportText.WriteText(Path.Combine(outDir, "manifest.json"), new[] { outManifest });
 
                         progress?.Invoke("Done", 100f);
                         say(string.Format(CultureInfo.InvariantCulture, "Done in {0:0} s: {1}", sw.Elapsed.TotalSeconds, outDir));
@@ -634,13 +634,13 @@ namespace BetterContinents
         private static double[] Normalize(double[] a)
         {
             double mean = a.Average();
-            double var = 0;
-            foreach (double v in a) var += (v - mean) * (v - mean);
-            var /= a.Length;
-            // !(var > 1e-18) also catches NaN. A flat picture has no shape to compare, so it
+            double variance = 0;
+            foreach (double v in a) variance += (v - mean) * (v - mean);
+            variance /= a.Length;
+            // !(variance > 1e-18) also catches NaN. A flat picture has no shape to compare, so it
             // returns null.
-            if (!(var > 1e-18)) return null;
-            double sd = Math.Sqrt(var);
+            if (!(variance > 1e-18)) return null;
+            double sd = Math.Sqrt(variance);
             return a.Select(x => (x - mean) / sd).ToArray();
         }
 
@@ -905,26 +905,26 @@ namespace BetterContinents
             }
             if (!hadDir || !hadAmount || !hadSea)
             {
-                if (!hadDir) Required2(SettingsSchema.Directory, outDir.Replace('\\', '/'), "Loads every map in this folder by its standard name.", ref lines);
-                if (!hadSea) Required2(SettingsSchema.SeaLevel, sea.ToString("R", CultureInfo.InvariantCulture), "The sea level the heights are encoded for.", ref lines);
+                if (!hadDir) AddSetting(SettingsSchema.Directory, outDir.Replace('\\', '/'), "Loads every map in this folder by its standard name.", ref lines);
+                if (!hadSea) AddSetting(SettingsSchema.SeaLevel, sea.ToString("R", CultureInfo.InvariantCulture), "The sea level the heights are encoded for.", ref lines);
                 // When the amount is absent, the export is taken to have had no heightmap
                 // settings, and the whole set is added.
                 if (!hadAmount)
                 {
-                    Required2(SettingsSchema.Rivers, "false", "The heightmap holds the rivers.", ref lines);
-                    Required2(SettingsSchema.MountainsAllowedAtCenter, "true", "The centre is in the heightmap.", ref lines);
-                    Required2(SettingsSchema.HeightmapAmount, amount.ToString("R", CultureInfo.InvariantCulture), "metres = (pixel / 65535 * amount - 0.15 + Lerp(1, -1, sea level)) * 200.", ref lines);
-                    Required2(SettingsSchema.HeightmapBlend, "1", "The heightmap is the height.", ref lines);
-                    Required2(SettingsSchema.HeightmapAdd, "0", "Nothing added.", ref lines);
-                    Required2(SettingsSchema.HeightmapMask, "0", "No masking.", ref lines);
-                    Required2(SettingsSchema.HeightmapOverrideAll, "true", "Every biome takes its height from the heightmap.", ref lines);
-                    Required2(SettingsSchema.HeightmapAlpha, "false", "heightmap.png is plain 16-bit grey.", ref lines);
+                    AddSetting(SettingsSchema.Rivers, "false", "The heightmap holds the rivers.", ref lines);
+                    AddSetting(SettingsSchema.MountainsAllowedAtCenter, "true", "The centre is in the heightmap.", ref lines);
+                    AddSetting(SettingsSchema.HeightmapAmount, amount.ToString("R", CultureInfo.InvariantCulture), "metres = (pixel / 65535 * amount - 0.15 + Lerp(1, -1, sea level)) * 200.", ref lines);
+                    AddSetting(SettingsSchema.HeightmapBlend, "1", "The heightmap is the height.", ref lines);
+                    AddSetting(SettingsSchema.HeightmapAdd, "0", "Nothing added.", ref lines);
+                    AddSetting(SettingsSchema.HeightmapMask, "0", "No masking.", ref lines);
+                    AddSetting(SettingsSchema.HeightmapOverrideAll, "true", "Every biome takes its height from the heightmap.", ref lines);
+                    AddSetting(SettingsSchema.HeightmapAlpha, "false", "heightmap.png is plain 16-bit grey.", ref lines);
                 }
             }
             return lines;
         }
 
-        private static void Required2(SettingDef def, string value, string why, ref List<string> lines)
+        private static void AddSetting(SettingDef def, string value, string why, ref List<string> lines)
         {
             lines.Add("");
             lines.Add("[" + def.Section + "]");

@@ -205,7 +205,7 @@ namespace BetterContinents
     }
 
     /// <summary>Text files of an export, written through &lt;path&gt;.tmp so a half-written one never stands.</summary>
-    internal static class WorldExportPng
+    internal static class WorldExportText
     {
         public static void WriteText(string path, IEnumerable<string> lines)
         {
@@ -358,9 +358,9 @@ namespace BetterContinents
         /// The export a name means: a number (1 = the newest export), a folder (absolute, or under
         /// BetterContinents/ or its Exports/), or a world's name (its newest export). Null when none.
         /// </summary>
-        public static Found Resolve(string name, out string problem, out string error)
+        public static Found Resolve(string name, out string what, out string error)
         {
-            problem = null;
+            what = null;
             error = null;
             string[] exports = Directory.Exists(ExportsRoot)
                 ? Directory.GetDirectories(ExportsRoot).OrderByDescending(Directory.GetLastWriteTimeUtc).ToArray()
@@ -369,19 +369,19 @@ namespace BetterContinents
             if (name.Length == 0)
             {
                 if (exports.Length == 0) { error = "no exports yet in " + ExportsRoot; return null; }
-                problem = "the newest export";
+                what = "the newest export";
                 return new Found { Path = exports[0] };
             }
             if (int.TryParse(name, NumberStyles.None, CultureInfo.InvariantCulture, out int number))
             {
                 if (number < 1 || number > exports.Length) { error = "there is no export number " + number + " (" + exports.Length + " in " + ExportsRoot + ")"; return null; }
-                problem = "export number " + number + ", counted from the newest";
+                what = "export number " + number + ", counted from the newest";
                 return new Found { Path = exports[number - 1] };
             }
             foreach (string dir in new[] { name, Path.Combine(BepInEx.Paths.PluginPath, "BetterContinents", name), Path.Combine(ExportsRoot, name) })
-                if (Path.IsPathRooted(dir) && Directory.Exists(dir)) { problem = "the folder given"; return new Found { Path = Path.GetFullPath(dir) }; }
+                if (Path.IsPathRooted(dir) && Directory.Exists(dir)) { what = "the folder given"; return new Found { Path = Path.GetFullPath(dir) }; }
             string world = exports.FirstOrDefault(d => Path.GetFileName(d).StartsWith(name, StringComparison.OrdinalIgnoreCase));
-            if (world != null) { problem = "the newest export of '" + name + "'"; return new Found { Path = world }; }
+            if (world != null) { what = "the newest export of '" + name + "'"; return new Found { Path = world }; }
             error = "'" + name + "' is no export number, folder or world with an export in " + ExportsRoot;
             return null;
         }
