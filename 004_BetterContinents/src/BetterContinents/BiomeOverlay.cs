@@ -245,9 +245,9 @@ internal sealed class BiomeOverlay
 
                     ulong[] bits = new ulong[((long)size * size + 63) / 64];
                     long set = 0;
-                    long runs = ReadVarint(r);
+                    long rowCount = ReadVarint(r);
                     int row = 0;
-                    for (long i = 0; i < runs; i++)
+                    for (long i = 0; i < rowCount; i++)
                     {
                         // Row deltas accumulate, and every row must land inside the grid.
                         row += (int)ReadVarint(r);

@@ -68,16 +68,16 @@ internal static class BiomeRegions
         // rebuild.
         ImageMapBiome map = BetterContinents.Settings.BiomeMapData;
 
-        BiomeOverlay shape = BiomeOverlayStore.Current;
-        if (IsCurrent(set, map, shape)) return set;
+        BiomeOverlay overlay = BiomeOverlayStore.Current;
+        if (IsCurrent(set, map, overlay)) return set;
 
         // Checked again under the lock, so concurrent callers build only once.
         lock (BuildLock)
         {
             set = current;
-            if (IsCurrent(set, map, shape)) return set;
+            if (IsCurrent(set, map, overlay)) return set;
             // Published so that later callers take the fast path.
-            return current = Build(map, shape);
+            return current = Build(map, overlay);
         }
     }
 
@@ -134,9 +134,9 @@ internal static class BiomeRegions
         {
             bool inMap = map != null && map.UsedBiomes.Contains(biome);
             // The overlay counts only when it names this biome.
-            Heightmap.Biome shared = overlay != null && BiomeRegistry.TryParse(overlay.BiomeName, out Heightmap.Biome named) ? named : Heightmap.Biome.None;
+            Heightmap.Biome overlayBiome = overlay != null && BiomeRegistry.TryParse(overlay.BiomeName, out Heightmap.Biome named) ? named : Heightmap.Biome.None;
             // The overlay also needs at least one set cell.
-            bool inOverlay = overlay != null && shared == biome && overlay.Count > 0;
+            bool inOverlay = overlay != null && overlayBiome == biome && overlay.Count > 0;
             if (!inMap && !inOverlay) continue;
 
             Stopwatch watch = Stopwatch.StartNew();

@@ -30,17 +30,17 @@ namespace BetterContinents
         internal static bool Install (Assembly jotunn, HarmonyLib.Harmony harmony)
         {
             try {
-                var transit = jotunn.GetType("Jotunn.Utils.ModCompatibility");
+                var compatibility = jotunn.GetType("Jotunn.Utils.ModCompatibility");
                 moduleType  = jotunn.GetType("Jotunn.Utils.ModModule");
                 var level   = jotunn.GetType("Jotunn.Utils.CompatibilityLevel");
                 var strict  = jotunn.GetType("Jotunn.Utils.VersionStrictness");
-                if (transit == null || moduleType == null || level == null || strict == null
+                if (compatibility == null || moduleType == null || level == null || strict == null
                     || !level.IsEnum || !strict.IsEnum)
                     return Fail("Jotunn's types are not where this version looks for them");
                 // The constructor must take exactly these five parameters, the last two being
                 // Jotunn's own enums.
                 moduleCtor = moduleType.GetConstructor(new[] { typeof(string), typeof(string), typeof(Version), level, strict });
-                var target = AccessTools.Method(transit, "GetEnforcableMods");
+                var target = AccessTools.Method(compatibility, "GetEnforcableMods");
                 // The postfix enumerates the result, so a return type that isn't IEnumerable is
                 // refused here.
                 if (moduleCtor == null || target == null || !typeof(System.Collections.IEnumerable).IsAssignableFrom(target.ReturnType))

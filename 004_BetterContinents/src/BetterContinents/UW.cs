@@ -83,16 +83,16 @@ namespace BetterContinents
         {
             // Reset first so that every early return leaves the mod counted as absent.
             Installed = false;
-            PluginInfo own;
+            PluginInfo upgradeWorld;
             // A plugin that is listed but has no instance is treated as not installed.
-            if (!Chainloader.PluginInfos.TryGetValue(GUID, out own) || own.Instance == null)
+            if (!Chainloader.PluginInfos.TryGetValue(GUID, out upgradeWorld) || upgradeWorld.Instance == null)
             {
                 return;
             }
 
             Installed = true;
-            Plugin = own.Instance;
-            BetterContinents.Log(string.Format("\"Upgrade World\" detected (version {0}).", own.Metadata.Version));
+            Plugin = upgradeWorld.Instance;
+            BetterContinents.Log(string.Format("\"Upgrade World\" detected (version {0}).", upgradeWorld.Metadata.Version));
 
             var assembly = Plugin.GetType().Assembly;
             var harmony = BetterContinents.HarmonyInstance;
