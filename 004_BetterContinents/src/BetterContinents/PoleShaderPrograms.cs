@@ -243,7 +243,7 @@ namespace BetterContinents
         // ... as a whole statement: a = b * 100.0 + LIT, scalar and vec2
         private static readonly Regex RingLine = new Regex(
             @"\A(\s*\S+(?:\.\w+)? = \S+(?:\.\w+)? \* )100\.0( \+ )(12000\.0|11987\.5);\z", RegexOptions.CultureInvariant);
-        private static readonly Regex RingLine2 = new Regex(
+        private static readonly Regex RingLineVec2 = new Regex(
             @"\A(\s*\S+(?:\.\w+)? = \S+(?:\.\w+)? \* vec2\()100\.0, 100\.0(\) \+ vec2\()12000\.0, 12000\.0(\);)\z", RegexOptions.CultureInvariant);
         // a sphere correction literal: 4000.0, 4000.5 or 3999.5, signed or not
         private static readonly Regex OffsetHit = new Regex(@"(?<![\d.])-?(?:4000\.[05]|3999\.5)(?!\d)", RegexOptions.CultureInvariant);
@@ -386,11 +386,11 @@ namespace BetterContinents
                         + SameWidth(m.Groups[3].Value, rings.RadiusFor(double.Parse(m.Groups[3].Value, CultureInfo.InvariantCulture))) + ";";
                     stats.Add("ring-end", 1);
                 }
-                else if ((m = RingLine2.Match(line)).Success)
+                else if ((m = RingLineVec2.Match(line)).Success)
                 {
-                    string h = SameWidth("100.0", 100 * s);
-                    string R = SameWidth("12000.0", rings.DeepRadius);
-                    rep = m.Groups[1].Value + h + ", " + h + m.Groups[2].Value + R + ", " + R + m.Groups[3].Value;
+                    string factor = SameWidth("100.0", 100 * s);
+                    string radius = SameWidth("12000.0", rings.DeepRadius);
+                    rep = m.Groups[1].Value + factor + ", " + factor + m.Groups[2].Value + radius + ", " + radius + m.Groups[3].Value;
                     stats.Add("ring-end-vec2", 1);
                 }
                 else if (OffsetHit.IsMatch(line))
@@ -428,13 +428,13 @@ namespace BetterContinents
             }
             if (!changed)
                 return codeBytes;
-            string out_ = string.Join("\n", lines);
+            string patched = string.Join("\n", lines);
             // A 12000.0 or 11987.5 still present sat in a statement no rule handled. That is only
             // allowed when the radius it stands for is unchanged.
-            if ((rings.DeepRadius != 12000 && out_.Contains("12000.0"))
-                || (rings.AshRadius != 11987.5 && out_.Contains("11987.5")))
+            if ((rings.DeepRadius != 12000 && patched.Contains("12000.0"))
+                || (rings.AshRadius != 11987.5 && patched.Contains("11987.5")))
                 throw new PoleShaderPatchException("12000.0 or 11987.5 left over after patching");
-            byte[] back = Latin1.GetBytes(out_);
+            byte[] back = Latin1.GetBytes(patched);
             if (back.Length != codeBytes.Length)
                 throw new PoleShaderPatchException("text length changed");
             return back;
@@ -520,7 +520,7 @@ namespace BetterContinents
         /// module must start where the header says, after the hashes and
         /// zero padding.
         /// </summary>
-        private static byte[] RetagVulkanModules(byte[] orig, byte[] patched, string s, PatchStats stats)
+        private static byte[] RetagVulkanModules(byte[] orig, byte[] patched, string tag, PatchStats stats)
         {
             List<int> starts = ModuleStarts(orig);
             int n = starts.Count;
@@ -557,7 +557,7 @@ namespace BetterContinents
                     int h = HeaderHashAt + 16 * i;
                     byte[] old = new byte[16];
                     Buffer.BlockCopy(orig, h, old, 0, 16);
-                    Buffer.BlockCopy(Retag(old, s), 0, outBytes, h, 16);
+                    Buffer.BlockCopy(Retag(old, tag), 0, outBytes, h, 16);
                     stats.Add("spv-module-hash", 1);
                 }
             return outBytes;
