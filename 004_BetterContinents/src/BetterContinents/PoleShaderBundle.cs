@@ -112,10 +112,10 @@ internal static class PoleShaderBundle {
                 if (found is null) throw new PoleShaderPatchException(
                                                     "the bundle holds no shader " + want);
             }
-            var finfo = inner.file.GetAssetsOfType(AssetBundleClassId).FirstOrDefault()
+            var bundleInfo = inner.file.GetAssetsOfType(AssetBundleClassId).FirstOrDefault()
                      ?? throw new PoleShaderPatchException(
                                     "the bundle holds no AssetBundle object");
-            var bundleObj = manager.GetBaseField(inner, finfo);
+            var bundleObj = manager.GetBaseField(inner, bundleInfo);
 
             // -- convert, re-pack, retarget
             var platforms = new SortedSet<int>();
@@ -154,7 +154,7 @@ internal static class PoleShaderBundle {
                     if (d["m_FileID"].AsInt > 0) d["m_FileID"].AsInt = remap[d["m_FileID"].AsInt];
             var oldExt = meta.Externals;
             var newExts = depIds.Select(fid => oldExt[fid - 1]).ToList();
-            var keepIds = new HashSet<long>(work.Select(w => w.Info.PathId)) { finfo.PathId };
+            var keepIds = new HashSet<long>(work.Select(w => w.Info.PathId)) { bundleInfo.PathId };
             // Only the patched shaders and the AssetBundle object survive. The lookup must be
             // regenerated after AssetInfos is replaced.
             meta.AssetInfos = meta.AssetInfos.Where(i
@@ -211,7 +211,7 @@ internal static class PoleShaderBundle {
             // to them.
             deps.Children = newDeps; foreach (var (shaderInfo, shaderObj, _) in work)
                 shaderInfo.SetNewData(shaderObj);
-            finfo.SetNewData(bundleObj);
+            bundleInfo.SetNewData(bundleObj);
             var cab = "CAB-" + PoleShaderPatcher.RetagName(origCab, s.Tag);
             var dirInfo = dirs[innerIndex];
             // The serialized file is renamed to the retagged CAB name, so it does not clash with
